@@ -1,0 +1,8 @@
+using Newtonsoft.Json;
+
+namespace NetOpenX.Json.DorlevelComLibrary
+{
+    public class JICoreSMS : JRestData
+    {             
+    }
+}

@@ -1,0 +1,13 @@
+namespace NetOpenX.Json.NetOpenX
+{
+    /// <summary>
+    /// Carries no members; an instance serializes to an empty object.
+    /// </summary>
+    public class JIDagFisOlusEvents : JRestData
+    {
+        public JIDagFisOlusEvents()
+        {
+        }
+
+    }
+}

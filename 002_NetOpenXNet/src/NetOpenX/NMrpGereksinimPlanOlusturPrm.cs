@@ -1,0 +1,324 @@
+namespace NetOpenX.Net.NetOpenX
+{
+    using global::NetOpenX.Json.Enums;
+    using global::NetOpenX.Json.NetOpenX;
+    using global::NetOpenX.Net.Enums;
+    using global::NetOpenX.Net.Extensions;
+    using System;
+    using NOX50 = NetOpenX50;
+
+    /// <summary>
+    /// Wraps the COM parameter object that holds the inputs for building a material requirements
+    /// plan, and copies its fields to and from a JSON data object.
+    /// </summary>
+    public class NMrpGereksinimPlanOlusturPrm : IDisposable
+    {
+        private readonly NOX50.MrpGereksinimPlanOlusturPrm _mrpGereksinimPlanOlusturPrm;
+
+        public void DoBeforeToJson()
+        {
+        }
+
+        public void DoAfterToJson(JMrpGereksinimPlanOlusturPrm jsonObject)
+        {
+        }
+
+        public void DoBeforeFromJson(JMrpGereksinimPlanOlusturPrm jsonObject)
+        {
+        }
+
+        public void DoAfterFromJson(JMrpGereksinimPlanOlusturPrm jsonObject)
+        {
+        }
+
+        /// <summary>
+        /// Creates a fresh COM instance that this wrapper owns and releases in Dispose.
+        /// </summary>
+        public NMrpGereksinimPlanOlusturPrm()
+        {
+            this._mrpGereksinimPlanOlusturPrm = new NOX50.MrpGereksinimPlanOlusturPrmClass();
+        }
+
+        /// <summary>
+        /// Wraps an existing COM object; Dispose on this wrapper still releases it, so the caller
+        /// must not go on using it afterwards.
+        /// </summary>
+        internal NMrpGereksinimPlanOlusturPrm(NOX50.MrpGereksinimPlanOlusturPrm MrpGereksinimPlanOlusturPrmObj)
+        {
+            this._mrpGereksinimPlanOlusturPrm = MrpGereksinimPlanOlusturPrmObj;
+        }
+
+		public System.DateTime BaslangicTarihi
+		{
+			get
+			{
+				return this._mrpGereksinimPlanOlusturPrm.BaslangicTarihi;
+			}
+			set
+			{
+				this._mrpGereksinimPlanOlusturPrm.BaslangicTarihi = value;
+			}
+		}
+
+		public System.DateTime BitisTarihi
+		{
+			get
+			{
+				return this._mrpGereksinimPlanOlusturPrm.BitisTarihi;
+			}
+			set
+			{
+				this._mrpGereksinimPlanOlusturPrm.BitisTarihi = value;
+			}
+		}
+
+		public NTMrpPlanlamaTipi PlanlamaTipi
+		{
+			get
+			{
+				return this._mrpGereksinimPlanOlusturPrm.PlanlamaTipi;
+			}
+			set
+			{
+				this._mrpGereksinimPlanOlusturPrm.PlanlamaTipi = value;
+			}
+		}
+
+		public System.DateTime BazTarihi
+		{
+			get
+			{
+				return this._mrpGereksinimPlanOlusturPrm.BazTarihi;
+			}
+			set
+			{
+				this._mrpGereksinimPlanOlusturPrm.BazTarihi = value;
+			}
+		}
+
+		public NTMrpUrunTipi UrunTipi
+		{
+			get
+			{
+				return this._mrpGereksinimPlanOlusturPrm.UrunTipi;
+			}
+			set
+			{
+				this._mrpGereksinimPlanOlusturPrm.UrunTipi = value;
+			}
+		}
+
+		public System.DateTime BaslangicOncesiSipTarih
+		{
+			get
+			{
+				return this._mrpGereksinimPlanOlusturPrm.BaslangicOncesiSipTarih;
+			}
+			set
+			{
+				this._mrpGereksinimPlanOlusturPrm.BaslangicOncesiSipTarih = value;
+			}
+		}
+
+		public string BaslangicSiparisNo
+		{
+			get
+			{
+				return this._mrpGereksinimPlanOlusturPrm.BaslangicSiparisNo;
+			}
+			set
+			{
+				this._mrpGereksinimPlanOlusturPrm.BaslangicSiparisNo = value;
+			}
+		}
+
+		public string BitisSiparisNo
+		{
+			get
+			{
+				return this._mrpGereksinimPlanOlusturPrm.BitisSiparisNo;
+			}
+			set
+			{
+				this._mrpGereksinimPlanOlusturPrm.BitisSiparisNo = value;
+			}
+		}
+
+		public bool SiparisBazindaAyrim
+		{
+			get
+			{
+				return this._mrpGereksinimPlanOlusturPrm.SiparisBazindaAyrim;
+			}
+			set
+			{
+				this._mrpGereksinimPlanOlusturPrm.SiparisBazindaAyrim = value;
+			}
+		}
+
+		public NTMrpRevizyonTutSaha SiparisRevizyonTutSaha
+		{
+			get
+			{
+				return this._mrpGereksinimPlanOlusturPrm.SiparisRevizyonTutSaha;
+			}
+			set
+			{
+				this._mrpGereksinimPlanOlusturPrm.SiparisRevizyonTutSaha = value;
+			}
+		}
+
+		public NTMrpSiparis Siparis
+		{
+			get
+			{
+				return this._mrpGereksinimPlanOlusturPrm.Siparis;
+			}
+			set
+			{
+				this._mrpGereksinimPlanOlusturPrm.Siparis = value;
+			}
+		}
+
+		public bool SadeceOnayliSiparisler
+		{
+			get
+			{
+				return this._mrpGereksinimPlanOlusturPrm.SadeceOnayliSiparisler;
+			}
+			set
+			{
+				this._mrpGereksinimPlanOlusturPrm.SadeceOnayliSiparisler = value;
+			}
+		}
+
+		public string FabrikaKodu
+		{
+			get
+			{
+				return this._mrpGereksinimPlanOlusturPrm.FabrikaKodu;
+			}
+			set
+			{
+				this._mrpGereksinimPlanOlusturPrm.FabrikaKodu = value;
+			}
+		}
+
+        internal NOX50.MrpGereksinimPlanOlusturPrm GetNetOpenXValue() 
+        {
+            return this._mrpGereksinimPlanOlusturPrm;
+        }
+
+        /// <summary>
+        /// The before and after hooks run only when their flags are true; they are empty here, so
+        /// the flags change nothing yet.
+        /// </summary>
+        public JMrpGereksinimPlanOlusturPrm ToJsonObject(bool doBefore = true, bool doAfter = true)
+        {
+            if (doBefore)
+                DoBeforeToJson();
+
+            var jObject = new JMrpGereksinimPlanOlusturPrm();
+
+            // A date the COM getter cannot read becomes null in the JSON object, so the export
+            // never fails on a date field.
+            try{ jObject.BaslangicTarihi = BaslangicTarihi; }
+            catch(Exception ex) { jObject.BaslangicTarihi = null; }
+
+            try{ jObject.BitisTarihi = BitisTarihi; }
+            catch(Exception ex) { jObject.BitisTarihi = null; }
+
+            // Enums are converted member by member through ToJEnum, so the JSON enum must have a
+            // matching member for every COM value.
+            jObject.PlanlamaTipi = (JTMrpPlanlamaTipi?)this.PlanlamaTipi.ToJEnum();
+
+            try{ jObject.BazTarihi = BazTarihi; }
+            catch(Exception ex) { jObject.BazTarihi = null; }
+
+            jObject.UrunTipi = (JTMrpUrunTipi?)this.UrunTipi.ToJEnum();
+
+            try{ jObject.BaslangicOncesiSipTarih = BaslangicOncesiSipTarih; }
+            catch(Exception ex) { jObject.BaslangicOncesiSipTarih = null; }
+
+            // Strings and flags are copied without a try block, so an exception from their COM
+            // getters ends the whole export.
+            jObject.BaslangicSiparisNo = BaslangicSiparisNo;
+
+            jObject.BitisSiparisNo = BitisSiparisNo;
+
+            jObject.SiparisBazindaAyrim = SiparisBazindaAyrim;
+
+            jObject.SiparisRevizyonTutSaha = (JTMrpRevizyonTutSaha?)this.SiparisRevizyonTutSaha.ToJEnum();
+
+            jObject.Siparis = (JTMrpSiparis?)this.Siparis.ToJEnum();
+
+            jObject.SadeceOnayliSiparisler = SadeceOnayliSiparisler;
+
+            jObject.FabrikaKodu = FabrikaKodu;
+
+
+            if (doAfter)
+                DoAfterToJson(jObject);
+
+            return jObject;
+        }
+
+        /// <summary>
+        /// Only non-null JSON fields are written, so a partial JSON object changes just the fields
+        /// it carries and keeps the rest as they are.
+        /// </summary>
+        public void FromJsonObject(JMrpGereksinimPlanOlusturPrm jsonObject, bool doBefore = true, bool doAfter = true)
+        {
+            if (doBefore)
+                DoBeforeFromJson(jsonObject);
+
+            // If the COM setter rejects a date, the field is set to DateTime.MinValue instead, so
+            // a bad date is lost silently rather than raising an error.
+            if (jsonObject.BaslangicTarihi != null){ try {BaslangicTarihi = jsonObject.BaslangicTarihi.Value; } catch{BaslangicTarihi = DateTime.MinValue;} }
+            if (jsonObject.BitisTarihi != null){ try {BitisTarihi = jsonObject.BitisTarihi.Value; } catch{BitisTarihi = DateTime.MinValue;} }
+            // ToNEnum maps the JSON enum back to the COM enum; a value with no counterpart is
+            // passed on to the setter as it comes out.
+            if (jsonObject.PlanlamaTipi != null) PlanlamaTipi = (NTMrpPlanlamaTipi) jsonObject.PlanlamaTipi.Value.ToNEnum();
+            if (jsonObject.BazTarihi != null){ try {BazTarihi = jsonObject.BazTarihi.Value; } catch{BazTarihi = DateTime.MinValue;} }
+            if (jsonObject.UrunTipi != null) UrunTipi = (NTMrpUrunTipi) jsonObject.UrunTipi.Value.ToNEnum();
+            if (jsonObject.BaslangicOncesiSipTarih != null){ try {BaslangicOncesiSipTarih = jsonObject.BaslangicOncesiSipTarih.Value; } catch{BaslangicOncesiSipTarih = DateTime.MinValue;} }
+            if (jsonObject.BaslangicSiparisNo != null) BaslangicSiparisNo = jsonObject.BaslangicSiparisNo;
+            if (jsonObject.BitisSiparisNo != null) BitisSiparisNo = jsonObject.BitisSiparisNo;
+            if (jsonObject.SiparisBazindaAyrim != null) SiparisBazindaAyrim = jsonObject.SiparisBazindaAyrim.Value;
+            if (jsonObject.SiparisRevizyonTutSaha != null) SiparisRevizyonTutSaha = (NTMrpRevizyonTutSaha) jsonObject.SiparisRevizyonTutSaha.Value.ToNEnum();
+            if (jsonObject.Siparis != null) Siparis = (NTMrpSiparis) jsonObject.Siparis.Value.ToNEnum();
+            if (jsonObject.SadeceOnayliSiparisler != null) SadeceOnayliSiparisler = jsonObject.SadeceOnayliSiparisler.Value;
+            if (jsonObject.FabrikaKodu != null) FabrikaKodu = jsonObject.FabrikaKodu;
+
+
+            if (doAfter)
+                DoAfterFromJson(jsonObject);
+        }
+
+        public void Dispose()
+        {
+            this.Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+
+        ~NMrpGereksinimPlanOlusturPrm()
+        {
+            this.Dispose(false);
+        }
+
+        /// <summary>
+        /// The disposing flag is ignored, so the finalizer and Dispose do the same release. The
+        /// field is never set to null here, so the null check does not stop a second call from
+        /// releasing the object again.
+        /// </summary>
+        protected virtual void Dispose(bool disposing)
+        {
+            if (this._mrpGereksinimPlanOlusturPrm == null)
+				return;
+
+            // ReleaseComObject lowers the reference count of the runtime wrapper; other managed
+            // references to the same COM object stop working once it reaches zero.
+            System.Runtime.InteropServices.Marshal.ReleaseComObject(this._mrpGereksinimPlanOlusturPrm);
+        }
+    }
+}

@@ -1,0 +1,421 @@
+using System;
+using NetOpenX.Net.Enums;
+using NetOpenX.Net.Extensions;
+using System.Runtime.InteropServices;
+using stdole;
+using NetsisCOMLibrary50;
+
+namespace NetOpenX.Net.NetsisComLibrary
+{
+    /// <summary>
+    /// Wraps one INetTStrColumn COM object so callers can read and write the column's display
+    /// settings and copy them to and from a JINetTStrColumn data object.
+    /// </summary>
+    public class NINetTStrColumn : IDisposable
+    {
+        private readonly INetTStrColumn _iNetTStrColumn;
+
+        //netsis için tanımlanmış fonksiyonlar
+        /// <summary>
+        /// Burada tanımlanan prosedürler ToJsonObject'den önce çalışır.
+        /// </summary>
+        public void DoBeforeToJson()
+        {
+
+        }
+
+        /// <summary>
+        /// Burada tanımlanan prosedürler, ToJsonObject'den sonra çalışır. Bunlar, özelleştirmelerinizi yapabileceğiniz prosedürlerdir
+        /// Oluşturulacak Json objesinin alanlarının değiştirilmesi veya nesne içerisine farklı alanlar eklenmek istenbiliyor.
+        /// </summary>
+        /// <param name="jsonObject"></param>
+        public void DoAfterToJson(NetOpenX.Json.NetsisComLibrary.JINetTStrColumn jsonObject)
+        {
+
+        }
+
+        /// <summary>
+        /// Burada tanımlanan prosedürler içeri aktarma yapılmadan önce çalışır.
+        /// </summary>
+        /// <param name="jsonObject"></param>
+        public void DoBeforeFromJson(NetOpenX.Json.NetsisComLibrary.JINetTStrColumn jsonObject)
+        {
+
+        }
+
+        /// <summary>
+        /// İçeri aktarma yapıldıktan sonra çalışan prosedürlerdir. Bunlar, özelleştirmelerinizi yapabileceğiniz prosedürlerdir
+        /// Aktarma işlemi bittikten sonra isteğe bağlı işlemler yapmak istenbiliyor.
+        /// </summary>
+        /// <param name="jsonObject"></param>
+        public void DoAfterFromJson(NetOpenX.Json.NetsisComLibrary.JINetTStrColumn jsonObject)
+        {
+
+        }
+
+
+
+        /// <summary>
+        /// NINetTStrColumn Constructor
+        /// </summary>
+        public NINetTStrColumn()
+        {
+            // With no wrapped object every property access throws NullReferenceException; only
+            // Dispose tolerates this state.
+            _iNetTStrColumn = null;
+        }
+
+        /// <summary>
+        /// INetTStrColumn NetOpenX sınıfından dönüştürülür.
+        /// </summary>
+        /// <param name="INetTStrColumnObj"></param>
+        internal NINetTStrColumn(INetTStrColumn INetTStrColumnObj)
+        {
+            // The wrapper takes ownership of the passed object: Dispose releases it, so the caller
+            // should not release it again.
+            _iNetTStrColumn = INetTStrColumnObj;
+        }
+
+
+		//netsis için düzenlenmiş özellikler
+
+        /// <summary>
+        /// Alignment
+        /// </summary>
+		public NTNetAlignment Alignment
+		{
+			get
+			{
+				// The value read from the COM object is cast to the managed enum without range
+				// checks, so unknown values pass through unchanged.
+				return ((NTNetAlignment)(_iNetTStrColumn.Alignment));
+			}
+
+			set
+			{
+				_iNetTStrColumn.Alignment = ((NTNetAlignment)(value));
+			}
+		}
+
+		/// <summary>
+        /// Color
+        /// </summary>
+		public int Color
+		{
+			get
+			{
+				return _iNetTStrColumn.Color;
+			}
+
+			set
+			{
+				_iNetTStrColumn.Color = value;
+			}
+		}
+
+		/// <summary>
+        /// ColMaxWidth
+        /// </summary>
+		public bool ColMaxWidth
+		{
+			get
+			{
+				return _iNetTStrColumn.ColMaxWidth;
+			}
+
+			set
+			{
+				_iNetTStrColumn.ColMaxWidth = value;
+			}
+		}
+
+		/// <summary>
+        /// DataField
+        /// </summary>
+		public string DataField
+		{
+			get
+			{
+				return _iNetTStrColumn.DataField;
+			}
+
+			set
+			{
+				_iNetTStrColumn.DataField = value;
+			}
+		}
+
+		/// <summary>
+        /// Font
+        /// </summary>
+		public IFont Font
+		{
+			get
+			{
+				// Font is read-only and returns the live font object, so changes made through it
+				// act on the column directly.
+				return _iNetTStrColumn.Font;
+			}
+		}
+
+		/// <summary>
+        /// Width
+        /// </summary>
+		public int Width
+		{
+			get
+			{
+				return _iNetTStrColumn.Width;
+			}
+
+			set
+			{
+				_iNetTStrColumn.Width = value;
+			}
+		}
+
+		/// <summary>
+        /// Title
+        /// </summary>
+		public string Title
+		{
+			get
+			{
+				return _iNetTStrColumn.Title;
+			}
+
+			set
+			{
+				_iNetTStrColumn.Title = value;
+			}
+		}
+
+		/// <summary>
+        /// NDSType
+        /// </summary>
+		public NTNetNDSType NDSType
+		{
+			get
+			{
+				return ((NTNetNDSType)(_iNetTStrColumn.NDSType));
+			}
+
+			set
+			{
+				_iNetTStrColumn.NDSType = ((NTNetNDSType)(value));
+			}
+		}
+
+		/// <summary>
+        /// ColVisible
+        /// </summary>
+		public bool ColVisible
+		{
+			get
+			{
+				return _iNetTStrColumn.ColVisible;
+			}
+
+			set
+			{
+				_iNetTStrColumn.ColVisible = value;
+			}
+		}
+
+		/// <summary>
+        /// ColEnabled
+        /// </summary>
+		public bool ColEnabled
+		{
+			get
+			{
+				return _iNetTStrColumn.ColEnabled;
+			}
+
+			set
+			{
+				_iNetTStrColumn.ColEnabled = value;
+			}
+		}
+
+		/// <summary>
+        /// DrawGradient
+        /// </summary>
+		public bool DrawGradient
+		{
+			get
+			{
+				return _iNetTStrColumn.DrawGradient;
+			}
+
+			set
+			{
+				_iNetTStrColumn.DrawGradient = value;
+			}
+		}
+
+		/// <summary>
+        /// DrawOddColor
+        /// </summary>
+		public bool DrawOddColor
+		{
+			get
+			{
+				return _iNetTStrColumn.DrawOddColor;
+			}
+
+			set
+			{
+				_iNetTStrColumn.DrawOddColor = value;
+			}
+		}
+
+
+
+		// NetOpenX sınıflarını netsis sınıflarına dönüştürmekte kullanılan fonksiyon.
+		internal INetTStrColumn GetNetOpenXValue()
+		{
+			// Returns the wrapped object itself, not a copy; it is still released when this
+			// wrapper is disposed.
+			return _iNetTStrColumn;
+		}
+
+
+
+		//netsis'in parametre olarak aldığı sınıfları JSON objesine dönüştüren fonksiyon
+		public NetOpenX.Json.NetsisComLibrary.JINetTStrColumn ToJsonObject(bool doBefore = true, bool doAfter = true)
+        {
+            // doBefore and doAfter let a caller skip the hooks, for example when a hook itself
+            // calls this method and must not re-enter.
+            if (doBefore)
+            {
+                this.DoBeforeToJson();
+            }
+
+            NetOpenX.Json.NetsisComLibrary.JINetTStrColumn _jsonObject = new NetOpenX.Json.NetsisComLibrary.JINetTStrColumn();
+
+			// Each property read is a separate COM call, so the snapshot is not atomic if the
+			// column changes during the copy.
+			_jsonObject.Alignment = Alignment.ToJEnum();
+
+			_jsonObject.Color = Color;
+
+			_jsonObject.ColMaxWidth = ColMaxWidth;
+
+			_jsonObject.DataField = DataField;
+
+			// Font is not copied, because its type is a COM font object with no JSON form here.
+			_jsonObject.Width = Width;
+
+			_jsonObject.Title = Title;
+
+			_jsonObject.NDSType = NDSType.ToJEnum();
+
+			_jsonObject.ColVisible = ColVisible;
+
+			_jsonObject.ColEnabled = ColEnabled;
+
+			_jsonObject.DrawGradient = DrawGradient;
+
+			_jsonObject.DrawOddColor = DrawOddColor;
+
+
+
+            if (doAfter)
+            {
+                // The hook receives the finished object and may change or extend it before it is
+                // returned.
+                this.DoAfterToJson(_jsonObject);
+            }
+
+            return _jsonObject;
+        }
+
+        // JSON'dan aktarım işlemini yapan fonksiyon
+        public void FromJsonObject(NetOpenX.Json.NetsisComLibrary.JINetTStrColumn jsonObject, bool doBefore = true, bool doAfter = true)
+        {
+            // jsonObject must not be null; the first field check would throw
+            // NullReferenceException.
+            if (doBefore)
+            {
+                this.DoBeforeFromJson(jsonObject);
+            }
+
+			// A null field means "leave unchanged", so a partial object only updates the settings
+			// it carries.
+			if (jsonObject.Alignment != null)
+				this.Alignment = ((NTNetAlignment)(jsonObject.Alignment.Value.ToNEnum()));
+
+			if (jsonObject.Color != null)
+				this.Color = jsonObject.Color.Value;
+
+			if (jsonObject.ColMaxWidth != null)
+				this.ColMaxWidth = jsonObject.ColMaxWidth.Value;
+
+			// DataField and Title are reference types, so they are tested for null directly; an
+			// empty string is still applied.
+			if (jsonObject.DataField != null)
+				this.DataField = jsonObject.DataField;
+
+			if (jsonObject.Width != null)
+				this.Width = jsonObject.Width.Value;
+
+			if (jsonObject.Title != null)
+				this.Title = jsonObject.Title;
+
+			if (jsonObject.NDSType != null)
+				this.NDSType = ((NTNetNDSType)(jsonObject.NDSType.Value.ToNEnum()));
+
+			if (jsonObject.ColVisible != null)
+				this.ColVisible = jsonObject.ColVisible.Value;
+
+			if (jsonObject.ColEnabled != null)
+				this.ColEnabled = jsonObject.ColEnabled.Value;
+
+			if (jsonObject.DrawGradient != null)
+				this.DrawGradient = jsonObject.DrawGradient.Value;
+
+			if (jsonObject.DrawOddColor != null)
+				this.DrawOddColor = jsonObject.DrawOddColor.Value;
+
+
+
+            if (doAfter)
+            {
+                this.DoAfterFromJson(jsonObject);
+            }
+        }
+
+
+
+
+        /// <summary>
+        /// Dispose.
+        /// </summary>
+        public void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+
+        ~NINetTStrColumn()
+        {
+            Dispose(false);
+        }
+
+        protected virtual void Dispose(bool disposing)
+        {
+            // Guards the parameterless-constructor case, where there is nothing to release.
+            if (_iNetTStrColumn == null)
+            {
+                return;
+            }
+            // Runs from both Dispose and the finalizer with no flag, so calling Dispose twice
+            // reaches ReleaseComObject twice on the same object.
+            Marshal.ReleaseComObject(_iNetTStrColumn);
+        }
+
+
+
+    }
+}
