@@ -18,5 +18,20 @@ namespace NetOpenX.Json
         {
             return Meta != null;
         }
+
+        /// <summary>
+        /// A non-null result takes precedence over the stored field of the named property.
+        /// </summary>
+        protected virtual T OnGetValue<T>(string propertyName)
+        {
+            return default(T);
+        }
+
+        /// <summary>
+        /// Runs after the named property's field is set.
+        /// </summary>
+        protected virtual void OnSetValue(string propertyName)
+        {
+        }
     }
 }

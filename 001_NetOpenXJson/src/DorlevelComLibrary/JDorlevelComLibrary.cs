@@ -178,16 +178,16 @@ namespace NetOpenX.Json.DorlevelComLibrary
 		/// A reference-typed override replaces the whole rectangle. Property-level overrides never
 		/// merge with the stored instance.
 		/// </summary>
-		public NetOpenX.Json.NetGraphLibrary.JIRect ClientRect
+		public global::NetOpenX.Json.NetGraphLibrary.JIRect ClientRect
 		{
 			get
 			{
-				var overrideResult = OnGetValue<NetOpenX.Json.NetGraphLibrary.JIRect>("ClientRect");
+				var overrideResult = OnGetValue<global::NetOpenX.Json.NetGraphLibrary.JIRect>("ClientRect");
 				return (overrideResult != null) ? overrideResult : _ClientRect;
 			}
 			set { _ClientRect = value; OnSetValue("ClientRect"); }
 		}
-		protected NetOpenX.Json.NetGraphLibrary.JIRect _ClientRect;
+		protected global::NetOpenX.Json.NetGraphLibrary.JIRect _ClientRect;
 
 
 		public bool? TabStop
@@ -459,16 +459,16 @@ namespace NetOpenX.Json.DorlevelComLibrary
 		}
 		protected string _Hint;
 
-		public NetOpenX.Json.NetGraphLibrary.JIRect ClientRect
+		public global::NetOpenX.Json.NetGraphLibrary.JIRect ClientRect
 		{
 			get
 			{
-				var overrideResult = OnGetValue<NetOpenX.Json.NetGraphLibrary.JIRect>("ClientRect");
+				var overrideResult = OnGetValue<global::NetOpenX.Json.NetGraphLibrary.JIRect>("ClientRect");
 				return (overrideResult != null) ? overrideResult : _ClientRect;
 			}
 			set { _ClientRect = value; OnSetValue("ClientRect"); }
 		}
-		protected NetOpenX.Json.NetGraphLibrary.JIRect _ClientRect;
+		protected global::NetOpenX.Json.NetGraphLibrary.JIRect _ClientRect;
 
 
 		public bool? TabStop
@@ -674,16 +674,16 @@ namespace NetOpenX.Json.DorlevelComLibrary
 		/// Sql and SourceCQuery come from the CommonQuery namespace. They are independent of the
 		/// Col/Row grid members, and nothing here keeps them consistent with each other.
 		/// </summary>
-		public NetOpenX.Json.CommonQuery.JNetStrings Sql
+		public global::NetOpenX.Json.CommonQuery.JNetStrings Sql
 		{
 			get
 			{
-				var overrideResult = OnGetValue<NetOpenX.Json.CommonQuery.JNetStrings>("Sql");
+				var overrideResult = OnGetValue<global::NetOpenX.Json.CommonQuery.JNetStrings>("Sql");
 				return (overrideResult != null) ? overrideResult : _Sql;
 			}
 			set { _Sql = value; OnSetValue("Sql"); }
 		}
-		protected NetOpenX.Json.CommonQuery.JNetStrings _Sql;
+		protected global::NetOpenX.Json.CommonQuery.JNetStrings _Sql;
 
 
 		/// <summary>
@@ -716,16 +716,16 @@ namespace NetOpenX.Json.DorlevelComLibrary
 		protected bool? _IntegratedWithQuery;
 
 
-		public NetOpenX.Json.CommonQuery.JNetCommonQuery SourceCQuery
+		public global::NetOpenX.Json.CommonQuery.JNetCommonQuery SourceCQuery
 		{
 			get
 			{
-				var overrideResult = OnGetValue<NetOpenX.Json.CommonQuery.JNetCommonQuery>("SourceCQuery");
+				var overrideResult = OnGetValue<global::NetOpenX.Json.CommonQuery.JNetCommonQuery>("SourceCQuery");
 				return (overrideResult != null) ? overrideResult : _SourceCQuery;
 			}
 			set { _SourceCQuery = value; OnSetValue("SourceCQuery"); }
 		}
-		protected NetOpenX.Json.CommonQuery.JNetCommonQuery _SourceCQuery;
+		protected global::NetOpenX.Json.CommonQuery.JNetCommonQuery _SourceCQuery;
 
 
 		/// <summary>
@@ -1519,7 +1519,9 @@ namespace NetOpenX.Json.Enums
 		ftSatTalep,
 		ftSatTeklif,
 		ftSPSIrs,
-		ftSPAIrs
+		ftSPAIrs,
+		MUSTAHSIL_MAKBUZU,
+		PERAKENDE_MUSTAHSIL_MAKBUZU
 	} // JTFaturaTip
 
 	/// <summary>
@@ -1539,7 +1541,9 @@ namespace NetOpenX.Json.Enums
 		ft_ZIade,
 		ft_Ihracat,
 		ft_YurtIci,
-		ft_YurtDisi
+		ft_YurtDisi,
+		FATIRS_TIP_PERAKENDE_SATIS,
+		FATIRS_TIP_NORMAL
 	} // JTFaturaTipi
 
 	/// <summary>

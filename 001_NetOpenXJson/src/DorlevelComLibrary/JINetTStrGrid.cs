@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 
-using NetOpenX.Interfaces;
 using NetOpenX.Json.NetGraphLibrary;
 using System.Runtime.Serialization;
 
