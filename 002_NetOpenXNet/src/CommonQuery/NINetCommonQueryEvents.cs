@@ -126,7 +126,7 @@ namespace NetOpenX.Net.CommonQuery
 
             // The field is readonly and never cleared, so a second Dispose call releases the same
             // object again.
-            Marshal.ReleaseComObject(_iNetCommonQueryEvents);
+            if (Marshal.IsComObject(_iNetCommonQueryEvents)) Marshal.ReleaseComObject(_iNetCommonQueryEvents);
         }
         #endregion
 

@@ -108,12 +108,12 @@ namespace NetOpenX.Net.CommonQuery
         /// </summary>
         public NTNetFieldType DataType(int Index)
         {
-            return _iNetFieldDefs.DataType[Index];
+            return (NTNetFieldType)_iNetFieldDefs.DataType[Index];
         }
 
         public NTNetFieldType get_DataType(int Index)
         {
-            return _iNetFieldDefs.DataType[Index];
+            return (NTNetFieldType)_iNetFieldDefs.DataType[Index];
         }
 
         public int Precision(int Index)
@@ -216,7 +216,7 @@ namespace NetOpenX.Net.CommonQuery
 
             // Not cleared afterwards, so repeated Dispose releases the same COM reference more
             // than once.
-            Marshal.ReleaseComObject(_iNetFieldDefs);
+            if (Marshal.IsComObject(_iNetFieldDefs)) Marshal.ReleaseComObject(_iNetFieldDefs);
         }
         #endregion
 

@@ -62,17 +62,17 @@ namespace NetOpenX.Net.CommonQuery
 
         public NNetStrings MasterFields { get => new NNetStrings(_netCommonQuery.MasterFields); set => _netCommonQuery.MasterFields = value.GetNetOpenXValue(); }
 
-        public NTNetAfterDelOpr AfterDeleteOpr { get => _netCommonQuery.AfterDeleteOpr; set => _netCommonQuery.AfterDeleteOpr = value; }
+        public NTNetAfterDelOpr AfterDeleteOpr { get => (NTNetAfterDelOpr)_netCommonQuery.AfterDeleteOpr; set => _netCommonQuery.AfterDeleteOpr = (global::CommonQuery.TNetAfterDelOpr)value; }
 
-        public NTNetAfterInsOpr AfterInsertOpr { get => _netCommonQuery.AfterInsertOpr; set => _netCommonQuery.AfterInsertOpr = value; }
+        public NTNetAfterInsOpr AfterInsertOpr { get => (NTNetAfterInsOpr)_netCommonQuery.AfterInsertOpr; set => _netCommonQuery.AfterInsertOpr = (global::CommonQuery.TNetAfterInsOpr)value; }
 
-        public NTNetAfterOpenOpr AfterOpenOpr { get => _netCommonQuery.AfterOpenOpr; set => _netCommonQuery.AfterOpenOpr = value; }
+        public NTNetAfterOpenOpr AfterOpenOpr { get => (NTNetAfterOpenOpr)_netCommonQuery.AfterOpenOpr; set => _netCommonQuery.AfterOpenOpr = (global::CommonQuery.TNetAfterOpenOpr)value; }
 
-        public NTNetAfterUpdOpr AfterUpdateOpr { get => _netCommonQuery.AfterUpdateOpr; set => _netCommonQuery.AfterUpdateOpr = value; }
+        public NTNetAfterUpdOpr AfterUpdateOpr { get => (NTNetAfterUpdOpr)_netCommonQuery.AfterUpdateOpr; set => _netCommonQuery.AfterUpdateOpr = (global::CommonQuery.TNetAfterUpdOpr)value; }
 
         public string DatabaseName { get => _netCommonQuery.DatabaseName; set => _netCommonQuery.DatabaseName = value; }
 
-        public NTNetDatabaseType DatabaseType { get => _netCommonQuery.DatabaseType; set => _netCommonQuery.DatabaseType = value; }
+        public NTNetDatabaseType DatabaseType { get => (NTNetDatabaseType)_netCommonQuery.DatabaseType; set => _netCommonQuery.DatabaseType = (global::CommonQuery.TNetDatabaseType)value; }
 
         public bool DefaultDatabase { get => _netCommonQuery.DefaultDatabase; set => _netCommonQuery.DefaultDatabase = value; }
 
@@ -98,7 +98,7 @@ namespace NetOpenX.Net.CommonQuery
 
         public string DBHostName { get => _netCommonQuery.DBHostName; set => _netCommonQuery.DBHostName = value; }
 
-        public NTNetNetsisProgram NetsisProgram { get => _netCommonQuery.NetsisProgram; set => _netCommonQuery.NetsisProgram = value; }
+        public NTNetDorlevelProgram NetsisProgram { get => (NTNetDorlevelProgram)_netCommonQuery.NetsisProgram; set => _netCommonQuery.NetsisProgram = (global::CommonQuery.TNetDorlevelProgram)value; }
 
         /// <summary>
         /// A new NINetFieldDefs wrapper is created on every access. Cache the result rather than
@@ -108,7 +108,7 @@ namespace NetOpenX.Net.CommonQuery
 
         public string MasterFieldText { get => _netCommonQuery.MasterFieldText; set => _netCommonQuery.MasterFieldText = value; }
 
-        public NTNetDataSetState RecStatus => _netCommonQuery.RecStatus;
+        public NTNetDataSetState RecStatus => (NTNetDataSetState)_netCommonQuery.RecStatus;
 
         public int IntXqAdr => _netCommonQuery.IntXqAdr;
 
@@ -116,7 +116,7 @@ namespace NetOpenX.Net.CommonQuery
 
         public bool FromGrid { get => _netCommonQuery.FromGrid; set => _netCommonQuery.FromGrid = value; }
 
-        public NTNetDataSetState State => _netCommonQuery.State;
+        public NTNetDataSetState State => (NTNetDataSetState)_netCommonQuery.State;
 
         /// <summary>
         /// As with SQL, the getter wraps on every call and the setter dereferences the value, so it
@@ -251,8 +251,8 @@ namespace NetOpenX.Net.CommonQuery
 		/// Sends the program, database type, host, database name and credentials to the COM object
 		/// in one call. SwitchIPS below does the same and also passes a session id.
 		/// </summary>
-		public void SwitchMultiLogin(NTNetNetsisProgram NP, NTNetDatabaseType DBType, String DBHostName, String DBName, String DBUserName, String DBPassword)
-		{ _netCommonQuery.SwitchMultiLogin(NP, DBType, DBHostName, DBName, DBUserName, DBPassword); }
+		public void SwitchMultiLogin(NTNetDorlevelProgram NP, NTNetDatabaseType DBType, String DBHostName, String DBName, String DBUserName, String DBPassword)
+		{ _netCommonQuery.SwitchMultiLogin((global::CommonQuery.TNetDorlevelProgram)NP, (global::CommonQuery.TNetDatabaseType)DBType, DBHostName, DBName, DBUserName, DBPassword); }
 		
 		public void AssignFieldDefs(Int32 FieldDefs)
 		{ _netCommonQuery.AssignFieldDefs(FieldDefs); }
@@ -305,8 +305,8 @@ namespace NetOpenX.Net.CommonQuery
 		public Boolean ConnectionTest()
 		{ return _netCommonQuery.ConnectionTest(); }
 		
-		public void SwitchIPS(NTNetNetsisProgram NP, NTNetDatabaseType DBType, String DBHostName, String DBName, String DBUserName, String DBPassword, Int32 IPSSessionId)
-		{ _netCommonQuery.SwitchIPS(NP, DBType, DBHostName, DBName, DBUserName, DBPassword, IPSSessionId); }
+		public void SwitchIPS(NTNetDorlevelProgram NP, NTNetDatabaseType DBType, String DBHostName, String DBName, String DBUserName, String DBPassword, Int32 IPSSessionId)
+		{ _netCommonQuery.SwitchIPS((global::CommonQuery.TNetDorlevelProgram)NP, (global::CommonQuery.TNetDatabaseType)DBType, DBHostName, DBName, DBUserName, DBPassword, IPSSessionId); }
 		
 		public void MakeQueryUniDirect()
 		{ _netCommonQuery.MakeQueryUniDirect(); }
@@ -353,7 +353,7 @@ namespace NetOpenX.Net.CommonQuery
             result.SuppTableName = SuppTableName;
             result.UserName = UserName;
             result.DBHostName = DBHostName;
-            result.NetsisProgram = (JTNetNetsisProgram)NetsisProgram.ToJEnum();
+            result.DorlevelProgram = (JTNetDorlevelProgram)NetsisProgram.ToJEnum();
             result.FieldDefs = FieldDefs.ToJsonObject(true, true);
             result.MasterFieldText = MasterFieldText;
             result.RecStatus = (JTNetDataSetState)RecStatus.ToJEnum();
@@ -409,7 +409,7 @@ namespace NetOpenX.Net.CommonQuery
             if (jsonObject.SuppTableName != null) SuppTableName = jsonObject.SuppTableName;
             if (jsonObject.UserName != null) UserName = jsonObject.UserName;
             if (jsonObject.DBHostName != null) DBHostName = jsonObject.DBHostName;
-            if (jsonObject.NetsisProgram != null) NetsisProgram = (NTNetNetsisProgram)jsonObject.NetsisProgram.Value.ToNEnum();
+            if (jsonObject.DorlevelProgram != null) NetsisProgram = (NTNetDorlevelProgram)jsonObject.DorlevelProgram.Value.ToNEnum();
             if (jsonObject.MasterFieldText != null) MasterFieldText = jsonObject.MasterFieldText;
             if (jsonObject.SQLText != null) SQLText = jsonObject.SQLText;
             if (jsonObject.FromGrid != null) FromGrid = jsonObject.FromGrid.Value;
@@ -452,7 +452,7 @@ namespace NetOpenX.Net.CommonQuery
         protected virtual void Dispose(bool disposing)
         {
             if (_netCommonQuery == null) return;
-            Marshal.ReleaseComObject(_netCommonQuery);
+            if (Marshal.IsComObject(_netCommonQuery)) Marshal.ReleaseComObject(_netCommonQuery);
         }
         #endregion
     }

@@ -64,7 +64,7 @@ namespace NetOpenX.Net.CommonQuery
             JNetCommonQueryDispatcher jsonObj = new JNetCommonQueryDispatcher();
  
         {
-            jsonObj.NetsisPaketNo = NetsisPaketNo;
+            jsonObj.DorlevelPaketNo = NetsisPaketNo;
         }
 
         {

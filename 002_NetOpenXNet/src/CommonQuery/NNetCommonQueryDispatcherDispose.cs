@@ -25,7 +25,7 @@ namespace NetOpenX.Net.CommonQuery
         { 
             if (_netCommonQueryDispatcher == null) return;
  
-            Marshal.ReleaseComObject(_netCommonQueryDispatcher);
+            if (Marshal.IsComObject(_netCommonQueryDispatcher)) Marshal.ReleaseComObject(_netCommonQueryDispatcher);
         } 
     }
 }

@@ -24,7 +24,7 @@ namespace NetOpenX.Net.CommonQuery
         { 
             if (_netField == null) return;
  
-            Marshal.ReleaseComObject(_netField);
+            if (Marshal.IsComObject(_netField)) Marshal.ReleaseComObject(_netField);
         } 
     }
 }

@@ -24,7 +24,7 @@ namespace NetOpenX.Net.CommonQuery
         { 
             if (_netStrings == null) return;
  
-            Marshal.ReleaseComObject(_netStrings);
+            if (Marshal.IsComObject(_netStrings)) Marshal.ReleaseComObject(_netStrings);
         } 
     }
 }

@@ -32,11 +32,11 @@ namespace NetOpenX.Net.NetGraphLibrary
         /// Casts between the Net enum and the COM enum by numeric value, unlike JSON conversion,
         /// which goes by name.
         /// </summary>
-        public NetOpenX.Net.Enums.NTNetBrushStyle Style
+        public global::NetOpenX.Net.Enums.NTNetBrushStyle Style
  
         { 
-            get => (NetOpenX.Net.Enums.NTNetBrushStyle)((global::NetGraphLibrary.IBrush)_iBrush).Style; 
-            set => ((global::NetGraphLibrary.IBrush)_iBrush).Style= (global::NetGraphLibrary.NTNetBrushStyle)value; 
+            get => (global::NetOpenX.Net.Enums.NTNetBrushStyle)((global::NetGraphLibrary.IBrush)_iBrush).Style; 
+            set => ((global::NetGraphLibrary.IBrush)_iBrush).Style= (global::NetGraphLibrary.TNetBrushStyle)value; 
         } 
  
         public int Handle
@@ -96,7 +96,7 @@ namespace NetOpenX.Net.NetGraphLibrary
  
             // Style is converted by member name through ToNEnum before being cast to the Net enum.
             if (jsonObject.Style != null) 
-                Style = (NetOpenX.Net.Enums.NTNetBrushStyle)((JTNetBrushStyle)jsonObject.Style).ToNEnum();
+                Style = (global::NetOpenX.Net.Enums.NTNetBrushStyle)((JTNetBrushStyle)jsonObject.Style).ToNEnum();
  
             if (doAfter) 
                 DoAfterFromJson(jsonObject);

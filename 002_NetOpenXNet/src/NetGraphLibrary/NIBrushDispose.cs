@@ -26,7 +26,7 @@ namespace NetOpenX.Net.NetGraphLibrary
         { 
             if (_iBrush == null) return;
  
-            Marshal.ReleaseComObject(_iBrush);
+            if (Marshal.IsComObject(_iBrush)) Marshal.ReleaseComObject(_iBrush);
         } 
     }
 }

@@ -26,10 +26,10 @@ namespace NetOpenX.Net.NetGraphLibrary
         /// Every read creates a new wrapper around the brush, so each result must be disposed
         /// separately.
         /// </summary>
-        public NetOpenX.Net.NetGraphLibrary.NIBrush Brush
+        public global::NetOpenX.Net.NetGraphLibrary.NIBrush Brush
  
         { 
-            get => new NetOpenX.Net.NetGraphLibrary.NIBrush(((global::NetGraphLibrary.ICanvas)_iCanvas).Brush); 
+            get => new global::NetOpenX.Net.NetGraphLibrary.NIBrush(((global::NetGraphLibrary.ICanvas)_iCanvas).Brush); 
         } 
  
         public int CopyMode
@@ -48,10 +48,10 @@ namespace NetOpenX.Net.NetGraphLibrary
             get => ((global::NetGraphLibrary.ICanvas)_iCanvas).Font; 
         } 
  
-        public NetOpenX.Net.NetGraphLibrary.NIPen Pen
+        public global::NetOpenX.Net.NetGraphLibrary.NIPen Pen
  
         { 
-            get => new NetOpenX.Net.NetGraphLibrary.NIPen(((global::NetGraphLibrary.ICanvas)_iCanvas).Pen); 
+            get => new global::NetOpenX.Net.NetGraphLibrary.NIPen(((global::NetGraphLibrary.ICanvas)_iCanvas).Pen); 
         } 
  
         public int TextFlags
@@ -64,16 +64,16 @@ namespace NetOpenX.Net.NetGraphLibrary
         /// <summary>
         /// Each read builds a new point wrapper; repeated reads are separate objects.
         /// </summary>
-        public NetOpenX.Net.NetGraphLibrary.NIPoint PenPOS
+        public global::NetOpenX.Net.NetGraphLibrary.NIPoint PenPOS
  
         { 
-            get => new NetOpenX.Net.NetGraphLibrary.NIPoint(((global::NetGraphLibrary.ICanvas)_iCanvas).PenPOS); 
+            get => new global::NetOpenX.Net.NetGraphLibrary.NIPoint(((global::NetGraphLibrary.ICanvas)_iCanvas).PenPOS); 
         } 
  
-        public NetOpenX.Net.Enums.NTNetCanvasOrientation CanvasOrientation
+        public global::NetOpenX.Net.Enums.NTNetCanvasOrientation CanvasOrientation
  
         { 
-            get => (NetOpenX.Net.Enums.NTNetCanvasOrientation)((global::NetGraphLibrary.ICanvas)_iCanvas).CanvasOrientation; 
+            get => (global::NetOpenX.Net.Enums.NTNetCanvasOrientation)((global::NetGraphLibrary.ICanvas)_iCanvas).CanvasOrientation; 
         } 
  
         public int LockCount
@@ -89,10 +89,10 @@ namespace NetOpenX.Net.NetGraphLibrary
             set => ((global::NetGraphLibrary.ICanvas)_iCanvas).Handle= value; 
         } 
  
-        public NetOpenX.Net.NetGraphLibrary.NIRect ClipRect
+        public global::NetOpenX.Net.NetGraphLibrary.NIRect ClipRect
  
         { 
-            get => new NetOpenX.Net.NetGraphLibrary.NIRect(((global::NetGraphLibrary.ICanvas)_iCanvas).ClipRect); 
+            get => new global::NetOpenX.Net.NetGraphLibrary.NIRect(((global::NetGraphLibrary.ICanvas)_iCanvas).ClipRect); 
         } 
  
         public int GetInternalObject
@@ -145,7 +145,7 @@ namespace NetOpenX.Net.NetGraphLibrary
  
         }
  
-        public void TextRect(NetOpenX.Net.NetGraphLibrary.NIRect Rect, int X, int Y, string Text)
+        public void TextRect(global::NetOpenX.Net.NetGraphLibrary.NIRect Rect, int X, int Y, string Text)
 
         { 
             ((global::NetGraphLibrary.ICanvas)_iCanvas).TextRect(Rect.GetNetOpenXValue(),X,Y,Text);
@@ -222,21 +222,21 @@ namespace NetOpenX.Net.NetGraphLibrary
  
         }
  
-        public void FrameRect(NetOpenX.Net.NetGraphLibrary.NIRect Rect)
+        public void FrameRect(global::NetOpenX.Net.NetGraphLibrary.NIRect Rect)
 
         { 
             ((global::NetGraphLibrary.ICanvas)_iCanvas).FrameRect(Rect.GetNetOpenXValue());
  
         }
  
-        public void FloodFill(int X, int Y, int Color, NetOpenX.Net.Enums.NTNetFillStyle FillStyle)
+        public void FloodFill(int X, int Y, int Color, global::NetOpenX.Net.Enums.NTNetFillStyle FillStyle)
 
         { 
-            ((global::NetGraphLibrary.ICanvas)_iCanvas).FloodFill(X,Y,Color,(global::NetGraphLibrary.NTNetFillStyle)FillStyle);
+            ((global::NetGraphLibrary.ICanvas)_iCanvas).FloodFill(X,Y,Color,(global::NetGraphLibrary.TNetFillStyle)FillStyle);
  
         }
  
-        public void FillRect(NetOpenX.Net.NetGraphLibrary.NIRect Rect)
+        public void FillRect(global::NetOpenX.Net.NetGraphLibrary.NIRect Rect)
 
         { 
             ((global::NetGraphLibrary.ICanvas)_iCanvas).FillRect(Rect.GetNetOpenXValue());
@@ -250,7 +250,7 @@ namespace NetOpenX.Net.NetGraphLibrary
  
         }
  
-        public void DrawFocusRect(NetOpenX.Net.NetGraphLibrary.NIRect Rect)
+        public void DrawFocusRect(global::NetOpenX.Net.NetGraphLibrary.NIRect Rect)
 
         { 
             ((global::NetGraphLibrary.ICanvas)_iCanvas).DrawFocusRect(Rect.GetNetOpenXValue());
@@ -261,7 +261,7 @@ namespace NetOpenX.Net.NetGraphLibrary
         /// Requires both rectangles and the source canvas to wrap live COM objects; a null argument
         /// throws before the call.
         /// </summary>
-        public void CopyRect(NetOpenX.Net.NetGraphLibrary.NIRect Dest, NetOpenX.Net.NetGraphLibrary.NICanvas Canvas, NetOpenX.Net.NetGraphLibrary.NIRect Source)
+        public void CopyRect(global::NetOpenX.Net.NetGraphLibrary.NIRect Dest, global::NetOpenX.Net.NetGraphLibrary.NICanvas Canvas, global::NetOpenX.Net.NetGraphLibrary.NIRect Source)
 
         { 
             ((global::NetGraphLibrary.ICanvas)_iCanvas).CopyRect(Dest.GetNetOpenXValue(),Canvas.GetNetOpenXValue(),Source.GetNetOpenXValue());

@@ -26,7 +26,7 @@ namespace NetOpenX.Net.NetGraphLibrary
         { 
             if (_iCanvas == null) return;
  
-            Marshal.ReleaseComObject(_iCanvas);
+            if (Marshal.IsComObject(_iCanvas)) Marshal.ReleaseComObject(_iCanvas);
         } 
     }
 }

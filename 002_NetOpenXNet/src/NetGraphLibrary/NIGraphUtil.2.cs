@@ -45,7 +45,7 @@ namespace NetOpenX.Net.NetGraphLibrary
         /// ACanvas and ARect must wrap live COM objects; each is unwrapped and passed straight
         /// through.
         /// </summary>
-        public void GradientFillCanvas(NetOpenX.Net.NetGraphLibrary.NICanvas ACanvas, int AStartColor, int AStopColor, NetOpenX.Net.NetGraphLibrary.NIRect ARect, int Direction)
+        public void GradientFillCanvas(global::NetOpenX.Net.NetGraphLibrary.NICanvas ACanvas, int AStartColor, int AStopColor, global::NetOpenX.Net.NetGraphLibrary.NIRect ARect, int Direction)
 
         { 
             ((global::NetGraphLibrary.IGraphUtil)_iGraphUtil).GradientFillCanvas(ACanvas.GetNetOpenXValue(),AStartColor,AStopColor,ARect.GetNetOpenXValue(),Direction);
@@ -76,17 +76,17 @@ namespace NetOpenX.Net.NetGraphLibrary
         /// <summary>
         /// Returns a new point wrapper owning its reference, which the caller must dispose.
         /// </summary>
-        public NetOpenX.Net.NetGraphLibrary.NIPoint GetNewPoint()
+        public global::NetOpenX.Net.NetGraphLibrary.NIPoint GetNewPoint()
 
         { 
-            return new NetOpenX.Net.NetGraphLibrary.NIPoint(((global::NetGraphLibrary.IGraphUtil)_iGraphUtil).GetNewPoint());
+            return new global::NetOpenX.Net.NetGraphLibrary.NIPoint(((global::NetGraphLibrary.IGraphUtil)_iGraphUtil).GetNewPoint());
  
         }
  
-        public NetOpenX.Net.NetGraphLibrary.NIRect GetNewRect()
+        public global::NetOpenX.Net.NetGraphLibrary.NIRect GetNewRect()
 
         { 
-            return new NetOpenX.Net.NetGraphLibrary.NIRect(((global::NetGraphLibrary.IGraphUtil)_iGraphUtil).GetNewRect());
+            return new global::NetOpenX.Net.NetGraphLibrary.NIRect(((global::NetGraphLibrary.IGraphUtil)_iGraphUtil).GetNewRect());
  
         }
 

@@ -25,7 +25,7 @@ namespace NetOpenX.Net.NetGraphLibrary
         { 
             if (_iGraphUtil == null) return;
  
-            Marshal.ReleaseComObject(_iGraphUtil);
+            if (Marshal.IsComObject(_iGraphUtil)) Marshal.ReleaseComObject(_iGraphUtil);
         } 
     }
 }

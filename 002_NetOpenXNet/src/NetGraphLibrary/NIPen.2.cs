@@ -27,18 +27,18 @@ namespace NetOpenX.Net.NetGraphLibrary
             set => ((global::NetGraphLibrary.IPen)_iPen).Color= value; 
         } 
  
-        public NetOpenX.Net.Enums.NTNetPenMode Mode
+        public global::NetOpenX.Net.Enums.NTNetPenMode Mode
  
         { 
-            get => (NetOpenX.Net.Enums.NTNetPenMode)((global::NetGraphLibrary.IPen)_iPen).Mode; 
-            set => ((global::NetGraphLibrary.IPen)_iPen).Mode= (global::NetGraphLibrary.NTNetPenMode)value; 
+            get => (global::NetOpenX.Net.Enums.NTNetPenMode)((global::NetGraphLibrary.IPen)_iPen).Mode; 
+            set => ((global::NetGraphLibrary.IPen)_iPen).Mode= (global::NetGraphLibrary.TNetPenMode)value; 
         } 
  
-        public NetOpenX.Net.Enums.NTNetPenStyle Style
+        public global::NetOpenX.Net.Enums.NTNetPenStyle Style
  
         { 
-            get => (NetOpenX.Net.Enums.NTNetPenStyle)((global::NetGraphLibrary.IPen)_iPen).Style; 
-            set => ((global::NetGraphLibrary.IPen)_iPen).Style= (global::NetGraphLibrary.NTNetPenStyle)value; 
+            get => (global::NetOpenX.Net.Enums.NTNetPenStyle)((global::NetGraphLibrary.IPen)_iPen).Style; 
+            set => ((global::NetGraphLibrary.IPen)_iPen).Style= (global::NetGraphLibrary.TNetPenStyle)value; 
         } 
  
         public int Width
@@ -115,10 +115,10 @@ namespace NetOpenX.Net.NetGraphLibrary
                 Color = (int)jsonObject.Color;
  
             if (jsonObject.Mode != null) 
-                Mode = (NetOpenX.Net.Enums.NTNetPenMode)((JTNetPenMode)jsonObject.Mode).ToNEnum();
+                Mode = (global::NetOpenX.Net.Enums.NTNetPenMode)((JTNetPenMode)jsonObject.Mode).ToNEnum();
  
             if (jsonObject.Style != null) 
-                Style = (NetOpenX.Net.Enums.NTNetPenStyle)((JTNetPenStyle)jsonObject.Style).ToNEnum();
+                Style = (global::NetOpenX.Net.Enums.NTNetPenStyle)((JTNetPenStyle)jsonObject.Style).ToNEnum();
  
             if (jsonObject.Width != null) 
                 Width = (int)jsonObject.Width;

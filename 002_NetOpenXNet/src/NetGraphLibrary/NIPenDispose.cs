@@ -25,7 +25,7 @@ namespace NetOpenX.Net.NetGraphLibrary
         { 
             if (_iPen == null) return;
  
-            Marshal.ReleaseComObject(_iPen);
+            if (Marshal.IsComObject(_iPen)) Marshal.ReleaseComObject(_iPen);
         } 
     }
 }

@@ -107,7 +107,7 @@ namespace NetOpenX.Net.NetGraphLibrary
 
             // Dispose does not clear the field, so a second Dispose call releases the reference
             // again.
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(this._iPoint); ;
+            if (System.Runtime.InteropServices.Marshal.IsComObject(this._iPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(this._iPoint); ;
         }
         #endregion
     }
@@ -208,7 +208,7 @@ namespace NetOpenX.Net.NetGraphLibrary
                 return;
             }
 
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(this._iRect); ;
+            if (System.Runtime.InteropServices.Marshal.IsComObject(this._iRect)) System.Runtime.InteropServices.Marshal.ReleaseComObject(this._iRect); ;
         }
         #endregion
     }

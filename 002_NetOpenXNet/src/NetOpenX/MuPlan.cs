@@ -148,12 +148,12 @@ namespace NetOpenX.Net.NetOpenX
 		/// </summary>
 		public bool kayitOku(NTOkumaTipi OkumaTipi, string Kisit)
 		{
-			return this._muPlan.kayitOku(OkumaTipi, Kisit);
+			return this._muPlan.kayitOku((NetOpenX50.TOkumaTipi)OkumaTipi, Kisit);
 		}
 
 		public void NetsisTransaction(NTTransactionTipi TransactionTipi)
 		{
-			this._muPlan.NetsisTransaction(TransactionTipi);
+			this._muPlan.NetsisTransaction((NetOpenX50.TTransactionTipi)TransactionTipi);
 		}
 
 		public void NetsisLog(string Aciklama)
@@ -163,7 +163,7 @@ namespace NetOpenX.Net.NetOpenX
 
 		public int getirAktifNDS(NTNDSTip NDSTip)
 		{
-			return this._muPlan.getirAktifNDS(NDSTip);
+			return this._muPlan.getirAktifNDS((NetOpenX50.TNDSTip)NDSTip);
 		}
 
 		/// <summary>
@@ -256,7 +256,7 @@ namespace NetOpenX.Net.NetOpenX
             if (this._muPlan == null)
 				return;
 
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(this._muPlan);
+            if (System.Runtime.InteropServices.Marshal.IsComObject(this._muPlan)) System.Runtime.InteropServices.Marshal.ReleaseComObject(this._muPlan);
         }
     }
 }

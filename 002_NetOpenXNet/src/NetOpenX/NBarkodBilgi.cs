@@ -121,8 +121,8 @@ namespace NetOpenX.Net.NetOpenX
 
         public NTFiyatListesi FiyatListesi
         {
-            get => _barkodBilgi.FiyatListesi;
-            set => _barkodBilgi.FiyatListesi = value;
+            get => (NTFiyatListesi)_barkodBilgi.FiyatListesi;
+            set => _barkodBilgi.FiyatListesi = (NetOpenX50.TFiyatListesi)value;
         }
 
         public string SqlKisit
@@ -151,8 +151,8 @@ namespace NetOpenX.Net.NetOpenX
 
         public NTUpdateKodu UpdateKodu
         {
-            get => _barkodBilgi.UpdateKodu;
-            set => _barkodBilgi.UpdateKodu = value;
+            get => (NTUpdateKodu)_barkodBilgi.UpdateKodu;
+            set => _barkodBilgi.UpdateKodu = (NetOpenX50.TUpdateKodu)value;
         }
 
         public bool BakiyeMiktarBas
@@ -375,7 +375,7 @@ namespace NetOpenX.Net.NetOpenX
                 return;
             }
 
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(_barkodBilgi);
+            if (System.Runtime.InteropServices.Marshal.IsComObject(_barkodBilgi)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_barkodBilgi);
         }
 
         #endregion

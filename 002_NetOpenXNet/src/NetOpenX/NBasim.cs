@@ -94,12 +94,12 @@ namespace NetOpenX.Net.NetOpenX
 
         public bool FaturaBasim(NTFaturaTip FaturaTipi, string FatNo, string CariKodu)
         {
-            return _basim.FaturaBasim(FaturaTipi, FatNo, CariKodu);
+            return _basim.FaturaBasim((NetOpenX50.TFaturaTip)FaturaTipi, FatNo, CariKodu);
         }
 
         public bool FaturaBasimDizaynNo(NTFaturaTip FaturaTipi, string FaturaNo, string CariKodu, int DizaynNo)
         {
-            return _basim.FaturaBasimDizaynNo(FaturaTipi, FaturaNo, CariKodu, DizaynNo);
+            return _basim.FaturaBasimDizaynNo((NetOpenX50.TFaturaTip)FaturaTipi, FaturaNo, CariKodu, DizaynNo);
         }
 
         public bool KantarBasim(int TartimNumarasi)
@@ -118,22 +118,22 @@ namespace NetOpenX.Net.NetOpenX
         /// </summary>
         public bool NetBasimDizaynNo(NTFaturaTip FaturaTipi, string FaturaNo, string CariKodu, int DizaynNo, out string ResStream)
         {
-            return _basim.NetBasimDizaynNo(FaturaTipi, FaturaNo, CariKodu, DizaynNo, out ResStream);
+            return _basim.NetBasimDizaynNo((NetOpenX50.TFaturaTip)FaturaTipi, FaturaNo, CariKodu, DizaynNo, out ResStream);
         }
 
         public void CekSenetBasim(NTCekSenType BelgeTipi, string BelgeNo)
         {
-            _basim.CekSenetBasim(BelgeTipi, BelgeNo);
+            _basim.CekSenetBasim((NetOpenX50.TCekSenType)BelgeTipi, BelgeNo);
         }
 
         public void BordroBasim(NTCekSenType BelgeTipi, string BelgeNo)
         {
-            _basim.BordroBasim(BelgeTipi, BelgeNo);
+            _basim.BordroBasim((NetOpenX50.TCekSenType)BelgeTipi, BelgeNo);
         }
 
         public void CekSenetBasimDizaynNo(NTCekSenType BelgeTipi, string BelgeNo, int DizaynNo)
         {
-            _basim.CekSenetBasimDizaynNo(BelgeTipi, BelgeNo, DizaynNo);
+            _basim.CekSenetBasimDizaynNo((NetOpenX50.TCekSenType)BelgeTipi, BelgeNo, DizaynNo);
         }
 
         /// <summary>
@@ -161,7 +161,7 @@ namespace NetOpenX.Net.NetOpenX
 
         public void KasaBasim(NKasa Kasa, int DizaynNo, NTKasaBasimTipi BasimTip)
         {
-            _basim.KasaBasim(Kasa.GetNetOpenXValue(), DizaynNo, BasimTip);
+            _basim.KasaBasim(Kasa.GetNetOpenXValue(), DizaynNo, (NetOpenX50.TKasaBasimTipi)BasimTip);
         }
 
         public void FiyatListesiBarkodBas(NBarkodBilgi EtiketBilgi)
@@ -255,7 +255,7 @@ namespace NetOpenX.Net.NetOpenX
                 return;
             }
 
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(_basim);
+            if (System.Runtime.InteropServices.Marshal.IsComObject(_basim)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_basim);
         }
 
         #endregion

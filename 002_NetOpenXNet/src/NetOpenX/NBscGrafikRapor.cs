@@ -157,7 +157,7 @@ namespace NetOpenX.Net.NetOpenX
                 return;
             }
 
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(_bscGrafikRapor);
+            if (System.Runtime.InteropServices.Marshal.IsComObject(_bscGrafikRapor)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_bscGrafikRapor);
         }
 
         #endregion

@@ -152,7 +152,7 @@ namespace NetOpenX.Net.NetOpenX
                 return;
             }
 
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(_bscTabloRapor);
+            if (System.Runtime.InteropServices.Marshal.IsComObject(_bscTabloRapor)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_bscTabloRapor);
         }
 
         #endregion

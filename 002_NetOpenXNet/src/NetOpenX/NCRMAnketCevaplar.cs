@@ -67,11 +67,11 @@ namespace NetOpenX.Net.NetOpenX
         {
             get
             {
-                return this._cRMAnketCevaplar.CtrlType;
+                return (NTNXCRMAnketControlType)this._cRMAnketCevaplar.CtrlType;
             }
             set
             {
-                this._cRMAnketCevaplar.CtrlType = value;
+                this._cRMAnketCevaplar.CtrlType = (NetOpenX50.TNXCRMAnketControlType)value;
             }
         }
 
@@ -246,7 +246,7 @@ namespace NetOpenX.Net.NetOpenX
         {
             if (_cRMAnketCevaplar == null) return;
 
-            Marshal.ReleaseComObject(_cRMAnketCevaplar);
+            if (Marshal.IsComObject(_cRMAnketCevaplar)) Marshal.ReleaseComObject(_cRMAnketCevaplar);
         }
         #endregion //IDisposable Members
     }

@@ -3,7 +3,6 @@ using NetOpenX.Net.NetOpenX;
 using NetOpenX.Net.Enums;
 using NetOpenX.Net.Extensions;
 using NetOpenX.Json;
-using NetOpenX.Json.CustomAttributes;
 using NetOpenX.Json.Enums;
 using NetOpenX.Json.NetOpenX;
 using NetOpenX50;
@@ -66,7 +65,7 @@ namespace NetOpenX.Net.NetOpenX
         {
             get
             {
-                return _cRMCustomFields.AlanTipi;
+                return (NTNXCRMCustomFields)_cRMCustomFields.AlanTipi;
             }
 		}
 					
@@ -84,7 +83,7 @@ namespace NetOpenX.Net.NetOpenX
         {
             get
             {
-                return _cRMCustomFields.KontrolTipi;
+                return (NTNXCRMCustomControl)_cRMCustomFields.KontrolTipi;
             }
 		}
 					
@@ -185,11 +184,11 @@ namespace NetOpenX.Net.NetOpenX
 						
 			// Enum values are mapped to their JSON counterparts rather than copied, so the two
 			// enum types can differ.
-			jsonObj.AlanTipi = AlanTipi.ToJEnum();
+			jsonObj.AlanTipi = (JTNXCRMCustomFields)AlanTipi.ToJEnum();
 						
 			jsonObj.Baslik = this.Baslik;
 						
-			jsonObj.KontrolTipi = KontrolTipi.ToJEnum();
+			jsonObj.KontrolTipi = (JTNXCRMCustomControl)KontrolTipi.ToJEnum();
 						
 			jsonObj.OnDeger = this.OnDeger;
 						
@@ -239,7 +238,7 @@ namespace NetOpenX.Net.NetOpenX
 		protected virtual void Dispose(bool disposing)
 		{
 			if (_cRMCustomFields != null)
-				Marshal.ReleaseComObject(_cRMCustomFields);
+				if (Marshal.IsComObject(_cRMCustomFields)) Marshal.ReleaseComObject(_cRMCustomFields);
 		}
 	}
 }

@@ -100,11 +100,11 @@ namespace NetOpenX.Net.NetOpenX
         }
         public Boolean kayitOku(NTOkumaTipi OkumaTipi, String Kisit)
         {
-            return _cari.kayitOku(OkumaTipi, Kisit);
+            return _cari.kayitOku((NetOpenX50.TOkumaTipi)OkumaTipi, Kisit);
         }
         public void NetsisTransaction(NTTransactionTipi TransactionTipi)
         {
-            _cari.NetsisTransaction(TransactionTipi);
+            _cari.NetsisTransaction((NetOpenX50.TTransactionTipi)TransactionTipi);
         }
         public void NetsisLog(String Aciklama)
         {
@@ -112,7 +112,7 @@ namespace NetOpenX.Net.NetOpenX
         }
         public Int32 getirAktifNDS(NTNDSTip NDSTip)
         {
-            return _cari.getirAktifNDS(NDSTip);
+            return _cari.getirAktifNDS((NetOpenX50.TNDSTip)NDSTip);
         }
         public void BeginIPSBlockData()
         {
@@ -139,7 +139,7 @@ namespace NetOpenX.Net.NetOpenX
         }
         public Double RiskBul(Boolean OrtakGruplarKumule, NTCariRiskTipi RiskTipi, String CariKodu, DateTime Tarih, String BelgeTipi, String BelgeNo)
         {
-            return _cari.RiskBul(OrtakGruplarKumule, RiskTipi, CariKodu, Tarih, BelgeTipi, BelgeNo);
+            return _cari.RiskBul(OrtakGruplarKumule, (NetOpenX50.TCariRiskTipi)RiskTipi, CariKodu, Tarih, BelgeTipi, BelgeNo);
         }
         public NCariRiskBilgi RiskBilgiGetir(Boolean OrtakGruplarKumule, String CariKodu, DateTime Tarih, String BelgeTipi, String BelgeNo)
         {
@@ -191,7 +191,7 @@ namespace NetOpenX.Net.NetOpenX
         {
             // It's Very IMPORTANT to release Like this
             if (_cari == null) return;
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(_cari);
+            if (System.Runtime.InteropServices.Marshal.IsComObject(_cari)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_cari);
         }
     }
 }

@@ -411,7 +411,7 @@ namespace NetOpenX.Net.NetOpenX
         {
             // It's Very IMPORTANT to release Like this
             if (_cariEkBilgi == null) return;
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(_cariEkBilgi);
+            if (System.Runtime.InteropServices.Marshal.IsComObject(_cariEkBilgi)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_cariEkBilgi);
         }
     }
 }

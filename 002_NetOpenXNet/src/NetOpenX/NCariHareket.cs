@@ -361,14 +361,14 @@ namespace NetOpenX.Net.NetOpenX
 		public bool kayitOku(global::NetOpenX.Net.Enums.NTOkumaTipi OkumaTipi, string Kisit)
 		{
 			// The cast works only while both enums keep the same numeric values for each member.
-			return _cariHareket.kayitOku((NetOpenX50.NTOkumaTipi)OkumaTipi, Kisit);
+			return _cariHareket.kayitOku((NetOpenX50.TOkumaTipi)OkumaTipi, Kisit);
 		}
 
 		public void NetsisTransaction(global::NetOpenX.Net.Enums.NTTransactionTipi TransactionTipi)
 		{
 			// The cast keeps this enum's numeric values in step with the library's, as in
 			// kayitOku.
-			_cariHareket.NetsisTransaction((NetOpenX50.NTTransactionTipi)TransactionTipi);
+			_cariHareket.NetsisTransaction((NetOpenX50.TTransactionTipi)TransactionTipi);
 		}
 
 		public void NetsisLog(string Aciklama)
@@ -380,7 +380,7 @@ namespace NetOpenX.Net.NetOpenX
 		{
 			// The cast keeps this enum's numeric values in step with the library's, as in
 			// kayitOku.
-			return _cariHareket.getirAktifNDS((NetOpenX50.NTNDSTip)NDSTip);
+			return _cariHareket.getirAktifNDS((NetOpenX50.TNDSTip)NDSTip);
 		}
 
 		public void BeginIPSBlockData()
@@ -640,7 +640,7 @@ namespace NetOpenX.Net.NetOpenX
 			// Decrements the runtime callable wrapper's reference count. From then on, every
 			// property or method on this instance, and on any reference obtained through
 			// GetNetOpenXValue, fails with InvalidComObjectException.
-			Marshal.ReleaseComObject(_cariHareket);
+			if (Marshal.IsComObject(_cariHareket)) Marshal.ReleaseComObject(_cariHareket);
 		}
 		#endregion
 	}

@@ -221,7 +221,7 @@ namespace NetOpenX.Net.NetOpenX
             // so every later call releases the same COM object again and lowers its reference
             // count once more.
             if (_cariRiskBilgi == null) return;
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(_cariRiskBilgi);
+            if (System.Runtime.InteropServices.Marshal.IsComObject(_cariRiskBilgi)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_cariRiskBilgi);
         }
         #endregion
     }

@@ -1220,7 +1220,7 @@ namespace NetOpenX.Net.NetOpenX
             // Decrements the runtime callable wrapper's reference count. Every .NET reference
             // sharing this wrapper, including those from GetNetOpenXValue, becomes unusable once
             // the count reaches zero.
-            Marshal.ReleaseComObject(_cekSenet);
+            if (Marshal.IsComObject(_cekSenet)) Marshal.ReleaseComObject(_cekSenet);
         }
     }
 }

@@ -153,11 +153,11 @@ namespace NetOpenX.Net.NetOpenX
         {
             get
             {
-                return this._cekSenetAna.Tip;
+                return (NTCekSenType)this._cekSenetAna.Tip;
             }
             set
             {
-                this._cekSenetAna.Tip = value;
+                this._cekSenetAna.Tip = (NetOpenX50.TCekSenType)value;
             }
         }
 
@@ -240,12 +240,12 @@ namespace NetOpenX.Net.NetOpenX
 
         public bool kayitOku(NTOkumaTipi OkumaTipi, string Kisit)
         {
-            return this._cekSenetAna.kayitOku(OkumaTipi, Kisit);
+            return this._cekSenetAna.kayitOku((NetOpenX50.TOkumaTipi)OkumaTipi, Kisit);
         }
 
         public void NetsisTransaction(NTTransactionTipi TransactionTipi)
         {
-            this._cekSenetAna.NetsisTransaction(TransactionTipi);
+            this._cekSenetAna.NetsisTransaction((NetOpenX50.TTransactionTipi)TransactionTipi);
         }
 
         public void NetsisLog(string Aciklama)
@@ -255,7 +255,7 @@ namespace NetOpenX.Net.NetOpenX
 
         public Int32 getirAktifNDS(NTNDSTip NDSTip)
         {
-            return this._cekSenetAna.getirAktifNDS(NDSTip);
+            return this._cekSenetAna.getirAktifNDS((NetOpenX50.TNDSTip)NDSTip);
         }
 
         public void BeginIPSBlockData()
@@ -284,7 +284,7 @@ namespace NetOpenX.Net.NetOpenX
 
         public bool EvraklariKaydet(NTCekSenetEvrakKaydetmeTipi KaydetmeTipi)
         {
-            return this._cekSenetAna.EvraklariKaydet(KaydetmeTipi);
+            return this._cekSenetAna.EvraklariKaydet((NetOpenX50.TCekSenetEvrakKaydetmeTipi)KaydetmeTipi);
         }
 
         /// <summary>
@@ -372,7 +372,7 @@ namespace NetOpenX.Net.NetOpenX
         {
             if (_cekSenetAna == null) return;
 
-            Marshal.ReleaseComObject(_cekSenetAna);
+            if (Marshal.IsComObject(_cekSenetAna)) Marshal.ReleaseComObject(_cekSenetAna);
         }
         #endregion //IDisposable Members
     }

@@ -269,12 +269,12 @@ namespace NetOpenX.Net.NetOpenX
 
         public bool kayitOku(NTOkumaTipi OkumaTipi, string Kisit)
         {
-            return this._crmAnketCevapSabit.kayitOku(OkumaTipi, Kisit);
+            return this._crmAnketCevapSabit.kayitOku((NetOpenX50.TOkumaTipi)OkumaTipi, Kisit);
         }
 
         public void NetsisTransaction(NTTransactionTipi TransactionTipi)
         {
-            this._crmAnketCevapSabit.NetsisTransaction(TransactionTipi);
+            this._crmAnketCevapSabit.NetsisTransaction((NetOpenX50.TTransactionTipi)TransactionTipi);
         }
 
         public void NetsisLog(string Aciklama)
@@ -284,7 +284,7 @@ namespace NetOpenX.Net.NetOpenX
 
         public Int32 getirAktifNDS(NTNDSTip NDSTip)
         {
-            return this._crmAnketCevapSabit.getirAktifNDS(NDSTip);
+            return this._crmAnketCevapSabit.getirAktifNDS((NetOpenX50.TNDSTip)NDSTip);
         }
 
         public void BeginIPSBlockData()
@@ -434,7 +434,7 @@ namespace NetOpenX.Net.NetOpenX
         {
             if (_crmAnketCevapSabit == null) return;
 
-            Marshal.ReleaseComObject(_crmAnketCevapSabit);
+            if (Marshal.IsComObject(_crmAnketCevapSabit)) Marshal.ReleaseComObject(_crmAnketCevapSabit);
         }
         #endregion //IDisposable Members
     }

@@ -3,7 +3,6 @@ using NetOpenX.Net.NetOpenX;
 using NetOpenX.Net.Enums;
 using NetOpenX.Net.Extensions;
 using NetOpenX.Json;
-using NetOpenX.Json.CustomAttributes;
 using NetOpenX.Json.Enums;
 using NetOpenX.Json.NetOpenX;
 using NetOpenX50;
@@ -373,7 +372,7 @@ namespace NetOpenX.Net.NetOpenX
 		
 		public bool kayitOku (NTOkumaTipi OkumaTipi, string Kisit)
         {
-            return _crmSkySabit.kayitOku(OkumaTipi, Kisit);
+            return _crmSkySabit.kayitOku((NetOpenX50.TOkumaTipi)OkumaTipi, Kisit);
 
         }
 			
@@ -383,7 +382,7 @@ namespace NetOpenX.Net.NetOpenX
 		
 		public void NetsisTransaction (NTTransactionTipi TransactionTipi)
         {
-            _crmSkySabit.NetsisTransaction(TransactionTipi);
+            _crmSkySabit.NetsisTransaction((NetOpenX50.TTransactionTipi)TransactionTipi);
 
         }
 			
@@ -403,7 +402,7 @@ namespace NetOpenX.Net.NetOpenX
 		
 		public int getirAktifNDS (NTNDSTip NDSTip)
         {
-            return _crmSkySabit.getirAktifNDS(NDSTip);
+            return _crmSkySabit.getirAktifNDS((NetOpenX50.TNDSTip)NDSTip);
 
         }
 			
@@ -601,7 +600,7 @@ namespace NetOpenX.Net.NetOpenX
 		protected virtual void Dispose(bool disposing)
 		{
 			if (_crmSkySabit != null)
-				Marshal.ReleaseComObject(_crmSkySabit);
+				if (Marshal.IsComObject(_crmSkySabit)) Marshal.ReleaseComObject(_crmSkySabit);
 		}
 	}
 }

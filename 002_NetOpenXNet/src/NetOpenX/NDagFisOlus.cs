@@ -3,7 +3,6 @@ using NetOpenX.Net.NetOpenX;
 using NetOpenX.Net.Enums;
 using NetOpenX.Net.Extensions;
 using NetOpenX.Json;
-using NetOpenX.Json.CustomAttributes;
 using NetOpenX.Json.Enums;
 using NetOpenX.Json.NetOpenX;
 using NetOpenX50;
@@ -210,17 +209,17 @@ namespace NetOpenX.Net.NetOpenX
 					
 		
         /// <summary>
-        /// Stored as the COM enum here and mapped with ToJEnum and ToNEnum when crossing to and
+        /// Cast to and from the COM enum here and mapped with ToJEnum and ToNEnum when crossing to and
         /// from JSON.
         /// </summary>
         public NTDagFisTip DagitimTuru
         {
             get
             {
-                return _dagFisOlus.DagitimTuru;
+                return (NTDagFisTip)_dagFisOlus.DagitimTuru;
             }
             set {
-                _dagFisOlus.DagitimTuru = value;
+                _dagFisOlus.DagitimTuru = (NetOpenX50.TDagFisTip)value;
             }
         }
 					
@@ -288,7 +287,7 @@ namespace NetOpenX.Net.NetOpenX
 		
 		public bool kayitOku (NTOkumaTipi OkumaTipi, string Kisit)
         {
-            return _dagFisOlus.kayitOku(OkumaTipi, Kisit);
+            return _dagFisOlus.kayitOku((NetOpenX50.TOkumaTipi)OkumaTipi, Kisit);
 
         }
 			
@@ -298,7 +297,7 @@ namespace NetOpenX.Net.NetOpenX
 		
 		public void NetsisTransaction (NTTransactionTipi TransactionTipi)
         {
-            _dagFisOlus.NetsisTransaction(TransactionTipi);
+            _dagFisOlus.NetsisTransaction((NetOpenX50.TTransactionTipi)TransactionTipi);
 
         }
 			
@@ -318,7 +317,7 @@ namespace NetOpenX.Net.NetOpenX
 		
 		public int getirAktifNDS (NTNDSTip NDSTip)
         {
-            return _dagFisOlus.getirAktifNDS(NDSTip);
+            return _dagFisOlus.getirAktifNDS((NetOpenX50.TNDSTip)NDSTip);
 
         }
 			
@@ -391,7 +390,7 @@ namespace NetOpenX.Net.NetOpenX
 						
 			jsonObj.FisAciklama = this.FisAciklama;
 						
-			jsonObj.DagitimTuru = DagitimTuru.ToJEnum();
+			jsonObj.DagitimTuru = (JTDagFisTip)DagitimTuru.ToJEnum();
 						
 			jsonObj.ProjeKoduKontYapilsin = this.ProjeKoduKontYapilsin;
 			if (doAfter)
@@ -433,7 +432,7 @@ namespace NetOpenX.Net.NetOpenX
 					// Converts the JSON enum to NTDagFisTip; a JSON value with no matching member
 					// depends on how ToNEnum handles it.
 					if (jsonObject.DagitimTuru != null)
-						this.DagitimTuru = jsonObject.DagitimTuru.Value.ToNEnum<NTDagFisTip>();
+						this.DagitimTuru = (NTDagFisTip)jsonObject.DagitimTuru.Value.ToNEnum();
 					if (jsonObject.ProjeKoduKontYapilsin != null)
 						this.ProjeKoduKontYapilsin = jsonObject.ProjeKoduKontYapilsin.Value;
 			if (doAfter)
@@ -457,7 +456,7 @@ namespace NetOpenX.Net.NetOpenX
 		protected virtual void Dispose(bool disposing)
 		{
 			if (_dagFisOlus != null)
-				Marshal.ReleaseComObject(_dagFisOlus);
+				if (Marshal.IsComObject(_dagFisOlus)) Marshal.ReleaseComObject(_dagFisOlus);
 		}
 	}
 }

@@ -29,7 +29,7 @@ namespace NetOpenX.Net.NetOpenX
             // constructor.
             if (_dekomas == null)
                 return;
-            Marshal.ReleaseComObject(_dekomas);
+            if (Marshal.IsComObject(_dekomas)) Marshal.ReleaseComObject(_dekomas);
         }
     }
 }

@@ -198,12 +198,12 @@ namespace NetOpenX.Net.NetOpenX
         /// </summary>
         public bool kayitOku(NTOkumaTipi OkumaTipi, string Kisit)
         {
-            bool _returnValue = _dekomas.kayitOku((NetOpenX50.NTOkumaTipi)OkumaTipi, Kisit);
+            bool _returnValue = _dekomas.kayitOku((NetOpenX50.TOkumaTipi)OkumaTipi, Kisit);
             return _returnValue;
         }
         public void NetsisTransaction(NTTransactionTipi TransactionTipi)
         {
-            _dekomas.NetsisTransaction((NetOpenX50.NTTransactionTipi)TransactionTipi);
+            _dekomas.NetsisTransaction((NetOpenX50.TTransactionTipi)TransactionTipi);
         }
         public void NetsisLog(string Aciklama)
         {
@@ -211,7 +211,7 @@ namespace NetOpenX.Net.NetOpenX
         }
         public int getirAktifNDS(NTNDSTip NDSTip)
         {
-            int _returnValue = _dekomas.getirAktifNDS((NetOpenX50.NTNDSTip)NDSTip);
+            int _returnValue = _dekomas.getirAktifNDS((NetOpenX50.TNDSTip)NDSTip);
             return _returnValue;
         }
         public void BeginIPSBlockData()
@@ -233,7 +233,7 @@ namespace NetOpenX.Net.NetOpenX
         /// </summary>
         public NDekont KalemEkle(NTDekontTip DekontTip)
         {
-            NDekont _returnValue = new NDekont(_dekomas.KalemEkle((NetOpenX50.NTDekontTip)DekontTip));
+            NDekont _returnValue = new NDekont(_dekomas.KalemEkle((NetOpenX50.TDekontTip)DekontTip));
             return _returnValue;
         }
         public bool Tamamla()

@@ -238,7 +238,7 @@ namespace NetOpenX.Net.NetOpenX
             // The NTOkumaTipi value is cast straight to the COM enum, so the numeric values of the
             // two enums must stay in the same order. The same rule holds for the
             // NTTransactionTipi, NTNDSTip and NTDekOpr casts below.
-            return _dekont.kayitOku((NetOpenX50.OkumaTipi)OkumaTipi, Kisit);
+            return _dekont.kayitOku((NetOpenX50.TOkumaTipi)OkumaTipi, Kisit);
         }
         /// <summary>
 		/// Veritabani ile ilgili Netsis tarafından olusturulacak transaction islemlerini baslatir ve sonlandirir.
@@ -247,7 +247,7 @@ namespace NetOpenX.Net.NetOpenX
         {
             // Transaction start and end calls must be paired by the caller; this wrapper does not
             // track whether a transaction is open.
-            _dekont.NetsisTransaction((NetOpenX50.TransactionTipi)TransactionTipi);
+            _dekont.NetsisTransaction((NetOpenX50.TTransactionTipi)TransactionTipi);
         }
         /// <summary>
 		/// Netsis log dosyasi
@@ -258,7 +258,7 @@ namespace NetOpenX.Net.NetOpenX
         }
         public int getirAktifNDS(NTNDSTip NDSTip)
         {
-            return _dekont.getirAktifNDS((NetOpenX50.NDSTip)NDSTip);
+            return _dekont.getirAktifNDS((NetOpenX50.TNDSTip)NDSTip);
         }
         /// <summary>
 		/// Netsis kayit isleminde gelismis alan bilgisinde yapilan degisikliklerin baslangicini belirler.
@@ -280,25 +280,25 @@ namespace NetOpenX.Net.NetOpenX
 		/// </summary>
         public Boolean CDekont(NTDekOpr Opr)
         {
-            return _dekont.CDekont((NetOpenX50.DekOpr)Opr);
+            return _dekont.CDekont((NetOpenX50.TDekOpr)Opr);
         }
         /// <summary>
 		/// Butun dekontlar icin PDF olusturur.
 		/// </summary>
         public Boolean MDekont(NTDekOpr Opr)
         {
-            return _dekont.MDekont((NetOpenX50.DekOpr)Opr);
+            return _dekont.MDekont((NetOpenX50.TDekOpr)Opr);
         }
         public Boolean BDekont(NTDekOpr Opr)
         {
-            return _dekont.BDekont((NetOpenX50.DekOpr)Opr);
+            return _dekont.BDekont((NetOpenX50.TDekOpr)Opr);
         }
         /// <summary>
 		/// Ithalat dekontu uzerindeki bilgileri gosteren pdf olustur
 		/// </summary>
         public Boolean SDekont(NTDekOpr Opr)
         {
-            return _dekont.SDekont((NetOpenX50.DekOpr)Opr);
+            return _dekont.SDekont((NetOpenX50.TDekOpr)Opr);
         }
         public void IhracatKapat(NIhracatKapatmaBilgi IhracatKapatmaBilgi)
         {
@@ -501,7 +501,7 @@ namespace NetOpenX.Net.NetOpenX
         {
             if (_dekont != null)
             {
-                Marshal.ReleaseComObject(_dekont);
+                if (Marshal.IsComObject(_dekont)) Marshal.ReleaseComObject(_dekont);
             }
         }
     }

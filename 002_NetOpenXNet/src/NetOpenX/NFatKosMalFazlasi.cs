@@ -144,7 +144,7 @@ namespace NetOpenX.Net.NetOpenX
 			if (_fatKosMalFazlasi == null) return;
 		    // Runs from both Dispose and the finalizer. Each run decrements the runtime callable
 		    // wrapper count again.
-		    System.Runtime.InteropServices.Marshal.ReleaseComObject(_fatKosMalFazlasi);
+		    if (System.Runtime.InteropServices.Marshal.IsComObject(_fatKosMalFazlasi)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_fatKosMalFazlasi);
 		}
 
 		#endregion

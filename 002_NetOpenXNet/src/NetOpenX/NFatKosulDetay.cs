@@ -407,7 +407,7 @@ namespace NetOpenX.Net.NetOpenX
 			if (_fatKosulDetay == null) return;
 		    // Called on explicit Dispose and from the finalizer, and releases the reference each
 		    // time.
-		    System.Runtime.InteropServices.Marshal.ReleaseComObject(_fatKosulDetay);
+		    if (System.Runtime.InteropServices.Marshal.IsComObject(_fatKosulDetay)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_fatKosulDetay);
 		}
 
 		#endregion

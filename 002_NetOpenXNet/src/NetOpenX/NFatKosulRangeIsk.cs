@@ -149,7 +149,7 @@ namespace NetOpenX.Net.NetOpenX
 		{
 			if (_fatKosulRangeIsk == null) return;
 		    // Also reached from the finalizer, so this can run without an explicit Dispose call.
-		    System.Runtime.InteropServices.Marshal.ReleaseComObject(_fatKosulRangeIsk);
+		    if (System.Runtime.InteropServices.Marshal.IsComObject(_fatKosulRangeIsk)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_fatKosulRangeIsk);
 		}
 
 		#endregion

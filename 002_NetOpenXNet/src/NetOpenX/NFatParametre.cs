@@ -244,7 +244,7 @@ namespace NetOpenX.Net.NetOpenX
 			if (_fatParametre == null) return;
 		    // Decrements the runtime callable wrapper count once per call, whether it comes from
 		    // Dispose or the finalizer.
-		    System.Runtime.InteropServices.Marshal.ReleaseComObject(_fatParametre);
+		    if (System.Runtime.InteropServices.Marshal.IsComObject(_fatParametre)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_fatParametre);
 		}
 
 		#endregion

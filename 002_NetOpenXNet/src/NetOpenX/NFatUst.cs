@@ -129,13 +129,13 @@ namespace NetOpenX.Net.NetOpenX
 			// Property Getter
 			get
 			{
-				return _fatUst.Tip;
+				return (NTFaturaTip)_fatUst.Tip;
 			}
 			 
 			// Property Setter
 			set
 			{
-				_fatUst.Tip = value;
+				_fatUst.Tip = (NetOpenX50.TFaturaTip)value;
 				
 			}
 		}
@@ -193,13 +193,13 @@ namespace NetOpenX.Net.NetOpenX
 			// Property Getter
 			get
 			{
-				return _fatUst.TIPI;
+				return (NTFaturaTipi)_fatUst.TIPI;
 			}
 			 
 			// Property Setter
 			set
 			{
-				_fatUst.TIPI = value;
+				_fatUst.TIPI = (NetOpenX50.TFaturaTipi)value;
 				
 			}
 		}
@@ -785,13 +785,13 @@ namespace NetOpenX.Net.NetOpenX
 			// Property Getter
 			get
 			{
-				return _fatUst.AMBHARTUR;
+				return (NTAmbarHarTur)_fatUst.AMBHARTUR;
 			}
 			 
 			// Property Setter
 			set
 			{
-				_fatUst.AMBHARTUR = value;
+				_fatUst.AMBHARTUR = (NetOpenX50.TAmbarHarTur)value;
 				
 			}
 		}
@@ -1169,13 +1169,13 @@ namespace NetOpenX.Net.NetOpenX
 			// Property Getter
 			get
 			{
-				return _fatUst.CikisYeri;
+				return (NTCikisYeri)_fatUst.CikisYeri;
 			}
 			 
 			// Property Setter
 			set
 			{
-				_fatUst.CikisYeri = value;
+				_fatUst.CikisYeri = (NetOpenX50.TCikisYeri)value;
 				
 			}
 		}
@@ -1185,13 +1185,13 @@ namespace NetOpenX.Net.NetOpenX
 			// Property Getter
 			get
 			{
-				return _fatUst.Degissin;
+				return (NTFatUstDegissin)_fatUst.Degissin;
 			}
 			 
 			// Property Setter
 			set
 			{
-				_fatUst.Degissin = value;
+				_fatUst.Degissin = (NetOpenX50.TFatUstDegissin)value;
 				
 			}
 		}
@@ -2053,7 +2053,7 @@ namespace NetOpenX.Net.NetOpenX
 			// field, so a second Dispose call or the finalizer after Dispose reaches this line
 			// again. Any other holder of the same object, such as the caller that passed it to the
 			// internal constructor, loses it too.
-			System.Runtime.InteropServices.Marshal.ReleaseComObject(_fatUst);
+			if (System.Runtime.InteropServices.Marshal.IsComObject(_fatUst)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_fatUst);
 		}
 
 		public void Dispose()

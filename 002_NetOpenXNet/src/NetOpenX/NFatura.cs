@@ -799,7 +799,7 @@ namespace NetOpenX.Net.NetOpenX
             if (_fatura == null)
                 return;
 
-            Marshal.ReleaseComObject(_fatura);
+            if (Marshal.IsComObject(_fatura)) Marshal.ReleaseComObject(_fatura);
         }
     }
 }

@@ -113,7 +113,7 @@ namespace NetOpenX.Net.NetOpenX
         /// </summary>
         public Enums.NTFisType FisTip {
             get => (Enums.NTFisType)_fisAna.FisTip;
-            set => _fisAna.FisTip = (NetOpenX50.NTFisType)value;
+            set => _fisAna.FisTip = (NetOpenX50.TFisType)value;
         }
         internal FisAna GetNetOpenXValue()
         {
@@ -163,7 +163,7 @@ namespace NetOpenX.Net.NetOpenX
         {
             // The result says whether a matching voucher was found; callers should check it before
             // reading fields.
-            return _fisAna.kayitOku((NetOpenX50.NTOkumaTipi)OkumaTipi, Kisit);
+            return _fisAna.kayitOku((NetOpenX50.TOkumaTipi)OkumaTipi, Kisit);
         }
         /// <summary>
         /// Transaction işleminin irade edildiği alan.
@@ -171,7 +171,7 @@ namespace NetOpenX.Net.NetOpenX
 		/// <param name="TransactionTipi">Transaction tipi</param>
         public void NetsisTransaction(Enums.NTTransactionTipi TransactionTipi)
         {
-            _fisAna.NetsisTransaction((NetOpenX50.NTTransactionTipi)TransactionTipi);
+            _fisAna.NetsisTransaction((NetOpenX50.TTransactionTipi)TransactionTipi);
         }
         /// <summary>
         /// Netsis işlem geçmişi mesajı üretmek için kullanılır.
@@ -186,7 +186,7 @@ namespace NetOpenX.Net.NetOpenX
         /// </summary>
         public int getirAktifNDS(Enums.NTNDSTip NDSTip)
         {
-            return _fisAna.getirAktifNDS((NetOpenX50.NTNDSTip)NDSTip);
+            return _fisAna.getirAktifNDS((NetOpenX50.TNDSTip)NDSTip);
         }
         /// <summary>
         /// masaüstü Ips ve Ipa Import Export sınıflarında Transaction olayları bu metod kullanılarak 
@@ -328,7 +328,7 @@ namespace NetOpenX.Net.NetOpenX
             // ReleaseComObject drops this wrapper's reference to the runtime callable wrapper.
             // Objects shared through the internal constructor or GetNetOpenXValue are released for
             // every holder, so they must not be used after this wrapper is disposed.
-            Marshal.ReleaseComObject(_fisAna);
+            if (Marshal.IsComObject(_fisAna)) Marshal.ReleaseComObject(_fisAna);
         }
         #endregion
     }

@@ -37,7 +37,7 @@ namespace NetOpenX.Net.NetOpenX
         /// </summary>
         public Enums.NTFisAnaDetayType BorcAlacak {
             get => (Enums.NTFisAnaDetayType)_fisAnaDetay.BorcAlacak;
-            set => _fisAnaDetay.BorcAlacak = (NetOpenX50.NTFisAnaDetayType)value;
+            set => _fisAnaDetay.BorcAlacak = (NetOpenX50.TFisAnaDetayType)value;
         }
         /// <summary>
         /// Detay 1. Alan(Açıklama)
@@ -325,7 +325,7 @@ namespace NetOpenX.Net.NetOpenX
                 return;
             // After release, any other wrapper holding the same COM detail object must not be
             // used.
-            Marshal.ReleaseComObject(_fisAnaDetay);
+            if (Marshal.IsComObject(_fisAnaDetay)) Marshal.ReleaseComObject(_fisAnaDetay);
         }
         #endregion
     }

@@ -240,7 +240,7 @@ namespace NetOpenX.Net.NetOpenX
         {
             if (_fisAnaDetayEk == null)
                    return;
-            Marshal.ReleaseComObject(_fisAnaDetayEk);
+            if (Marshal.IsComObject(_fisAnaDetayEk)) Marshal.ReleaseComObject(_fisAnaDetayEk);
         }
         #endregion
     }

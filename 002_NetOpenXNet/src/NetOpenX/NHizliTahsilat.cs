@@ -213,7 +213,7 @@ namespace NetOpenX.Net.NetOpenX
         {
             if (_hizliTahsilat == null)
                    return;
-            Marshal.ReleaseComObject(_hizliTahsilat);
+            if (Marshal.IsComObject(_hizliTahsilat)) Marshal.ReleaseComObject(_hizliTahsilat);
         }
         #endregion
     }

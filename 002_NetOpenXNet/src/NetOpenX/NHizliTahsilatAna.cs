@@ -153,11 +153,11 @@ namespace NetOpenX.Net.NetOpenX
             // The local enum is cast to the NetOpenX50 enum by numeric value, so both enums must
             // keep the same underlying values. The same applies to NetsisTransaction and
             // getirAktifNDS.
-            return _hizliTahsilatAna.kayitOku((NetOpenX50.NTOkumaTipi)OkumaTipi, Kisit);
+            return _hizliTahsilatAna.kayitOku((NetOpenX50.TOkumaTipi)OkumaTipi, Kisit);
         }
         public void NetsisTransaction(NTTransactionTipi TransactionTipi)
         {
-            _hizliTahsilatAna.NetsisTransaction((NetOpenX50.NTTransactionTipi)TransactionTipi);
+            _hizliTahsilatAna.NetsisTransaction((NetOpenX50.TTransactionTipi)TransactionTipi);
         }
         public void NetsisLog(string Aciklama)
         {
@@ -165,7 +165,7 @@ namespace NetOpenX.Net.NetOpenX
         }
         public int getirAktifNDS(NTNDSTip NDSTip)
         {
-            return _hizliTahsilatAna.getirAktifNDS((NetOpenX50.NTNDSTip)NDSTip);
+            return _hizliTahsilatAna.getirAktifNDS((NetOpenX50.TNDSTip)NDSTip);
         }
         /// <summary>
         /// BeginIPSBlockData and EndIPSBlockData are passed straight through with no pairing check,
@@ -273,7 +273,7 @@ namespace NetOpenX.Net.NetOpenX
         {
             if (_hizliTahsilatAna == null)
                    return;
-            Marshal.ReleaseComObject(_hizliTahsilatAna);
+            if (Marshal.IsComObject(_hizliTahsilatAna)) Marshal.ReleaseComObject(_hizliTahsilatAna);
         }
         #endregion
     }

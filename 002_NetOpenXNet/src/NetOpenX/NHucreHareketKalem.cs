@@ -93,7 +93,7 @@ HucreHareketKalemObj)
 
             set
             {
-                _hucreHareketKalem.HareketTipi = (NetOpenX50.NDepoHareketTipi)value;
+                _hucreHareketKalem.HareketTipi = (NetOpenX50.TDepoHareketTipi)value;
             }
         }
 
@@ -219,7 +219,7 @@ HucreHareketKalemObj)
             {
                 return;
             }
-            Marshal.ReleaseComObject(_hucreHareketKalem);
+            if (Marshal.IsComObject(_hucreHareketKalem)) Marshal.ReleaseComObject(_hucreHareketKalem);
         }
     }
 }

@@ -86,7 +86,7 @@ IAmbarFisMuhEventsObj)
             {
                 return;
             }
-            Marshal.ReleaseComObject(_iAmbarFisMuhEvents);
+            if (Marshal.IsComObject(_iAmbarFisMuhEvents)) Marshal.ReleaseComObject(_iAmbarFisMuhEvents);
         }
     }
 }

@@ -86,7 +86,7 @@ IDagFisOlusEventsObj)
             {
                 return;
             }
-            Marshal.ReleaseComObject(_iDagFisOlusEvents);
+            if (Marshal.IsComObject(_iDagFisOlusEvents)) Marshal.ReleaseComObject(_iDagFisOlusEvents);
         }
     }
 }

@@ -86,7 +86,7 @@ IDepTransMuhEventsObj)
             {
                 return;
             }
-            Marshal.ReleaseComObject(_iDepTransMuhEvents);
+            if (Marshal.IsComObject(_iDepTransMuhEvents)) Marshal.ReleaseComObject(_iDepTransMuhEvents);
         }
     }
 }

@@ -317,7 +317,7 @@ namespace NetOpenX.Net.NetOpenX
         protected virtual void Dispose(bool disposing)
         {
             if (_iKalemDetay == null) return;
-           Marshal.ReleaseComObject(_iKalemDetay); 
+           if (Marshal.IsComObject(_iKalemDetay)) Marshal.ReleaseComObject(_iKalemDetay); 
         }
     }
 }

@@ -76,7 +76,7 @@ namespace NetOpenX.Net.NetOpenX
         protected virtual void Dispose(bool disposing)
         {
             if (_iMaliyetMuhasebesiEvents == null) return;
-           Marshal.ReleaseComObject(_iMaliyetMuhasebesiEvents); 
+           if (Marshal.IsComObject(_iMaliyetMuhasebesiEvents)) Marshal.ReleaseComObject(_iMaliyetMuhasebesiEvents); 
         }
     }
 }

@@ -236,7 +236,7 @@ namespace NetOpenX.Net.NetOpenX
         /// </summary>
         public bool kayitOku(NTOkumaTipi OkumaTipi, string Kisit)
         {
-            return _iReceteAna.kayitOku((NetOpenX50.NTOkumaTipi)((int)OkumaTipi), Kisit);
+            return _iReceteAna.kayitOku((NetOpenX50.TOkumaTipi)((int)OkumaTipi), Kisit);
         }
         /// <summary>
         /// Passed by integer value as well, so the two transaction enums must stay numerically
@@ -244,7 +244,7 @@ namespace NetOpenX.Net.NetOpenX
         /// </summary>
         public void NetsisTransaction(NTTransactionTipi TransactionTipi)
         {
-            _iReceteAna.NetsisTransaction((NetOpenX50.NTTransactionTipi)((int)TransactionTipi));
+            _iReceteAna.NetsisTransaction((NetOpenX50.TTransactionTipi)((int)TransactionTipi));
         }
         public void NetsisLog(string Aciklama)
         {
@@ -255,7 +255,7 @@ namespace NetOpenX.Net.NetOpenX
         /// </summary>
         public int getirAktifNDS(NTNDSTip NDSTip)
         {
-            return _iReceteAna.getirAktifNDS((NetOpenX50.NTNDSTip)((int)NDSTip));
+            return _iReceteAna.getirAktifNDS((NetOpenX50.TNDSTip)((int)NDSTip));
         }
         public void BeginIPSBlockData()
         {
@@ -359,7 +359,7 @@ namespace NetOpenX.Net.NetOpenX
         protected virtual void Dispose(bool disposing)
         {
             if (_iReceteAna == null) return;
-           Marshal.ReleaseComObject(_iReceteAna); 
+           if (Marshal.IsComObject(_iReceteAna)) Marshal.ReleaseComObject(_iReceteAna); 
         }
     }
 }

@@ -118,7 +118,7 @@ namespace NetOpenX.Net.NetOpenX{
         {
             if (this._iStDovEnfCevirEvents == null)
                 return;
-            Marshal.ReleaseComObject(this._iStDovEnfCevirEvents);
+            if (Marshal.IsComObject(this._iStDovEnfCevirEvents)) Marshal.ReleaseComObject(this._iStDovEnfCevirEvents);
                        
         }
         #endregion

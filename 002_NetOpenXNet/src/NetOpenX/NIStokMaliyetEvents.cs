@@ -111,7 +111,7 @@ namespace NetOpenX.Net.NetOpenX{
             // Skips release for wrappers made without a COM object.
             if (this._iStokMaliyetEvents == null)
                 return;
-            Marshal.ReleaseComObject(this._iStokMaliyetEvents);
+            if (Marshal.IsComObject(this._iStokMaliyetEvents)) Marshal.ReleaseComObject(this._iStokMaliyetEvents);
                        
         }
         #endregion

@@ -420,7 +420,7 @@ IhracatKapatmaBilgiObj)
             {
                 return;
             }
-            Marshal.ReleaseComObject(_ihracatKapatmaBilgi);
+            if (Marshal.IsComObject(_ihracatKapatmaBilgi)) Marshal.ReleaseComObject(_ihracatKapatmaBilgi);
         }
     }
 }

@@ -110,7 +110,7 @@ namespace NetOpenX.Net.NetOpenX
         protected virtual void Dispose(bool disposing)
         {
             if (_integrationParameters == null) return;
-           Marshal.ReleaseComObject(_integrationParameters); 
+           if (Marshal.IsComObject(_integrationParameters)) Marshal.ReleaseComObject(_integrationParameters); 
         }
     }
 }

@@ -594,7 +594,7 @@ namespace NetOpenX.Net.NetOpenX{
         {
             // The cast assumes the wrapper enum has the same underlying values as the COM enum. If
             // the two drift apart, the COM side gets a different read type.
-            return _isEmri.kayitOku((NetOpenX50.NTOkumaTipi)OkumaTipi, Kisit);
+            return _isEmri.kayitOku((NetOpenX50.TOkumaTipi)OkumaTipi, Kisit);
         }
 
         /// <summary>
@@ -605,7 +605,7 @@ namespace NetOpenX.Net.NetOpenX{
         public void NetsisTransaction(NTTransactionTipi TransactionTipi)
         {
             // Same value-for-value enum cast as kayitOku, so both enums must stay in step.
-            _isEmri.NetsisTransaction((NetOpenX50.NTTransactionTipi)TransactionTipi);
+            _isEmri.NetsisTransaction((NetOpenX50.TTransactionTipi)TransactionTipi);
         }
 
         /// <summary>
@@ -625,7 +625,7 @@ namespace NetOpenX.Net.NetOpenX{
         public int getirAktifNDS(NTNDSTip NDSTip)
         {
             // Same value-for-value enum cast into the COM NTNDSTip.
-            return _isEmri.getirAktifNDS((NetOpenX50.NTNDSTip)NDSTip);
+            return _isEmri.getirAktifNDS((NetOpenX50.TNDSTip)NDSTip);
         }
 
         /// <summary>
@@ -928,7 +928,7 @@ namespace NetOpenX.Net.NetOpenX{
         {
             if (this._isEmri == null)
                 return;
-            Marshal.ReleaseComObject(this._isEmri);
+            if (Marshal.IsComObject(this._isEmri)) Marshal.ReleaseComObject(this._isEmri);
                        
         }
         #endregion

@@ -242,7 +242,7 @@ namespace NetOpenX.Net.NetOpenX{
         {
             if (this._kalemSeri == null)
                 return;
-            Marshal.ReleaseComObject(this._kalemSeri);
+            if (Marshal.IsComObject(this._kalemSeri)) Marshal.ReleaseComObject(this._kalemSeri);
                        
         }
         #endregion

@@ -433,18 +433,18 @@ namespace NetOpenX.Net.NetOpenX
         /// identical underlying values, otherwise the wrong read mode is passed silently. Returns
         /// the COM result unchanged.
         /// </summary>
-        public bool kayitOku(NetOpenX.Net.Enums.NTOkumaTipi OkumaTipi, string Kisit)
+        public bool kayitOku(global::NetOpenX.Net.Enums.NTOkumaTipi OkumaTipi, string Kisit)
         {
-            return _kasa.kayitOku((NTOkumaTipi)OkumaTipi, Kisit);
+            return _kasa.kayitOku((NetOpenX50.TOkumaTipi)OkumaTipi, Kisit);
         }
 
         /// <summary>
         /// Numeric enum cast as in kayitOku, so the wrapper and COM transaction enums must stay
         /// aligned.
         /// </summary>
-        public void NetsisTransaction(NetOpenX.Net.Enums.NTTransactionTipi TransactionTipi)
+        public void NetsisTransaction(global::NetOpenX.Net.Enums.NTTransactionTipi TransactionTipi)
         {
-            _kasa.NetsisTransaction((NTTransactionTipi)TransactionTipi);
+            _kasa.NetsisTransaction((NetOpenX50.TTransactionTipi)TransactionTipi);
         }
 
         public void NetsisLog(string Aciklama)
@@ -455,9 +455,9 @@ namespace NetOpenX.Net.NetOpenX
         /// <summary>
         /// Numeric enum cast; the result is passed through unchanged.
         /// </summary>
-        public int getirAktifNDS(NetOpenX.Net.Enums.NTNDSTip NDSTip)
+        public int getirAktifNDS(global::NetOpenX.Net.Enums.NTNDSTip NDSTip)
         {
-            return _kasa.getirAktifNDS((NTNDSTip)NDSTip);
+            return _kasa.getirAktifNDS((NetOpenX50.TNDSTip)NDSTip);
         }
 
         public void BeginIPSBlockData()
@@ -471,21 +471,21 @@ namespace NetOpenX.Net.NetOpenX
         }
 
         /// <summary>
-        /// Numeric cast to NTKasaIslem. Islem takes the same enum and both forward to separate COM
+        /// Numeric cast to NetOpenX50.TKasaIslem. Islem takes the same enum and both forward to separate COM
         /// methods.
         /// </summary>
-        public bool KasaIslem(NetOpenX.Net.Enums.NTKasaIslem IslemTipi)
+        public bool KasaIslem(global::NetOpenX.Net.Enums.NTKasaIslem IslemTipi)
         {
-            return _kasa.KasaIslem((NTKasaIslem)IslemTipi);
+            return _kasa.KasaIslem((NetOpenX50.TKasaIslem)IslemTipi);
         }
 
         /// <summary>
         /// Forwards to a different COM method than KasaIslem, even though the argument type is the
         /// same.
         /// </summary>
-        public bool Islem(NetOpenX.Net.Enums.NTKasaIslem IslemTipi)
+        public bool Islem(global::NetOpenX.Net.Enums.NTKasaIslem IslemTipi)
         {
-            return _kasa.Islem((NTKasaIslem)IslemTipi);
+            return _kasa.Islem((NetOpenX50.TKasaIslem)IslemTipi);
         }
 
         /// <summary>
@@ -499,20 +499,20 @@ namespace NetOpenX.Net.NetOpenX
 
         /// <summary>
         /// The full namespace is written out because the wrapper's NTCekSenType lives in a separate
-        /// namespace from NetOpenX50.NTCekSenType. The values must line up numerically.
+        /// namespace from NetOpenX50.TCekSenType. The values must line up numerically.
         /// </summary>
-        public bool CSKOdeme(NetOpenX.Net.Enums.NTCekSenType Tip)
+        public bool CSKOdeme(global::NetOpenX.Net.Enums.NTCekSenType Tip)
         {
-            return _kasa.CSKOdeme((NetOpenX50.NTCekSenType)Tip);
+            return _kasa.CSKOdeme((NetOpenX50.TCekSenType)Tip);
         }
 
         /// <summary>
         /// DizaynID is passed straight through to the COM call; the print type is converted by a
         /// numeric enum cast.
         /// </summary>
-        public string KasaHTML(int DizaynID, NetOpenX.Net.Enums.NTKasaBasimTipi KasaBasimTipi)
+        public string KasaHTML(int DizaynID, global::NetOpenX.Net.Enums.NTKasaBasimTipi KasaBasimTipi)
         {
-            return _kasa.KasaHTML(DizaynID, (NTKasaBasimTipi)KasaBasimTipi);
+            return _kasa.KasaHTML(DizaynID, (NetOpenX50.TKasaBasimTipi)KasaBasimTipi);
         }
         /// <summary>
         /// Convert NKasa object to JKasa
@@ -734,7 +734,7 @@ namespace NetOpenX.Net.NetOpenX
                 return;
 
             //dispose of the managed and unmanaged resources  
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(_kasa);
+            if (System.Runtime.InteropServices.Marshal.IsComObject(_kasa)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_kasa);
         }
 
         #endregion

@@ -157,7 +157,7 @@ namespace NetOpenX.Net.NetOpenX
 	        {
 		        return;
 	        }            
-	        Marshal.ReleaseComObject(_kasaBakiye);
+	        if (Marshal.IsComObject(_kasaBakiye)) Marshal.ReleaseComObject(_kasaBakiye);
         }
 
         #endregion

@@ -81,19 +81,19 @@ namespace NetOpenX.Net.NetOpenX
             }
         }
 
-        public NTNetsisAnaSurum NetsisAnaSurum 
+        public NTDorlevelAnaSurum NetsisAnaSurum 
         {
             get
             {
-                return _kernel.NetsisAnaSurum;
+                return (NTDorlevelAnaSurum)_kernel.NetsisAnaSurum;
             }
         }
 
-        public NTNetsisAltSurum NetsisAltSurum 
+        public NTDorlevelAltSurum NetsisAltSurum 
         {
             get
             {
-                return _kernel.NetsisAltSurum;
+                return (NTDorlevelAltSurum)_kernel.NetsisAltSurum;
             }
         }
 
@@ -121,15 +121,15 @@ namespace NetOpenX.Net.NetOpenX
             }
         }
 
-        public NTIntNetsisAppEnv NetsisAppEnv 
+        public NTIntDorlevelAppEnv NetsisAppEnv 
         {
             get
             {
-                return _kernel.NetsisAppEnv;
+                return (NTIntDorlevelAppEnv)_kernel.NetsisAppEnv;
             }
             set
             {
-                _kernel.NetsisAppEnv = value;
+                _kernel.NetsisAppEnv = (NetOpenX50.TIntDorlevelAppEnv)value;
             }
         }
         
@@ -168,7 +168,7 @@ namespace NetOpenX.Net.NetOpenX
         }
         public NSirket yeniSirket(NTVTTipi vtTipi, string vtAdi, string vtKulAdi, string vtKulSifre, string NetKul, string NetSifre, int Sube_Kodu)
         {
-            NetOpenX50.Sirket _yeniSirket = _kernel.yeniSirket(vtTipi, vtAdi, vtKulAdi, vtKulSifre, NetKul, NetSifre, Sube_Kodu);
+            NetOpenX50.Sirket _yeniSirket = _kernel.yeniSirket((NetOpenX50.TVTTipi)vtTipi, vtAdi, vtKulAdi, vtKulSifre, NetKul, NetSifre, Sube_Kodu);
             return new NSirket(_yeniSirket);
         }
         /// <summary>
@@ -182,12 +182,12 @@ namespace NetOpenX.Net.NetOpenX
         }
         public NFatura yeniFatura(NSirket Sirket, NTFaturaTip FaturaTipi)
         {
-            NetOpenX50.Fatura _yeniFatura = _kernel.yeniFatura(Sirket.GetNetOpenXValue(), FaturaTipi);
+            NetOpenX50.Fatura _yeniFatura = _kernel.yeniFatura(Sirket.GetNetOpenXValue(), (NetOpenX50.TFaturaTip)FaturaTipi);
             return new NFatura(_yeniFatura);
         }
         public string Sifrele(string Deger, NTSifrelemeTipi SifrelemeTipi)
         {
-            return _kernel.Sifrele(Deger, SifrelemeTipi);
+            return _kernel.Sifrele(Deger, (NetOpenX50.TSifrelemeTipi)SifrelemeTipi);
         }
         public NCari yeniCari(NSirket Sirket)
         {
@@ -211,7 +211,7 @@ namespace NetOpenX.Net.NetOpenX
         }
         public NCekSenetAna yeniCekSenAna(NSirket Sirket, NTCekSenType Tip)
         {
-            NetOpenX50.CekSenetAna _yeniCekSenetAna = _kernel.yeniCekSenAna(Sirket.GetNetOpenXValue(), Tip);
+            NetOpenX50.CekSenetAna _yeniCekSenetAna = _kernel.yeniCekSenAna(Sirket.GetNetOpenXValue(), (NetOpenX50.TCekSenType)Tip);
             return new NCekSenetAna(_yeniCekSenetAna);
         }
         public double sayiYuvarla(double Sayi, int Ondalik)
@@ -229,7 +229,7 @@ namespace NetOpenX.Net.NetOpenX
         /// </summary>
         public object yeniMaliyet(NSirket Sirket, NTMaliyetTipi MaliyetTipi)
         {
-            return _kernel.yeniMaliyet(Sirket.GetNetOpenXValue(), MaliyetTipi);
+            return _kernel.yeniMaliyet(Sirket.GetNetOpenXValue(), (NetOpenX50.TMaliyetTipi)MaliyetTipi);
         }
         public NDekont yeniDekont(NSirket Sirket)
         {
@@ -238,7 +238,7 @@ namespace NetOpenX.Net.NetOpenX
         }
         public NDekCekSen yeniCSDekont(NSirket Sirket, NTDekCSTip Tip)
         {
-            NetOpenX50.DekCekSen _yeniCSDekont = _kernel.yeniCSDekont(Sirket.GetNetOpenXValue(), Tip);
+            NetOpenX50.DekCekSen _yeniCSDekont = _kernel.yeniCSDekont(Sirket.GetNetOpenXValue(), (NetOpenX50.TDekCSTip)Tip);
             return new NDekCekSen(_yeniCSDekont);
         }
         public NProje yeniProje(NSirket Sirket)
@@ -372,7 +372,7 @@ namespace NetOpenX.Net.NetOpenX
         /// </summary>
         public NSirket yeniSirketEx(NTVTTipi vtTipi, string vtAdi, string vtKulAdi, string vtKulSifre, string NetKul, string NetSifre, int Sube_Kodu, bool SessionUpdate, int SessionId)
         {
-            NetOpenX50.Sirket _yeniSirketEx = _kernel.yeniSirketEx(vtTipi, vtAdi, vtKulAdi, vtKulSifre, NetKul, NetSifre, Sube_Kodu, SessionUpdate, SessionId);
+            NetOpenX50.Sirket _yeniSirketEx = _kernel.yeniSirketEx((NetOpenX50.TVTTipi)vtTipi, vtAdi, vtKulAdi, vtKulSifre, NetKul, NetSifre, Sube_Kodu, SessionUpdate, SessionId);
             return new NSirket(_yeniSirketEx);
         }
         public NBscTabloRapor yeniBscTablo(NSirket Sirket, string ModelKodu, bool IsForWin)
@@ -397,7 +397,7 @@ namespace NetOpenX.Net.NetOpenX
         }
         public NTopluFatura yeniTopluFatura(NSirket Sirket, NTFaturaTip IrsaliyeTip)
         {
-            NetOpenX50.TopluFatura _yeniTopluFatura = _kernel.yeniTopluFatura(Sirket.GetNetOpenXValue(), IrsaliyeTip);
+            NetOpenX50.TopluFatura _yeniTopluFatura = _kernel.yeniTopluFatura(Sirket.GetNetOpenXValue(), (NetOpenX50.TFaturaTip)IrsaliyeTip);
             return new NTopluFatura(_yeniTopluFatura);
         }
         public NDagitimZiyaretBilgi yeniDagZiyaretBilgi(NSirket Sirket)
@@ -407,7 +407,7 @@ namespace NetOpenX.Net.NetOpenX
         }
         public NPosAna yeniPos(NSirket Sirket, NTPosTipi PosTipi)
         {
-            NetOpenX50.PosAna _yeniPos = _kernel.yeniPos(Sirket.GetNetOpenXValue(), PosTipi);
+            NetOpenX50.PosAna _yeniPos = _kernel.yeniPos(Sirket.GetNetOpenXValue(), (NetOpenX50.TPosTipi)PosTipi);
             return new NPosAna(_yeniPos);
         }
         public string SifreleNew(string Password)
@@ -420,16 +420,16 @@ namespace NetOpenX.Net.NetOpenX
         }
         public NDinamikDepo yeniDinamikDepo(NSirket Sirket, NTDepoIslemTipi HareketTipi, NTDepoBelgeTipi BelgeTipi)
         {
-            NetOpenX50.DinamikDepo _yeniDinamikDepo = _kernel.yeniDinamikDepo(Sirket.GetNetOpenXValue(), HareketTipi, BelgeTipi);
+            NetOpenX50.DinamikDepo _yeniDinamikDepo = _kernel.yeniDinamikDepo(Sirket.GetNetOpenXValue(), (NetOpenX50.TDepoIslemTipi)HareketTipi, (NetOpenX50.TDepoBelgeTipi)BelgeTipi);
             return new NDinamikDepo(_yeniDinamikDepo);
         }
         public NTSifreDegisimSonuc KullaniciSifreDegistir(NYeniSifreBilgi YeniSifreBilgi)
         {
-            return _kernel.KullaniciSifreDegistir(YeniSifreBilgi.GetNetOpenXValue());
+            return (NTSifreDegisimSonuc)_kernel.KullaniciSifreDegistir(YeniSifreBilgi.GetNetOpenXValue());
         }
         public int EkModulKullaniciSayisi(NTEkModul EkModulTipi)
         {
-            return _kernel.EkModulKullaniciSayisi(EkModulTipi);
+            return _kernel.EkModulKullaniciSayisi((NetOpenX50.TEkModul)EkModulTipi);
         }
         /// <summary>
         /// Takes a database name and a select statement instead of a company, so it can run before
@@ -462,7 +462,7 @@ namespace NetOpenX.Net.NetOpenX
         }
         public NSirket yeniSirketWithToken(NTVTTipi vtTipi, string vtAdi, string vtKulAdi, string vtKulSifre, string SsoKulAdi, string SsoKulSifre, string SsoToken, int Sube_Kodu, bool PasswordEncrypted)
         {
-            NetOpenX50.Sirket _yeniSirketWithToken = _kernel.yeniSirketWithToken(vtTipi, vtAdi, vtKulAdi, vtKulSifre, SsoKulAdi, SsoKulSifre, SsoToken, Sube_Kodu, PasswordEncrypted);
+            NetOpenX50.Sirket _yeniSirketWithToken = _kernel.yeniSirketWithToken((NetOpenX50.TVTTipi)vtTipi, vtAdi, vtKulAdi, vtKulSifre, SsoKulAdi, SsoKulSifre, SsoToken, Sube_Kodu, PasswordEncrypted);
             return new NSirket(_yeniSirketWithToken);
         }
         public NHizliTahsilatAna YeniHizliTahsilatAna(NSirket Sirket)
@@ -517,18 +517,18 @@ namespace NetOpenX.Net.NetOpenX
             JKernel jKernel = new JKernel();
 
 
-			jKernel.SonNetsisHata = SonNetsisHata.ToJsonObject();
+			jKernel.SonDorlevelHata = SonNetsisHata.ToJsonObject();
 			jKernel.Version = Version;
 			jKernel.SirketListesi = SirketListesi.ToJsonObject();
-			jKernel.ENetsisKulSay = ENetsisKulSay;
+			jKernel.EDorlevelKulSay = ENetsisKulSay;
 			// The native enum values are mapped to their JSON counterparts through ToJEnum and
 			// then cast to the nullable JSON enum type.
-			jKernel.NetsisAnaSurum = (JTNetsisAnaSurum?)NetsisAnaSurum.ToJEnum();
-			jKernel.NetsisAltSurum = (JTNetsisAltSurum?)NetsisAltSurum.ToJEnum();
-			jKernel.IsCallerAppNetsis = IsCallerAppNetsis;
+			jKernel.DorlevelAnaSurum = (JTDorlevelAnaSurum?)NetsisAnaSurum.ToJEnum();
+			jKernel.DorlevelAltSurum = (JTDorlevelAltSurum?)NetsisAltSurum.ToJEnum();
+			jKernel.IsCallerAppDorlevel = IsCallerAppNetsis;
 			jKernel.RegistryDBUser = RegistryDBUser;
 			jKernel.RegistryDBPassword = RegistryDBPassword;
-			jKernel.NetsisAppEnv = (JTIntNetsisAppEnv?)NetsisAppEnv.ToJEnum();
+			jKernel.DorlevelAppEnv = (JTIntDorlevelAppEnv?)NetsisAppEnv.ToJEnum();
 			
             if(doAfter) DoAfterToJson(jKernel);
 			
@@ -545,7 +545,7 @@ namespace NetOpenX.Net.NetOpenX
         {
             if(doBefore) DoBeforeFromJson(jsonObject);
 
-			if(jsonObject.NetsisAppEnv != null) NetsisAppEnv = (NTIntNetsisAppEnv)jsonObject.NetsisAppEnv.Value.ToNEnum();
+			if(jsonObject.DorlevelAppEnv != null) NetsisAppEnv = (NTIntDorlevelAppEnv)jsonObject.DorlevelAppEnv.Value.ToNEnum();
 
             if(doAfter) DoAfterFromJson(jsonObject);
         }
@@ -577,7 +577,7 @@ namespace NetOpenX.Net.NetOpenX
 		        return;
 	        }            
 	        _kernel.FreeNetsisLibrary();
-	        Marshal.ReleaseComObject(_kernel);
+	        if (Marshal.IsComObject(_kernel)) Marshal.ReleaseComObject(_kernel);
 
         }
 

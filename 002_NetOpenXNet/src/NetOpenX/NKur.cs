@@ -251,11 +251,11 @@ namespace NetOpenX.Net.NetOpenX
 		/// the same numbers as the COM enum.
 		/// </summary>
 		public Boolean kayitOku(NTOkumaTipi OkumaTipi, String Kisit ){
-			return _kur.kayitOku((NetOpenX50.NTOkumaTipi)OkumaTipi, Kisit); 
+			return _kur.kayitOku((NetOpenX50.TOkumaTipi)OkumaTipi, Kisit); 
 		}
 
 		public void NetsisTransaction(NTTransactionTipi TransactionTipi ){
-			_kur.NetsisTransaction((NetOpenX50.NTTransactionTipi)TransactionTipi); 
+			_kur.NetsisTransaction((NetOpenX50.TTransactionTipi)TransactionTipi); 
 		}
 
 		public void NetsisLog(String Aciklama ){
@@ -263,7 +263,7 @@ namespace NetOpenX.Net.NetOpenX
 		}
 
 		public Int32 getirAktifNDS(NTNDSTip NDSTip ){
-			return _kur.getirAktifNDS((NetOpenX50.NTNDSTip)NDSTip); 
+			return _kur.getirAktifNDS((NetOpenX50.TNDSTip)NDSTip); 
 		}
 
 		public void BeginIPSBlockData(){
@@ -366,7 +366,7 @@ namespace NetOpenX.Net.NetOpenX
         {
             if (_kur == null)
                 return;
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(_kur);
+            if (System.Runtime.InteropServices.Marshal.IsComObject(_kur)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_kur);
         }
 		
 

@@ -484,12 +484,12 @@ namespace NetOpenX.Net.NetOpenX
 		/// </summary>
 		public bool kayitOku(global::NetOpenX.Net.Enums.NTOkumaTipi OkumaTipi, string Kisit)
 		{
-			var result = _maliGrup.kayitOku(OkumaTipi, Kisit);
+			var result = _maliGrup.kayitOku((NetOpenX50.TOkumaTipi)OkumaTipi, Kisit);
 			return result;
 		}
 		public void NetsisTransaction(global::NetOpenX.Net.Enums.NTTransactionTipi TransactionTipi)
 		{
-			 _maliGrup.NetsisTransaction(TransactionTipi);
+			 _maliGrup.NetsisTransaction((NetOpenX50.TTransactionTipi)TransactionTipi);
 		}
 		public void NetsisLog(string Aciklama)
 		{
@@ -497,7 +497,7 @@ namespace NetOpenX.Net.NetOpenX
 		}
 		public int getirAktifNDS(global::NetOpenX.Net.Enums.NTNDSTip NDSTip)
 		{
-			var result = _maliGrup.getirAktifNDS(NDSTip);
+			var result = _maliGrup.getirAktifNDS((NetOpenX50.TNDSTip)NDSTip);
 			return result;
 		}
 		/// <summary>
@@ -925,7 +925,7 @@ namespace NetOpenX.Net.NetOpenX
 	        // Releases the wrapped COM object itself, so any other NMaliGrup sharing the same
 	        // instance through the internal constructor loses it too. Nothing here clears the
 	        // field, so a second Dispose call releases the object again.
-	        System.Runtime.InteropServices.Marshal.ReleaseComObject(_maliGrup);
+	        if (System.Runtime.InteropServices.Marshal.IsComObject(_maliGrup)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_maliGrup);
 	    }
 	}
 }

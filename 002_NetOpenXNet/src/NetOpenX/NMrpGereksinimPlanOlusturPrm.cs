@@ -76,11 +76,11 @@ namespace NetOpenX.Net.NetOpenX
 		{
 			get
 			{
-				return this._mrpGereksinimPlanOlusturPrm.PlanlamaTipi;
+				return (NTMrpPlanlamaTipi)this._mrpGereksinimPlanOlusturPrm.PlanlamaTipi;
 			}
 			set
 			{
-				this._mrpGereksinimPlanOlusturPrm.PlanlamaTipi = value;
+				this._mrpGereksinimPlanOlusturPrm.PlanlamaTipi = (NetOpenX50.TMrpPlanlamaTipi)value;
 			}
 		}
 
@@ -100,11 +100,11 @@ namespace NetOpenX.Net.NetOpenX
 		{
 			get
 			{
-				return this._mrpGereksinimPlanOlusturPrm.UrunTipi;
+				return (NTMrpUrunTipi)this._mrpGereksinimPlanOlusturPrm.UrunTipi;
 			}
 			set
 			{
-				this._mrpGereksinimPlanOlusturPrm.UrunTipi = value;
+				this._mrpGereksinimPlanOlusturPrm.UrunTipi = (NetOpenX50.TMrpUrunTipi)value;
 			}
 		}
 
@@ -160,11 +160,11 @@ namespace NetOpenX.Net.NetOpenX
 		{
 			get
 			{
-				return this._mrpGereksinimPlanOlusturPrm.SiparisRevizyonTutSaha;
+				return (NTMrpRevizyonTutSaha)this._mrpGereksinimPlanOlusturPrm.SiparisRevizyonTutSaha;
 			}
 			set
 			{
-				this._mrpGereksinimPlanOlusturPrm.SiparisRevizyonTutSaha = value;
+				this._mrpGereksinimPlanOlusturPrm.SiparisRevizyonTutSaha = (NetOpenX50.TMrpRevizyonTutSaha)value;
 			}
 		}
 
@@ -172,11 +172,11 @@ namespace NetOpenX.Net.NetOpenX
 		{
 			get
 			{
-				return this._mrpGereksinimPlanOlusturPrm.Siparis;
+				return (NTMrpSiparis)this._mrpGereksinimPlanOlusturPrm.Siparis;
 			}
 			set
 			{
-				this._mrpGereksinimPlanOlusturPrm.Siparis = value;
+				this._mrpGereksinimPlanOlusturPrm.Siparis = (NetOpenX50.TMrpSiparis)value;
 			}
 		}
 
@@ -318,7 +318,7 @@ namespace NetOpenX.Net.NetOpenX
 
             // ReleaseComObject lowers the reference count of the runtime wrapper; other managed
             // references to the same COM object stop working once it reaches zero.
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(this._mrpGereksinimPlanOlusturPrm);
+            if (System.Runtime.InteropServices.Marshal.IsComObject(this._mrpGereksinimPlanOlusturPrm)) System.Runtime.InteropServices.Marshal.ReleaseComObject(this._mrpGereksinimPlanOlusturPrm);
         }
     }
 }

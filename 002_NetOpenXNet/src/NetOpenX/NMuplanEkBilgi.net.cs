@@ -781,7 +781,7 @@ namespace NetOpenX.Net.NetOpenX
             if (_muplanEkBilgi == null)
                 return;
             // release unmanaged object
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(_muplanEkBilgi);
+            if (System.Runtime.InteropServices.Marshal.IsComObject(_muplanEkBilgi)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_muplanEkBilgi);
         }
 
         #endregion

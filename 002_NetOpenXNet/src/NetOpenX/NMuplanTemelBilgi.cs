@@ -752,7 +752,7 @@ namespace NetOpenX.Net.NetOpenX
         {
             if (_muplanTemelBilgi == null)
                 return;
-            Marshal.ReleaseComObject(_muplanTemelBilgi);
+            if (Marshal.IsComObject(_muplanTemelBilgi)) Marshal.ReleaseComObject(_muplanTemelBilgi);
         }
         
         #endregion

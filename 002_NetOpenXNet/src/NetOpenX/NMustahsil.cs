@@ -182,12 +182,12 @@ namespace NetOpenX.Net.NetOpenX
         /// </summary>
         public Boolean kayitOku(NTOkumaTipi OkumaTipi, string Kisit)
         {
-            return _mustahsil.kayitOku((NetOpenX50.NetOpenEntegrasyon.NTOkumaTipi)OkumaTipi, Kisit);
+            return _mustahsil.kayitOku((NetOpenX50.TOkumaTipi)OkumaTipi, Kisit);
         }
 
         public void NetsisTransaction(NTTransactionTipi TransactionTipi)
         {
-            _mustahsil.NetsisTransaction((NetOpenX50.NetOpenEntegrasyon.NTTransactionTipi)TransactionTipi);
+            _mustahsil.NetsisTransaction((NetOpenX50.TTransactionTipi)TransactionTipi);
         }
 
         public void NetsisLog(string Aciklama)
@@ -197,7 +197,7 @@ namespace NetOpenX.Net.NetOpenX
 
         public int getirAktifNDS(NTNDSTip NDSTip)
         {
-            return _mustahsil.getirAktifNDS((NetOpenX50.NetOpenEntegrasyon.NTNDSTip)NDSTip);
+            return _mustahsil.getirAktifNDS((NetOpenX50.TNDSTip)NDSTip);
         }
 
         public void BeginIPSBlockData()
@@ -327,7 +327,7 @@ namespace NetOpenX.Net.NetOpenX
         {
             if (_mustahsil == null)
                 return;
-            Marshal.ReleaseComObject(_mustahsil);
+            if (Marshal.IsComObject(_mustahsil)) Marshal.ReleaseComObject(_mustahsil);
         }
         
         #endregion

@@ -413,7 +413,7 @@ namespace NetOpenX.Net.NetOpenX
         protected virtual void Dispose(bool disposing)
         {
             if (_mustahsilKalem != null)
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(_mustahsilKalem);
+                if (System.Runtime.InteropServices.Marshal.IsComObject(_mustahsilKalem)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_mustahsilKalem);
         }
     }
 }

@@ -284,21 +284,21 @@ namespace NetOpenX.Net.NetOpenX
         }
 
         /// <summary>
-        /// The cast assumes NTOkumaTipi has the same numeric values as NetOpenX50.OkumaTipi,
+        /// The cast assumes NTOkumaTipi has the same numeric values as NetOpenX50.TOkumaTipi,
         /// because the enum is converted by value, not by name.
         /// </summary>
         public bool kayitOku(NTOkumaTipi OkumaTipi, String Kisit)
         {
-            return _maliyetMuhasebesi.kayitOku((NetOpenX50.OkumaTipi)OkumaTipi, Kisit);
+            return _maliyetMuhasebesi.kayitOku((NetOpenX50.TOkumaTipi)OkumaTipi, Kisit);
         }
 
         /// <summary>
         /// As with kayitOku, NTTransactionTipi must keep the same numeric values as
-        /// NetOpenX50.TransactionTipi for this cast to pick the intended member.
+        /// NetOpenX50.TTransactionTipi for this cast to pick the intended member.
         /// </summary>
         public void NetsisTransaction(NTTransactionTipi TransactionTipi)
         {
-            _maliyetMuhasebesi.NetsisTransaction((NetOpenX50.TransactionTipi)TransactionTipi);
+            _maliyetMuhasebesi.NetsisTransaction((NetOpenX50.TTransactionTipi)TransactionTipi);
         }
 
         public void NetsisLog(String Aciklama)
@@ -307,11 +307,11 @@ namespace NetOpenX.Net.NetOpenX
         }
 
         /// <summary>
-        /// NTNDSTip is cast to NetOpenX50.NDSTip by numeric value, so both enums must stay aligned.
+        /// NTNDSTip is cast to NetOpenX50.TNDSTip by numeric value, so both enums must stay aligned.
         /// </summary>
         public int getirAktifNDS(NTNDSTip NDSTip)
         {
-            return _maliyetMuhasebesi.getirAktifNDS((NetOpenX50.NDSTip)NDSTip);
+            return _maliyetMuhasebesi.getirAktifNDS((NetOpenX50.TNDSTip)NDSTip);
         }
 
         public void BeginIPSBlockData()
@@ -420,7 +420,7 @@ namespace NetOpenX.Net.NetOpenX
             // Marshal.ReleaseComObject from being called with a null argument.
             if (_maliyetMuhasebesi == null)
                 return;
-            Marshal.ReleaseComObject(_maliyetMuhasebesi);
+            if (Marshal.IsComObject(_maliyetMuhasebesi)) Marshal.ReleaseComObject(_maliyetMuhasebesi);
         }
     }
     public class NMerkez : IDisposable
@@ -545,7 +545,7 @@ namespace NetOpenX.Net.NetOpenX
             // never hold a COM object.
             if (_merkez == null)
                 return;
-            Marshal.ReleaseComObject(_merkez);
+            if (Marshal.IsComObject(_merkez)) Marshal.ReleaseComObject(_merkez);
         }
     }
     public class NMrp : IDisposable
@@ -992,7 +992,7 @@ namespace NetOpenX.Net.NetOpenX
         {
             if (_mrp == null)
                 return;
-            Marshal.ReleaseComObject(_mrp);
+            if (Marshal.IsComObject(_mrp)) Marshal.ReleaseComObject(_mrp);
         }
     }
 }

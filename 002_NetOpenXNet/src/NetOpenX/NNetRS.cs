@@ -156,7 +156,7 @@ namespace NetOpenX.Net.NetOpenX
         /// </summary>
         public bool kayitOku(global::NetOpenX.Net.Enums.NTOkumaTipi OkumaTipi, string Kisit)
         {
-            return _netRS.kayitOku((NetOpenX50.NTOkumaTipi)((int)OkumaTipi), Kisit);
+            return _netRS.kayitOku((NetOpenX50.TOkumaTipi)((int)OkumaTipi), Kisit);
         }
 
         /// <summary>
@@ -164,7 +164,7 @@ namespace NetOpenX.Net.NetOpenX
         /// </summary>
         public void NetsisTransaction(global::NetOpenX.Net.Enums.NTTransactionTipi TransactionTipi)
         {
-            _netRS.NetsisTransaction((NetOpenX50.NTTransactionTipi)((int)TransactionTipi));
+            _netRS.NetsisTransaction((NetOpenX50.TTransactionTipi)((int)TransactionTipi));
         }
 
         public void NetsisLog(string Aciklama)
@@ -177,7 +177,7 @@ namespace NetOpenX.Net.NetOpenX
         /// </summary>
         public System.Int32 getirAktifNDS(global::NetOpenX.Net.Enums.NTNDSTip NDSTip)
         {
-            return _netRS.getirAktifNDS((NetOpenX50.NTNDSTip)((int)NDSTip));
+            return _netRS.getirAktifNDS((NetOpenX50.TNDSTip)((int)NDSTip));
         }
 
         public void BeginIPSBlockData()
@@ -228,9 +228,9 @@ namespace NetOpenX.Net.NetOpenX
         /// <summary>
         /// Returns a new NNetField wrapper on every call, even for the same name.
         /// </summary>
-        public global::NetOpenX.Net.NetOpenX.NNetField FieldByName(string Name)
+        public global::NetOpenX.Net.CommonQuery.NNetField FieldByName(string Name)
         {
-            return new global::NetOpenX.Net.NetOpenX.NNetField(_netRS.FieldByName(Name));
+            return new global::NetOpenX.Net.CommonQuery.NNetField(_netRS.FieldByName(Name));
         }
 
         public bool OpenByUniDirectional(string SQL)
@@ -241,9 +241,9 @@ namespace NetOpenX.Net.NetOpenX
         /// <summary>
         /// Returns a new NNetField wrapper on every call, even for the same index.
         /// </summary>
-        public global::NetOpenX.Net.NetOpenX.NNetField Fields(System.Int32 Index)
+        public global::NetOpenX.Net.CommonQuery.NNetField Fields(System.Int32 Index)
         {
-            return new global::NetOpenX.Net.NetOpenX.NNetField(_netRS.Fields(Index));
+            return new global::NetOpenX.Net.CommonQuery.NNetField(_netRS.Fields(Index));
         }
 
         /// <summary>
@@ -300,7 +300,7 @@ namespace NetOpenX.Net.NetOpenX
         protected virtual void Dispose(bool disposing)
         {
             if (_netRS != null)
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(_netRS);
+                if (System.Runtime.InteropServices.Marshal.IsComObject(_netRS)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_netRS);
         }
 
     }

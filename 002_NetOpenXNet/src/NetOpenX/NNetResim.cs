@@ -125,7 +125,7 @@ namespace NetOpenX.Net.NetOpenX
         protected virtual void Dispose(bool disposing)
         {
             if (_netResim != null)
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(_netResim);
+                if (System.Runtime.InteropServices.Marshal.IsComObject(_netResim)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_netResim);
         }
 
     }

@@ -130,7 +130,7 @@ namespace NetOpenX.Net.NetOpenX
         protected virtual void Dispose(bool disposing)
         {
             if (_netStrList != null)
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(_netStrList);
+                if (System.Runtime.InteropServices.Marshal.IsComObject(_netStrList)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_netStrList);
         }
 
     }

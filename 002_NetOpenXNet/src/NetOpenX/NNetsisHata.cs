@@ -18,7 +18,7 @@ namespace NetOpenX.Net.NetOpenX
         /// <summary>
         /// Bu metot ToJsonObject tarafindan cagirilir. ToJsonObject'in kendisi degistirilirse ozel yapilan isler kaybolmaz
         /// </summary>
-        public void DoAfterToJson(global::NetOpenX.Json.NetOpenX.JNetsisHata jsonObject)
+        public void DoAfterToJson(global::NetOpenX.Json.NetOpenX.JDorlevelHata jsonObject)
         {
             // ToJsonObject'in kendisi manuel degistirilirse boyle bir durum olursa yapilacak isler buraya yazilabilir
         }
@@ -26,7 +26,7 @@ namespace NetOpenX.Net.NetOpenX
         /// <summary>
         /// Bu metot FromJsonObject tarafindan cagirilir. FromJsonObject'in kendisi degistirilirse ozel yapilan isler kaybolmaz
         /// </summary>
-        public void DoBeforeFromJson(global::NetOpenX.Json.NetOpenX.JNetsisHata jsonObject)
+        public void DoBeforeFromJson(global::NetOpenX.Json.NetOpenX.JDorlevelHata jsonObject)
         {
             // FromJsonObject'in kendisi manuel degistirilirse boyle bir durum olursa yapilacak isler buraya yazilabilir. 
         }
@@ -34,7 +34,7 @@ namespace NetOpenX.Net.NetOpenX
         /// <summary>
         /// Bu metot FromJsonObject tarafindan cagirilir. FromJsonObject'in kendisi degistirilirse ozel yapilan isler kaybolmaz
         /// </summary>
-        public void DoAfterFromJson(global::NetOpenX.Json.NetOpenX.JNetsisHata jsonObject)
+        public void DoAfterFromJson(global::NetOpenX.Json.NetOpenX.JDorlevelHata jsonObject)
         {
             // FromJsonObject'in kendisi manuel degistirilirse boyle bir durum olursa yapilacak isler buraya yazilabilir
         }
@@ -86,11 +86,11 @@ namespace NetOpenX.Net.NetOpenX
         /// Reads all three properties, so it throws on an instance made with the parameterless
         /// constructor.
         /// </summary>
-        public global::NetOpenX.Json.NetOpenX.JNetsisHata ToJsonObject(bool doBefore = true, bool doAfter = true)
+        public global::NetOpenX.Json.NetOpenX.JDorlevelHata ToJsonObject(bool doBefore = true, bool doAfter = true)
         {
             if (doBefore) DoBeforeToJson();
 
-            global::NetOpenX.Json.NetOpenX.JNetsisHata retVal = new global::NetOpenX.Json.NetOpenX.JNetsisHata();
+            global::NetOpenX.Json.NetOpenX.JDorlevelHata retVal = new global::NetOpenX.Json.NetOpenX.JDorlevelHata();
             retVal.Kod = Kod;
             retVal.Hata = Hata;
             retVal.Detay = Detay;
@@ -101,7 +101,7 @@ namespace NetOpenX.Net.NetOpenX
         /// <summary>
         /// All properties are read-only, so only the hooks run and no JSON value is applied.
         /// </summary>
-        public void FromJsonObject(global::NetOpenX.Json.NetOpenX.JNetsisHata jsonObject, bool doBefore = true, bool doAfter = true)
+        public void FromJsonObject(global::NetOpenX.Json.NetOpenX.JDorlevelHata jsonObject, bool doBefore = true, bool doAfter = true)
         {
             if (doBefore) DoBeforeFromJson(jsonObject);
             if (doAfter) DoAfterFromJson(jsonObject);
@@ -125,7 +125,7 @@ namespace NetOpenX.Net.NetOpenX
         protected virtual void Dispose(bool disposing)
         {
             if (_netsisHata != null)
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(_netsisHata);
+                if (System.Runtime.InteropServices.Marshal.IsComObject(_netsisHata)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_netsisHata);
         }
 
     }

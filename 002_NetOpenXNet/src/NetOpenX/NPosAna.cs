@@ -129,7 +129,7 @@ namespace NetOpenX.Net.NetOpenX
         protected virtual void Dispose(bool disposing)
         {
             if (_posAna != null)
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(_posAna);
+                if (System.Runtime.InteropServices.Marshal.IsComObject(_posAna)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_posAna);
         }
 
     }

@@ -438,8 +438,8 @@ namespace NetOpenX.Net.NetOpenX
 		public bool kayitOku(NTOkumaTipi OkumaTipi, string Kisit)
 		{
 			// The enum is cast by numeric value, so NTOkumaTipi members must keep the same numbers
-			// as NetOpenX50.NTOkumaTipi.
-			return _proje.kayitOku((NetOpenX50.NTOkumaTipi)OkumaTipi, Kisit);
+			// as NetOpenX50.TOkumaTipi.
+			return _proje.kayitOku((NetOpenX50.TOkumaTipi)OkumaTipi, Kisit);
 		}
         /// <summary>
         ///  Begin, Commit, RollBack işlemlerini NetOpenX.Net.NetOpenX.NProje nesnesi oluştururken <br />
@@ -458,8 +458,8 @@ namespace NetOpenX.Net.NetOpenX
 		public void NetsisTransaction(NTTransactionTipi TransactionTipi)
 		{
 			// This is a numeric cast, so NTTransactionTipi must keep 0 = BEGIN, 1 = COMMIT, 2 =
-			// ROLLBACK to match NetOpenX50.NTTransactionTipi.
-			_proje.NetsisTransaction((NetOpenX50.NTTransactionTipi)TransactionTipi);
+			// ROLLBACK to match NetOpenX50.TTransactionTipi.
+			_proje.NetsisTransaction((NetOpenX50.TTransactionTipi)TransactionTipi);
 		}
 
         /// <summary>
@@ -477,8 +477,8 @@ namespace NetOpenX.Net.NetOpenX
         /// </summary>
 		public int getirAktifNDS(NTNDSTip NDSTip)
 		{
-			// This is a numeric enum cast, so NTNDSTip values must match NetOpenX50.NTNDSTip.
-			return _proje.getirAktifNDS((NetOpenX50.NTNDSTip)NDSTip);
+			// This is a numeric enum cast, so NTNDSTip values must match NetOpenX50.TNDSTip.
+			return _proje.getirAktifNDS((NetOpenX50.TNDSTip)NDSTip);
 		}
 
         /// <summary>
@@ -632,7 +632,7 @@ namespace NetOpenX.Net.NetOpenX
             // Proje through the internal constructor releases that reference too, so disposing one
             // wrapper can leave the others holding a released object. The field is readonly and
             // not cleared, so a second Dispose call releases it again.
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(_proje);
+            if (System.Runtime.InteropServices.Marshal.IsComObject(_proje)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_proje);
         }
     }
 }

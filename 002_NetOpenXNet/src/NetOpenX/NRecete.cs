@@ -301,25 +301,25 @@ namespace NetOpenX.Net.NetOpenX
         public NTAlternatifPolitikalar AmbarCikisFisi
         {
             get { return (NTAlternatifPolitikalar)_recete.AmbarCikisFisi; }
-            set { _recete.AmbarCikisFisi = (NetOpenX50.NTAlternatifPolitikalar)value; }
+            set { _recete.AmbarCikisFisi = (NetOpenX50.TAlternatifPolitikalar)value; }
         }
 
         public NTAlternatifPolitikalar DATransferFisi
         {
             get { return (NTAlternatifPolitikalar)_recete.DATransferFisi; }
-            set { _recete.DATransferFisi = (NetOpenX50.NTAlternatifPolitikalar)value; }
+            set { _recete.DATransferFisi = (NetOpenX50.TAlternatifPolitikalar)value; }
         }
 
         public NTAlternatifPolitikalar UretimSonuKaydi
         {
             get { return (NTAlternatifPolitikalar)_recete.UretimSonuKaydi; }
-            set { _recete.UretimSonuKaydi = (NetOpenX50.NTAlternatifPolitikalar)value; }
+            set { _recete.UretimSonuKaydi = (NetOpenX50.TAlternatifPolitikalar)value; }
         }
 
         public NTAltPolitikaMrp Mrp
         {
             get { return (NTAltPolitikaMrp)_recete.Mrp; }
-            set { _recete.Mrp = (NetOpenX50.NTAltPolitikaMrp)value; }
+            set { _recete.Mrp = (NetOpenX50.TAltPolitikaMrp)value; }
         }
 
         /// <summary>
@@ -487,7 +487,7 @@ namespace NetOpenX.Net.NetOpenX
             // This decrements the runtime callable wrapper's reference count. Once it reaches
             // zero, any other holder of the same object, such as a caller of GetNetOpenXValue, can
             // no longer use it.
-            Marshal.ReleaseComObject(_recete);
+            if (Marshal.IsComObject(_recete)) Marshal.ReleaseComObject(_recete);
         }
 
         #endregion

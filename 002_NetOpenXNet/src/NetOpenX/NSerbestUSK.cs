@@ -30,7 +30,7 @@ namespace NetOpenX.Net.NetOpenX
         /// This hook runs after all fields are copied and receives the finished data object, so
         /// changes made here are returned to the caller.
         /// </summary>
-        public void DoAfterToJson(Json.JSerbestUSK jsonObject)
+        public void DoAfterToJson(global::NetOpenX.Json.NetOpenX.JSerbestUSK jsonObject)
         {
             // do after
         }
@@ -38,7 +38,7 @@ namespace NetOpenX.Net.NetOpenX
         /// This hook runs before any field is applied, so it can change the data object before it
         /// is read.
         /// </summary>
-        public void DoBeforeFromJson(Json.JSerbestUSK jsonObject)
+        public void DoBeforeFromJson(global::NetOpenX.Json.NetOpenX.JSerbestUSK jsonObject)
         {
             //do before
         }
@@ -46,7 +46,7 @@ namespace NetOpenX.Net.NetOpenX
         /// <summary>
         /// This hook runs after all non-null fields have been applied to the receipt.
         /// </summary>
-        public void DoAfterFromJson(Json.JSerbestUSK jsonObject)
+        public void DoAfterFromJson(global::NetOpenX.Json.NetOpenX.JSerbestUSK jsonObject)
         {
             //do after
         }
@@ -298,8 +298,8 @@ namespace NetOpenX.Net.NetOpenX
 
         public NTOlcuBr Mamul_Olcu_Birimi
         {
-            get => _serbestUSK.Mamul_Olcu_Birimi;
-            set => _serbestUSK.Mamul_Olcu_Birimi = value;
+            get => (NTOlcuBr)_serbestUSK.Mamul_Olcu_Birimi;
+            set => _serbestUSK.Mamul_Olcu_Birimi = (NetOpenX50.TOlcuBr)value;
         }
 
         public bool StokDepoKullan
@@ -330,14 +330,14 @@ namespace NetOpenX.Net.NetOpenX
 
         public NTBelgeTipi BelgeTipi
         {
-            get => _serbestUSK.BelgeTipi;
-            set => _serbestUSK.BelgeTipi = value;
+            get => (NTBelgeTipi)_serbestUSK.BelgeTipi;
+            set => _serbestUSK.BelgeTipi = (NetOpenX50.TBelgeTipi)value;
         }
 
         public NTDepoOnceligi DepoOnceligi
         {
-            get => _serbestUSK.DepoOnceligi;
-            set => _serbestUSK.DepoOnceligi = value;
+            get => (NTDepoOnceligi)_serbestUSK.DepoOnceligi;
+            set => _serbestUSK.DepoOnceligi = (NetOpenX50.TDepoOnceligi)value;
         }
 
         public int HataKodu => _serbestUSK.HataKodu;
@@ -386,12 +386,12 @@ namespace NetOpenX.Net.NetOpenX
         /// </summary>
         public bool kayitOku(NTOkumaTipi OkumaTipi, string Kisit)
         {
-            return _serbestUSK.kayitOku(OkumaTipi, Kisit);
+            return _serbestUSK.kayitOku((NetOpenX50.TOkumaTipi)OkumaTipi, Kisit);
         }
 
         public void NetsisTransaction(NTTransactionTipi TransactionTipi)
         {
-            _serbestUSK.NetsisTransaction(TransactionTipi);
+            _serbestUSK.NetsisTransaction((NetOpenX50.TTransactionTipi)TransactionTipi);
         }
 
         public void NetsisLog(string Aciklama)
@@ -401,7 +401,7 @@ namespace NetOpenX.Net.NetOpenX
 
         public int getirAktifNDS(NTNDSTip NDSTip)
         {
-            return _serbestUSK.getirAktifNDS(NDSTip);
+            return _serbestUSK.getirAktifNDS((NetOpenX50.TNDSTip)NDSTip);
         }
 
         /// <summary>
@@ -538,14 +538,14 @@ namespace NetOpenX.Net.NetOpenX
         /// doBefore and doAfter let a caller skip the hook methods, for example when a derived
         /// conversion already ran them. Both default to true.
         /// </summary>
-        public Json.JSerbestUSK ToJsonObject(bool doBefore = true, bool doAfter = true)
+        public global::NetOpenX.Json.NetOpenX.JSerbestUSK ToJsonObject(bool doBefore = true, bool doAfter = true)
         {
             if (doBefore)
                 DoBeforeToJson();
             // Every property read goes to the COM object, so the result is a snapshot taken at
             // this moment. Only the date reads are guarded, so a throw from any other getter stops
             // the conversion.
-            var jsonObject = new Json.JSerbestUSK();
+            var jsonObject = new global::NetOpenX.Json.NetOpenX.JSerbestUSK();
             jsonObject.Name = this.Name;
             jsonObject.TransactSupport = this.TransactSupport;
             jsonObject.MuhasebelesmisBelge = this.MuhasebelesmisBelge;
@@ -654,7 +654,7 @@ namespace NetOpenX.Net.NetOpenX
         /// MuhasebelesmisBelge, IncKeyNo, SeriSayisi, HataKodu, HataMesaji and SeriVarMi are
         /// read-only here and are never written back, even when present in the data.
         /// </summary>
-        public void FromJsonObject(Json.JSerbestUSK jsonObject, bool doBefore = true, bool doAfter = true)
+        public void FromJsonObject(global::NetOpenX.Json.NetOpenX.JSerbestUSK jsonObject, bool doBefore = true, bool doAfter = true)
         {
             if (doBefore)
                 DoBeforeFromJson(jsonObject);
@@ -838,7 +838,7 @@ namespace NetOpenX.Net.NetOpenX
                 return;
             // The disposing flag is not consulted, so the COM reference is released on both the
             // Dispose path and the finalizer path.
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(_serbestUSK);
+            if (System.Runtime.InteropServices.Marshal.IsComObject(_serbestUSK)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_serbestUSK);
         }
     }
 }

@@ -330,7 +330,7 @@ namespace NetOpenX.Net.NetOpenX
         protected virtual void Dispose(bool disposing)
         {
             if (_serbestUSKKalem == null) return;
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(_serbestUSKKalem);
+            if (System.Runtime.InteropServices.Marshal.IsComObject(_serbestUSKKalem)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_serbestUSKKalem);
         }
     }
 }

@@ -276,7 +276,7 @@ namespace NetOpenX.Net.NetOpenX
 
         public string NetsisFloatToStr(double Sayi, int Ondalik, global::NetOpenX.Net.Enums.NTNXNDSOndalikTipi NXNDSOndalikTipi)
         {
-            return _sirket.NetsisFloatToStr(Sayi, Ondalik, (NetOpenX50.TNetXNDSOndalikTipi)NXNDSOndalikTipi);
+            return _sirket.NetsisFloatToStr(Sayi, Ondalik, (NetOpenX50.TNXNDSOndalikTipi)NXNDSOndalikTipi);
         }
 
         public void NNRSihirbaziniAc()
@@ -301,7 +301,7 @@ namespace NetOpenX.Net.NetOpenX
 
         public bool HakKontrol(int ModulNo, int ProgramNo, global::NetOpenX.Net.Enums.NTNXHakTipi HakTipi)
         {
-            return _sirket.HakKontrol(ModulNo, ProgramNo, (NetOpenX50.TNetXHakTipi)HakTipi);
+            return _sirket.HakKontrol(ModulNo, ProgramNo, (NetOpenX50.TNXHakTipi)HakTipi);
         }
 
         public object NRPRaporGetir(string NRPFileName, string CariKod)
@@ -414,7 +414,7 @@ namespace NetOpenX.Net.NetOpenX
 
         public void AcikReceteAnaliziCalistir(string BaslangicStokKodu, string BitisStokKodu, string RevizyonNumarasi, global::NetOpenX.Net.Enums.NTAcikReceteBilesenSirasi Sira)
         {
-            _sirket.AcikReceteAnaliziCalistir(BaslangicStokKodu, BitisStokKodu, RevizyonNumarasi, (NetOpenX50.TNetOpenXAcikReceteBilesenSirasi)Sira);
+            _sirket.AcikReceteAnaliziCalistir(BaslangicStokKodu, BitisStokKodu, RevizyonNumarasi, (NetOpenX50.TAcikReceteBilesenSirasi)Sira);
         }
 
         /// <summary>
@@ -444,7 +444,7 @@ namespace NetOpenX.Net.NetOpenX
             // Creates a query dispatcher wrapper only to serialise it; that wrapper is never
             // disposed here.
             obj.TemelsetCommonQuery = TemelsetCommonQuery.ToJsonObject(true, true);
-            obj.AdminNetsisKullanici = AdminNetsisKullanici;
+            obj.AdminDorlevelKullanici = AdminNetsisKullanici;
             obj.DBSessionId = DBSessionId;
             obj.ModulIslemTipi = ModulIslemTipi;
 
@@ -467,8 +467,8 @@ namespace NetOpenX.Net.NetOpenX
                 IntSubeKodu = jsonObject.IntSubeKodu.Value;
             if (jsonObject.IntIsletmeKodu != null)
                 IntIsletmeKodu = jsonObject.IntIsletmeKodu.Value;
-            if (jsonObject.AdminNetsisKullanici != null)
-                AdminNetsisKullanici = jsonObject.AdminNetsisKullanici.Value;
+            if (jsonObject.AdminDorlevelKullanici != null)
+                AdminNetsisKullanici = jsonObject.AdminDorlevelKullanici.Value;
             if (jsonObject.ModulIslemTipi != null)
                 ModulIslemTipi = jsonObject.ModulIslemTipi;
             if (doAfter)
@@ -496,7 +496,7 @@ namespace NetOpenX.Net.NetOpenX
 
             _sirket.LogOff();
 
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(_sirket);
+            if (System.Runtime.InteropServices.Marshal.IsComObject(_sirket)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_sirket);
         }
     }
 }

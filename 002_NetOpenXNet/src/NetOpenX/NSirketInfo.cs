@@ -164,7 +164,7 @@ namespace NetOpenX.Net.NetOpenX
         protected virtual void Dispose(bool disposing)
         {
             if (_sirketInfo == null) return;
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(_sirketInfo);
+            if (System.Runtime.InteropServices.Marshal.IsComObject(_sirketInfo)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_sirketInfo);
         }
     }
 }

@@ -127,7 +127,7 @@ namespace NetOpenX.Net.NetOpenX
         protected virtual void Dispose(bool disposing)
         {
             if (_sirketList == null) return;
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(_sirketList);
+            if (System.Runtime.InteropServices.Marshal.IsComObject(_sirketList)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_sirketList);
         }
     }
 }

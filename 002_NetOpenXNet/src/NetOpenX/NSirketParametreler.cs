@@ -13,9 +13,9 @@ namespace NetOpenX.Net.NetOpenX
         private readonly NetOpenX50.SirketParametreler _sirketParametreler = null;
 
         public void DoBeforeToJson() { }
-        public void DoAfterToJson(NetOpenX.Json.NetOpenX.JSirketParametreler jsonObject) { }
-        public void DoBeforeFromJson(NetOpenX.Json.NetOpenX.JSirketParametreler jsonObject) { }
-        public void DoAfterFromJson(NetOpenX.Json.NetOpenX.JSirketParametreler jsonObject) { }
+        public void DoAfterToJson(global::NetOpenX.Json.NetOpenX.JSirketParametreler jsonObject) { }
+        public void DoBeforeFromJson(global::NetOpenX.Json.NetOpenX.JSirketParametreler jsonObject) { }
+        public void DoAfterFromJson(global::NetOpenX.Json.NetOpenX.JSirketParametreler jsonObject) { }
 
 
         public NSirketParametreler()
@@ -98,12 +98,12 @@ namespace NetOpenX.Net.NetOpenX
         /// Copies the seven read-only flags into a new transfer object. Each getter is a COM call,
         /// so the company settings are read at call time.
         /// </summary>
-        public NetOpenX.Json.NetOpenX.JSirketParametreler ToJsonObject(bool doBefore=true, bool doAfter=true)
+        public global::NetOpenX.Json.NetOpenX.JSirketParametreler ToJsonObject(bool doBefore=true, bool doAfter=true)
         {
             if (doBefore)
                 DoBeforeToJson();
 
-            NetOpenX.Json.NetOpenX.JSirketParametreler retVal = new NetOpenX.Json.NetOpenX.JSirketParametreler(); 
+            global::NetOpenX.Json.NetOpenX.JSirketParametreler retVal = new global::NetOpenX.Json.NetOpenX.JSirketParametreler(); 
             retVal.Proje = this.Proje;
             retVal.Plasiyer = this.Plasiyer;
             retVal.LOKALDEPO = this.LOKALDEPO;
@@ -122,7 +122,7 @@ namespace NetOpenX.Net.NetOpenX
         /// No property here has a setter, so only the hooks run and the wrapped object is never
         /// changed by the JSON.
         /// </summary>
-        public void FromJsonObject(NetOpenX.Json.NetOpenX.JSirketParametreler jsonObject, bool doBefore = true, bool doAfter = true)
+        public void FromJsonObject(global::NetOpenX.Json.NetOpenX.JSirketParametreler jsonObject, bool doBefore = true, bool doAfter = true)
         {
             if (doBefore)
                 DoBeforeFromJson(jsonObject);
@@ -152,7 +152,7 @@ namespace NetOpenX.Net.NetOpenX
         {
             if (_sirketParametreler != null)
             {
-                Marshal.ReleaseComObject(_sirketParametreler);
+                if (Marshal.IsComObject(_sirketParametreler)) Marshal.ReleaseComObject(_sirketParametreler);
             }
         }
 

@@ -13,9 +13,9 @@ namespace NetOpenX.Net.NetOpenX
         private readonly NetOpenX50.StDovEnfCevir _stDovEnfCevir = null;
 
         public void DoBeforeToJson() { }
-        public void DoAfterToJson(NetOpenX.Json.NetOpenX.JStDovEnfCevir jsonObject) { }
-        public void DoBeforeFromJson(NetOpenX.Json.NetOpenX.JStDovEnfCevir jsonObject) { }
-        public void DoAfterFromJson(NetOpenX.Json.NetOpenX.JStDovEnfCevir jsonObject) { }
+        public void DoAfterToJson(global::NetOpenX.Json.NetOpenX.JStDovEnfCevir jsonObject) { }
+        public void DoBeforeFromJson(global::NetOpenX.Json.NetOpenX.JStDovEnfCevir jsonObject) { }
+        public void DoAfterFromJson(global::NetOpenX.Json.NetOpenX.JStDovEnfCevir jsonObject) { }
 
 
         public NStDovEnfCevir()
@@ -222,12 +222,12 @@ namespace NetOpenX.Net.NetOpenX
         /// </summary>
         public bool kayitOku(NTOkumaTipi OkumaTipi, string Kisit)
         {
-            return _stDovEnfCevir.kayitOku(OkumaTipi.NetOpenXValue(), Kisit);
+            return _stDovEnfCevir.kayitOku((NetOpenX50.TOkumaTipi)OkumaTipi, Kisit);
         }
 
         public void NetsisTransaction(NTTransactionTipi TransactionTipi)
         {
-            _stDovEnfCevir.NetsisTransaction(TransactionTipi.NetOpenXValue());
+            _stDovEnfCevir.NetsisTransaction((NetOpenX50.TTransactionTipi)TransactionTipi);
         }
 
         public void NetsisLog(string Aciklama)
@@ -237,7 +237,7 @@ namespace NetOpenX.Net.NetOpenX
 
         public int getirAktifNDS(NTNDSTip NDSTip)
         {
-            return _stDovEnfCevir.getirAktifNDS(NDSTip.NetOpenXValue());
+            return _stDovEnfCevir.getirAktifNDS((NetOpenX50.TNDSTip)NDSTip);
         }
 
         public void BeginIPSBlockData()
@@ -263,12 +263,12 @@ namespace NetOpenX.Net.NetOpenX
         /// Handle, Kernel and Sirket are not copied. A failing date getter gives null instead of
         /// failing the whole export.
         /// </summary>
-        public NetOpenX.Json.NetOpenX.JStDovEnfCevir ToJsonObject(bool doBefore=true, bool doAfter=true)
+        public global::NetOpenX.Json.NetOpenX.JStDovEnfCevir ToJsonObject(bool doBefore=true, bool doAfter=true)
         {
             if (doBefore)
                 DoBeforeToJson();
 
-            NetOpenX.Json.NetOpenX.JStDovEnfCevir retVal = new NetOpenX.Json.NetOpenX.JStDovEnfCevir(); 
+            global::NetOpenX.Json.NetOpenX.JStDovEnfCevir retVal = new global::NetOpenX.Json.NetOpenX.JStDovEnfCevir(); 
             retVal.Name = this.Name;
             retVal.TransactSupport = this.TransactSupport;
             retVal.MuhasebelesmisBelge = this.MuhasebelesmisBelge;
@@ -301,7 +301,7 @@ namespace NetOpenX.Net.NetOpenX
             return retVal;
         }
 
-        public void FromJsonObject(NetOpenX.Json.NetOpenX.JStDovEnfCevir jsonObject, bool doBefore = true, bool doAfter = true)
+        public void FromJsonObject(global::NetOpenX.Json.NetOpenX.JStDovEnfCevir jsonObject, bool doBefore = true, bool doAfter = true)
         {
             if (doBefore)
                 DoBeforeFromJson(jsonObject);
@@ -374,7 +374,7 @@ namespace NetOpenX.Net.NetOpenX
         {
             if (_stDovEnfCevir != null)
             {
-                Marshal.ReleaseComObject(_stDovEnfCevir);
+                if (Marshal.IsComObject(_stDovEnfCevir)) Marshal.ReleaseComObject(_stDovEnfCevir);
             }
         }
 

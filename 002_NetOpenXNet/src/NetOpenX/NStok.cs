@@ -13,9 +13,9 @@ namespace NetOpenX.Net.NetOpenX
         private readonly NetOpenX50.Stok _stok = null;
 
         public void DoBeforeToJson() { }
-        public void DoAfterToJson(NetOpenX.Json.NetOpenX.JStok jsonObject) { }
-        public void DoBeforeFromJson(NetOpenX.Json.NetOpenX.JStok jsonObject) { }
-        public void DoAfterFromJson(NetOpenX.Json.NetOpenX.JStok jsonObject) { }
+        public void DoAfterToJson(global::NetOpenX.Json.NetOpenX.JStok jsonObject) { }
+        public void DoBeforeFromJson(global::NetOpenX.Json.NetOpenX.JStok jsonObject) { }
+        public void DoAfterFromJson(global::NetOpenX.Json.NetOpenX.JStok jsonObject) { }
 
 
         public NStok()
@@ -134,12 +134,12 @@ namespace NetOpenX.Net.NetOpenX
         /// </summary>
         public bool kayitOku(NTOkumaTipi OkumaTipi, string Kisit)
         {
-            return _stok.kayitOku(OkumaTipi.NetOpenXValue(), Kisit);
+            return _stok.kayitOku((NetOpenX50.TOkumaTipi)OkumaTipi, Kisit);
         }
 
         public void NetsisTransaction(NTTransactionTipi TransactionTipi)
         {
-            _stok.NetsisTransaction(TransactionTipi.NetOpenXValue());
+            _stok.NetsisTransaction((NetOpenX50.TTransactionTipi)TransactionTipi);
         }
 
         public void NetsisLog(string Aciklama)
@@ -149,7 +149,7 @@ namespace NetOpenX.Net.NetOpenX
 
         public int getirAktifNDS(NTNDSTip NDSTip)
         {
-            return _stok.getirAktifNDS(NDSTip.NetOpenXValue());
+            return _stok.getirAktifNDS((NetOpenX50.TNDSTip)NDSTip);
         }
 
         public void BeginIPSBlockData()
@@ -182,12 +182,12 @@ namespace NetOpenX.Net.NetOpenX
         /// Only the name and flag properties are exported. Stock details reached through TemelBilgi
         /// and EkBilgi are not included.
         /// </summary>
-        public NetOpenX.Json.NetOpenX.JStok ToJsonObject(bool doBefore=true, bool doAfter=true)
+        public global::NetOpenX.Json.NetOpenX.JStok ToJsonObject(bool doBefore=true, bool doAfter=true)
         {
             if (doBefore)
                 DoBeforeToJson();
 
-            NetOpenX.Json.NetOpenX.JStok retVal = new NetOpenX.Json.NetOpenX.JStok(); 
+            global::NetOpenX.Json.NetOpenX.JStok retVal = new global::NetOpenX.Json.NetOpenX.JStok(); 
             retVal.Name = this.Name;
             retVal.TransactSupport = this.TransactSupport;
             retVal.MuhasebelesmisBelge = this.MuhasebelesmisBelge;
@@ -203,7 +203,7 @@ namespace NetOpenX.Net.NetOpenX
         /// Null fields are skipped, so the current COM values stay unchanged. MuhasebelesmisBelge
         /// is read-only and is not applied.
         /// </summary>
-        public void FromJsonObject(NetOpenX.Json.NetOpenX.JStok jsonObject, bool doBefore = true, bool doAfter = true)
+        public void FromJsonObject(global::NetOpenX.Json.NetOpenX.JStok jsonObject, bool doBefore = true, bool doAfter = true)
         {
             if (doBefore)
                 DoBeforeFromJson(jsonObject);
@@ -239,7 +239,7 @@ namespace NetOpenX.Net.NetOpenX
         {
             if (_stok != null)
             {
-                Marshal.ReleaseComObject(_stok);
+                if (Marshal.IsComObject(_stok)) Marshal.ReleaseComObject(_stok);
             }
         }
 

@@ -97,7 +97,7 @@ namespace NetOpenX.Net.NetOpenX
             }
             // Drops this runtime wrapper's reference to the COM object. After this, property
             // access on this instance goes to a released object.
-            Marshal.ReleaseComObject(_stokEkBilgi);
+            if (Marshal.IsComObject(_stokEkBilgi)) Marshal.ReleaseComObject(_stokEkBilgi);
         }
         public Int32 Handle
         {

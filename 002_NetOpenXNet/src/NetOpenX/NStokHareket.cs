@@ -1288,9 +1288,9 @@ namespace NetOpenX.Net.NetOpenX
 
             NetOpenX50.IStokHareket netOpenX50 = _stokHareket;
             // The wrapper enum is cast by its numeric value, so NTUretSonDepo members must keep
-            // the same numbers as NetOpenX50.NTUretSonDepo. The same applies to the NTOkumaTipi,
+            // the same numbers as NetOpenX50.TUretSonDepo. The same applies to the NTOkumaTipi,
             // NTTransactionTipi and NTNDSTip casts below.
-            netOpenX50.ReceteliKayit((NetOpenX50.NTUretSonDepo)UretSonDepo, YariMamuldeStokKullan, MaliyetlerCarpilsin);
+            netOpenX50.ReceteliKayit((NetOpenX50.TUretSonDepo)UretSonDepo, YariMamuldeStokKullan, MaliyetlerCarpilsin);
         }
         public void HataVer(int Kod, string Hata, string Detay)
         {
@@ -1324,7 +1324,7 @@ namespace NetOpenX.Net.NetOpenX
         {
 
             NetOpenX50.IStokHareket netOpenX50 = _stokHareket;
-            return netOpenX50.kayitOku((NetOpenX50.NTOkumaTipi)OkumaTipi, Kisit);
+            return netOpenX50.kayitOku((NetOpenX50.TOkumaTipi)OkumaTipi, Kisit);
         }
         /// <summary>
         /// Forwards the transaction request. TransactSupport is a separate property on the same COM
@@ -1334,7 +1334,7 @@ namespace NetOpenX.Net.NetOpenX
         {
 
                 NetOpenX50.IStokHareket netOpenX50 = _stokHareket;
-                netOpenX50.NetsisTransaction((NetOpenX50.NTTransactionTipi)TransactionTipi);
+                netOpenX50.NetsisTransaction((NetOpenX50.TTransactionTipi)TransactionTipi);
         }
         public void NetsisLog(string Aciklama)
         {
@@ -1350,7 +1350,7 @@ namespace NetOpenX.Net.NetOpenX
         {
 
                 NetOpenX50.IStokHareket netOpenX50 = _stokHareket;
-                return netOpenX50.getirAktifNDS((NetOpenX50.NTNDSTip)NDSTip);
+                return netOpenX50.getirAktifNDS((NetOpenX50.TNDSTip)NDSTip);
         }
         /// <summary>
         /// Forwards directly. No shown code pairs this call with EndIPSBlockData, so the caller is
@@ -1869,7 +1869,7 @@ namespace NetOpenX.Net.NetOpenX
                 return;
             }
                 
-            Marshal.ReleaseComObject( this._stokHareket ); 
+            if (Marshal.IsComObject(this._stokHareket)) Marshal.ReleaseComObject( this._stokHareket ); 
             
         }
         #endregion

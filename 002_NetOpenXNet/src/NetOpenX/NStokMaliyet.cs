@@ -1,7 +1,5 @@
-using NetOpenX.Json.Collections.NetOpenX;
 using NetOpenX.Json.Enums;
 using NetOpenX.Json.NetOpenX;
-using NetOpenX.Net.CustomObject.NetOpenX;
 using NetOpenX.Net.Extensions;
 using System;
 using NetOpenX.Net.Enums;
@@ -80,7 +78,7 @@ namespace NetOpenX.Net.NetOpenX
         protected virtual void Dispose(bool disposing)
         {
             if (_stokMaliyet == null) return;
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(_stokMaliyet);
+            if (System.Runtime.InteropServices.Marshal.IsComObject(_stokMaliyet)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_stokMaliyet);
         }
         #endregion
 		#region Properties
@@ -266,7 +264,7 @@ namespace NetOpenX.Net.NetOpenX
             }
             set
             {
-                _stokMaliyet.TurKisitlamasi = (NetOpenX50.NNTurKisit)value;
+                _stokMaliyet.TurKisitlamasi = (NetOpenX50.TTurKisit)value;
             }
 
         }
@@ -391,11 +389,11 @@ namespace NetOpenX.Net.NetOpenX
         }
 		public bool kayitOku(NTOkumaTipi OkumaTipi, string Kisit)
         {
-            return _stokMaliyet.kayitOku((NetOpenX50.NNOkumaTipi)OkumaTipi,Kisit);
+            return _stokMaliyet.kayitOku((NetOpenX50.TOkumaTipi)OkumaTipi,Kisit);
         }
 		public void NetsisTransaction(NTTransactionTipi TransactionTipi)
         {
-            _stokMaliyet.NetsisTransaction((NetOpenX50.NNTransactionTipi)TransactionTipi);
+            _stokMaliyet.NetsisTransaction((NetOpenX50.TTransactionTipi)TransactionTipi);
         }
 		public void NetsisLog(string Aciklama)
         {
@@ -403,7 +401,7 @@ namespace NetOpenX.Net.NetOpenX
         }
 		public int getirAktifNDS(NTNDSTip NDSTip)
         {
-            return _stokMaliyet.getirAktifNDS((NetOpenX50.NNNDSTip)NDSTip);
+            return _stokMaliyet.getirAktifNDS((NetOpenX50.TNDSTip)NDSTip);
         }
 		public void BeginIPSBlockData()
         {

@@ -1,6 +1,4 @@
-using NetOpenX.Json.Collections.NetOpenX;
 using NetOpenX.Json.NetOpenX;
-using NetOpenX.Net.CustomObject.NetOpenX;
 using NetOpenX.Net.Extensions;
 using System;
 using NetOpenX.Net.Enums;
@@ -76,7 +74,7 @@ namespace NetOpenX.Net.NetOpenX
         protected virtual void Dispose(bool disposing)
         {
             if (_stokPH == null) return;
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(_stokPH);
+            if (System.Runtime.InteropServices.Marshal.IsComObject(_stokPH)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_stokPH);
         }
         #endregion
 		#region Properties
@@ -366,11 +364,11 @@ namespace NetOpenX.Net.NetOpenX
 		/// </summary>
 		public bool kayitOku(NTOkumaTipi OkumaTipi, string Kisit)
         {
-            return _stokPH.kayitOku((NetOpenX50.NNOkumaTipi)OkumaTipi,Kisit);
+            return _stokPH.kayitOku((NetOpenX50.TOkumaTipi)OkumaTipi,Kisit);
         }
 		public void NetsisTransaction(NTTransactionTipi TransactionTipi)
         {
-            _stokPH.NetsisTransaction((NetOpenX50.NNTransactionTipi)TransactionTipi);
+            _stokPH.NetsisTransaction((NetOpenX50.TTransactionTipi)TransactionTipi);
         }
 		public void NetsisLog(string Aciklama)
         {
@@ -378,7 +376,7 @@ namespace NetOpenX.Net.NetOpenX
         }
 		public int getirAktifNDS(NTNDSTip NDSTip)
         {
-            return _stokPH.getirAktifNDS((NetOpenX50.NNNDSTip)NDSTip);
+            return _stokPH.getirAktifNDS((NetOpenX50.TNDSTip)NDSTip);
         }
 		public void BeginIPSBlockData()
         {

@@ -925,7 +925,7 @@ namespace NetOpenX.Net.NetOpenX
             // constructor, so the caller that supplied it should not keep using it after this
             // wrapper is disposed.
             if (_stokTemelBilgi == null) return;
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(_stokTemelBilgi);
+            if (System.Runtime.InteropServices.Marshal.IsComObject(_stokTemelBilgi)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_stokTemelBilgi);
         }
         #endregion
 

@@ -193,13 +193,13 @@ namespace NetOpenX.Net.NetOpenX
 			set { _subIsEmri.UAK_Miktar = value; }
 		}
 		/// <summary>
-		/// The cast relies on NTSubIsEmriStateType and the COM SubIsEmriStateType sharing the same
+		/// The cast relies on NTSubIsEmriStateType and the COM TSubIsEmriStateType sharing the same
 		/// numeric values.
 		/// </summary>
 		public NTSubIsEmriStateType UAK_TAMAMLANDI
 		{
 			get { return (NTSubIsEmriStateType)_subIsEmri.UAK_TAMAMLANDI; }
-			set { _subIsEmri.UAK_TAMAMLANDI = (NetOpenX50.SubIsEmriStateType)value; }
+			set { _subIsEmri.UAK_TAMAMLANDI = (NetOpenX50.TSubIsEmriStateType)value; }
 		}
 		public int SubIsEmriKaynakListCount
 		{
@@ -389,7 +389,7 @@ namespace NetOpenX.Net.NetOpenX
 		{
 			if (_subIsEmri != null)
 			{
-				Marshal.ReleaseComObject(_subIsEmri);
+				if (Marshal.IsComObject(_subIsEmri)) Marshal.ReleaseComObject(_subIsEmri);
 			}
 		}
 	}

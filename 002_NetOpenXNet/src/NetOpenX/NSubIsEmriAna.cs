@@ -123,7 +123,7 @@ namespace NetOpenX.Net.NetOpenX
 		{
 			if (_subIsEmriAna != null)
 			{
-				Marshal.ReleaseComObject(_subIsEmriAna);
+				if (Marshal.IsComObject(_subIsEmriAna)) Marshal.ReleaseComObject(_subIsEmriAna);
 			}
 		}
 	}

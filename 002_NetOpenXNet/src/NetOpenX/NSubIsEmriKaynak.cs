@@ -3,8 +3,6 @@ using NetOpenX50;
 using NetOpenX;
 using NetOpenX.Net.Enums;
 using NetOpenX.Net.Extensions;
-using NetOpenX.Net.Classes;
-using NetOpenX.Net.Interfaces;
 using NetOpenX.Net.NetOpenX;
 
 namespace NetOpenX.Net.NetOpenX
@@ -142,7 +140,7 @@ namespace NetOpenX.Net.NetOpenX
 		protected virtual void Dispose(bool disposing)
 		{
 			if (_subIsEmriKaynak == null) return;
-			System.Runtime.InteropServices.Marshal.ReleaseComObject(_subIsEmriKaynak);
+			if (System.Runtime.InteropServices.Marshal.IsComObject(_subIsEmriKaynak)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_subIsEmriKaynak);
 		}
 		#endregion
     }

@@ -106,7 +106,7 @@ namespace NetOpenX.Net.NetOpenX
 		{
 			if (_subeInfo != null)
 			{
-				Marshal.ReleaseComObject(_subeInfo);
+				if (Marshal.IsComObject(_subeInfo)) Marshal.ReleaseComObject(_subeInfo);
 			}
 		}
 	}

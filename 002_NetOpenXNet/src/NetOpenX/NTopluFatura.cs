@@ -3,8 +3,6 @@ using NetOpenX50;
 using NetOpenX;
 using NetOpenX.Net.Enums;
 using NetOpenX.Net.Extensions;
-using NetOpenX.Net.Classes;
-using NetOpenX.Net.Interfaces;
 using NetOpenX.Net.NetOpenX;
 
 namespace NetOpenX.Net.NetOpenX
@@ -187,7 +185,7 @@ namespace NetOpenX.Net.NetOpenX
             }
             set
             {
-                  _topluFatura.AltIrsaliyeTipi = (NetOpenX50.FaturaTipi)value;
+                  _topluFatura.AltIrsaliyeTipi = (NetOpenX50.TFaturaTipi)value;
             }
         }
 
@@ -200,7 +198,7 @@ namespace NetOpenX.Net.NetOpenX
             }
             set
             {
-                  _topluFatura.UstIrsaliyeTipi = (NetOpenX50.FaturaTipi)value;
+                  _topluFatura.UstIrsaliyeTipi = (NetOpenX50.TFaturaTipi)value;
             }
         }
 
@@ -239,7 +237,7 @@ namespace NetOpenX.Net.NetOpenX
             }
             set
             {
-                  _topluFatura.FaturalastirmaKirilim = (NetOpenX50.FaturaKirilim)value;
+                  _topluFatura.FaturalastirmaKirilim = (NetOpenX50.TFaturaKirilim)value;
             }
         }
 
@@ -408,7 +406,7 @@ namespace NetOpenX.Net.NetOpenX
             }
             set
             {
-                  _topluFatura.DovizKuru = (NetOpenX50.DovizKuru)value;
+                  _topluFatura.DovizKuru = (NetOpenX50.TDovizKuru)value;
             }
         }
 
@@ -654,7 +652,7 @@ namespace NetOpenX.Net.NetOpenX
 		protected virtual void Dispose(bool disposing)
 		{
 			if (_topluFatura == null) return;
-			System.Runtime.InteropServices.Marshal.ReleaseComObject(_topluFatura);
+			if (System.Runtime.InteropServices.Marshal.IsComObject(_topluFatura)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_topluFatura);
 		}
 		#endregion
     }

@@ -266,7 +266,7 @@ namespace NetOpenX.Net.NetOpenX
             {
                 return;
             }
-            Marshal.ReleaseComObject(_uAK);
+            if (Marshal.IsComObject(_uAK)) Marshal.ReleaseComObject(_uAK);
         }
     }
 }

@@ -77,7 +77,7 @@ namespace NetOpenX.Net.NetOpenX
             {
                 return;
             }
-            Marshal.ReleaseComObject(_uAKKaynak);
+            if (Marshal.IsComObject(_uAKKaynak)) Marshal.ReleaseComObject(_uAKKaynak);
         }
     }
 }

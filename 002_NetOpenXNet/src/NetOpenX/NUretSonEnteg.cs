@@ -149,6 +149,6 @@ public class NUretSonEnteg : IDisposable
         // Guards a wrapper built from a null COM object, so release is never called on null.
         if (_uretSonEnteg == default)
             return;
-        System.Runtime.InteropServices.Marshal.ReleaseComObject(_uretSonEnteg);
+        if (System.Runtime.InteropServices.Marshal.IsComObject(_uretSonEnteg)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_uretSonEnteg);
     }
 }

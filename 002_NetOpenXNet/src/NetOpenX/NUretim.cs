@@ -552,8 +552,8 @@ namespace NetOpenX.Net.NetOpenX
             set
             {
                 // The enum is passed to the component by numeric cast, so the values of
-                // Enums.NTOlcuBr must line up with NetOpenX50.NTOlcuBr.
-                _uretim.Mamul_Olcu_Birimi = (NetOpenX50.NTOlcuBr)value;
+                // Enums.NTOlcuBr must line up with NetOpenX50.TOlcuBr.
+                _uretim.Mamul_Olcu_Birimi = (NetOpenX50.TOlcuBr)value;
             }
         }
 
@@ -638,12 +638,12 @@ namespace NetOpenX.Net.NetOpenX
         {
             // The read type is passed by numeric cast, as are the enums in the methods below. The
             // return value comes straight from the component.
-            return _uretim.kayitOku(((NetOpenX50.NTOkumaTipi)OkumaTipi), Kisit);
+            return _uretim.kayitOku(((NetOpenX50.TOkumaTipi)OkumaTipi), Kisit);
         }
 
         public void NetsisTransaction(Enums.NTTransactionTipi TransactionTipi)
         {
-            _uretim.NetsisTransaction(((NetOpenX50.NTTransactionTipi)TransactionTipi));
+            _uretim.NetsisTransaction(((NetOpenX50.TTransactionTipi)TransactionTipi));
         }
 
         public void NetsisLog(string Aciklama)
@@ -653,7 +653,7 @@ namespace NetOpenX.Net.NetOpenX
 
         public int getirAktifNDS(Enums.NTNDSTip NDSTip)
         {
-            return _uretim.getirAktifNDS(((NetOpenX50.NTNDSTip)NDSTip));
+            return _uretim.getirAktifNDS(((NetOpenX50.TNDSTip)NDSTip));
         }
 
         public void BeginIPSBlockData()
@@ -675,12 +675,12 @@ namespace NetOpenX.Net.NetOpenX
 
         public void kayitUretimSonu(Enums.NTUretSonDepo UretSonDepo, bool YariMamuldeStokKullan, bool MaliyetlerCarpilsin)
         {
-            _uretim.kayitUretimSonu(((NetOpenX50.NTUretSonDepo)UretSonDepo), YariMamuldeStokKullan, MaliyetlerCarpilsin);
+            _uretim.kayitUretimSonu(((NetOpenX50.TUretSonDepo)UretSonDepo), YariMamuldeStokKullan, MaliyetlerCarpilsin);
         }
 
         public void kayitFisNoIleUretimSonu(string Fisno, Enums.NTUretSonDepo UretSonDepo, bool YariMamuldeStokKullan, bool MaliyetlerCarpilsin)
         {
-            _uretim.kayitFisNoIleUretimSonu(Fisno, ((NetOpenX50.NTUretSonDepo)UretSonDepo), YariMamuldeStokKullan, MaliyetlerCarpilsin);
+            _uretim.kayitFisNoIleUretimSonu(Fisno, ((NetOpenX50.TUretSonDepo)UretSonDepo), YariMamuldeStokKullan, MaliyetlerCarpilsin);
         }
 
         public string SonFisNumarasi(string Seri)
@@ -865,7 +865,7 @@ namespace NetOpenX.Net.NetOpenX
             // again. Dispose suppresses finalization, so one explicit call is the expected
             // pattern. The wrapper for the internal constructor's object is shared with whoever
             // passed it in.
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(_uretim);
+            if (System.Runtime.InteropServices.Marshal.IsComObject(_uretim)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_uretim);
         }
 
         #endregion

@@ -31,7 +31,7 @@ public class NVTGuvenlik : IDisposable
     public NTKisitKapsami KisitKapsami
     {
         get => (NTKisitKapsami)_vTGuvenlik.KisitKapsami;
-        set => _vTGuvenlik.KisitKapsami = (NetOpenX50.NTKisitKapsami)value;
+        set => _vTGuvenlik.KisitKapsami = (NetOpenX50.TKisitKapsami)value;
     }
 
     public int KullaniciKodu
@@ -138,6 +138,6 @@ public class NVTGuvenlik : IDisposable
     {
         if (_vTGuvenlik == default)
             return;
-        System.Runtime.InteropServices.Marshal.ReleaseComObject(_vTGuvenlik);
+        if (System.Runtime.InteropServices.Marshal.IsComObject(_vTGuvenlik)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_vTGuvenlik);
     }
 }

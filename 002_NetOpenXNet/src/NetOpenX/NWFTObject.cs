@@ -102,7 +102,7 @@ public class NWFTObject : IDisposable
     public NTIsAkisDurum DURUMU
     {
         get => (NTIsAkisDurum)_wFTObject.DURUMU;
-        set => _wFTObject.DURUMU = (NetOpenX50.NTIsAkisDurum)value;
+        set => _wFTObject.DURUMU = (NetOpenX50.TIsAkisDurum)value;
     }
 
     public DateTime GIRISZAMANI
@@ -138,7 +138,7 @@ public class NWFTObject : IDisposable
     public NTIsAkisDBOpType DBOPTYPE
     {
         get => (NTIsAkisDBOpType)_wFTObject.DBOPTYPE;
-        set => _wFTObject.DBOPTYPE = (NetOpenX50.NTIsAkisDBOpType)value;
+        set => _wFTObject.DBOPTYPE = (NetOpenX50.TIsAkisDBOpType)value;
     }
 
     public string ILKACIKLAMA
@@ -168,7 +168,7 @@ public class NWFTObject : IDisposable
     public NTIsAkisIslemType WFPROCESSTYPE
     {
         get => (NTIsAkisIslemType)_wFTObject.WFPROCESSTYPE;
-        set => _wFTObject.WFPROCESSTYPE = (NetOpenX50.NTIsAkisIslemType)value;
+        set => _wFTObject.WFPROCESSTYPE = (NetOpenX50.TIsAkisIslemType)value;
     }
 
     internal NetOpenX50.WFTObject GetNetOpenXValue()
@@ -190,19 +190,19 @@ public class NWFTObject : IDisposable
     /// Passes the read type by numeric cast; the result is returned from COM unchanged.
     /// </summary>
     public bool kayitOku(NTOkumaTipi OkumaTipi, string Kisit)
-     => _wFTObject.kayitOku((NetOpenX50.NTOkumaTipi)OkumaTipi, Kisit);
+     => _wFTObject.kayitOku((NetOpenX50.TOkumaTipi)OkumaTipi, Kisit);
 
     /// <summary>
     /// The transaction type enum is cast by value, so it must match the COM enum numbering.
     /// </summary>
     public void NetsisTransaction(NTTransactionTipi TransactionTipi)
-     => _wFTObject.NetsisTransaction((NetOpenX50.NTTransactionTipi)TransactionTipi);
+     => _wFTObject.NetsisTransaction((NetOpenX50.TTransactionTipi)TransactionTipi);
 
     public void NetsisLog(string Aciklama)
      => _wFTObject.NetsisLog(Aciklama);
 
     public int getirAktifNDS(NTNDSTip NDSTip)
-     => _wFTObject.getirAktifNDS((NetOpenX50.NTNDSTip)NDSTip);
+     => _wFTObject.getirAktifNDS((NetOpenX50.TNDSTip)NDSTip);
 
     /// <summary>
     /// BeginIPSBlockData and EndIPSBlockData are separate calls; nothing here enforces that they
@@ -313,6 +313,6 @@ public class NWFTObject : IDisposable
     {
         if (_wFTObject == default)
             return;
-        System.Runtime.InteropServices.Marshal.ReleaseComObject(_wFTObject);
+        if (System.Runtime.InteropServices.Marshal.IsComObject(_wFTObject)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_wFTObject);
     }
 }

@@ -148,7 +148,7 @@ public class NYeniSifreBilgi: IDisposable
 	{
 		// The disposing flag is ignored, so the finalizer releases the COM object just as Dispose
 		// does.
-		if (_yeniSifreBilgi != null) Marshal.ReleaseComObject(_yeniSifreBilgi);
+		if (_yeniSifreBilgi != null && Marshal.IsComObject(_yeniSifreBilgi)) Marshal.ReleaseComObject(_yeniSifreBilgi);
 	}
 }
 }

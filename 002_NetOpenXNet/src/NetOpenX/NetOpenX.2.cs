@@ -168,7 +168,7 @@ namespace NetOpenX.Net.NetOpenX
 			// Dispose never nulls the readonly field, so a second Dispose call, or the finalizer
 			// after a missed Dispose, calls ReleaseComObject again on the same object; release
 			// after disposal is guarded only by the null check.
-			Marshal.ReleaseComObject(_dagitimZiyaretBilgi);
+			if (Marshal.IsComObject(_dagitimZiyaretBilgi)) Marshal.ReleaseComObject(_dagitimZiyaretBilgi);
 		}
 		#endregion
 	}
@@ -249,13 +249,13 @@ namespace NetOpenX.Net.NetOpenX
 		}
 		public bool kayitOku(Enums.NTOkumaTipi OkumaTipi, string Kisit)
 		{
-			// The cast to Enums.NTOkumaTipi leaves the value unchanged; it is passed straight to
+			// The cast to NetOpenX50.TOkumaTipi keeps the numeric value; it is passed straight to
 			// the COM call.
-			return _data.kayitOku((Enums.NTOkumaTipi)OkumaTipi, Kisit);
+			return _data.kayitOku((NetOpenX50.TOkumaTipi)OkumaTipi, Kisit);
 		}
 		public void NetsisTransaction(Enums.NTTransactionTipi TransactionTipi)
 		{
-			_data.NetsisTransaction((Enums.NTTransactionTipi)TransactionTipi);
+			_data.NetsisTransaction((NetOpenX50.TTransactionTipi)TransactionTipi);
 		}
 		public void NetsisLog(string Aciklama)
 		{
@@ -263,7 +263,7 @@ namespace NetOpenX.Net.NetOpenX
 		}
 		public Int32 getirAktifNDS(Enums.NTNDSTip NDSTip)
 		{
-			return _data.getirAktifNDS((Enums.NTNDSTip)NDSTip);
+			return _data.getirAktifNDS((NetOpenX50.TNDSTip)NDSTip);
 		}
 		/// <summary>
 		/// Calls to BeginIPSBlockData should be paired with EndIPSBlockData on the same object.
@@ -321,7 +321,7 @@ namespace NetOpenX.Net.NetOpenX
 		{
 			if (_data == null)
 				return;
-			Marshal.ReleaseComObject(_data);
+			if (Marshal.IsComObject(_data)) Marshal.ReleaseComObject(_data);
 		}
 		#endregion
 	}
@@ -406,11 +406,11 @@ namespace NetOpenX.Net.NetOpenX
 		}
 		public bool kayitOku(Enums.NTOkumaTipi OkumaTipi, string Kisit)
 		{
-			return _data2.kayitOku((Enums.NTOkumaTipi)OkumaTipi, Kisit);
+			return _data2.kayitOku((NetOpenX50.TOkumaTipi)OkumaTipi, Kisit);
 		}
 		public void NetsisTransaction(Enums.NTTransactionTipi TransactionTipi)
 		{
-			_data2.NetsisTransaction((Enums.NTTransactionTipi)TransactionTipi);
+			_data2.NetsisTransaction((NetOpenX50.TTransactionTipi)TransactionTipi);
 		}
 		public void NetsisLog(string Aciklama)
 		{
@@ -418,7 +418,7 @@ namespace NetOpenX.Net.NetOpenX
 		}
 		public Int32 getirAktifNDS(Enums.NTNDSTip NDSTip)
 		{
-			return _data2.getirAktifNDS((Enums.NTNDSTip)NDSTip);
+			return _data2.getirAktifNDS((NetOpenX50.TNDSTip)NDSTip);
 		}
 		public void BeginIPSBlockData()
 		{
@@ -481,7 +481,7 @@ namespace NetOpenX.Net.NetOpenX
 		{
 			if (_data2 == null)
 				return;
-			Marshal.ReleaseComObject(_data2);
+			if (Marshal.IsComObject(_data2)) Marshal.ReleaseComObject(_data2);
 		}
 		#endregion
 	}

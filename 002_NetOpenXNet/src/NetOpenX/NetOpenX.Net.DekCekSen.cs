@@ -267,12 +267,12 @@ namespace NetOpenX.Net.NetOpenX
 			// The cast through int relies on each wrapper enum member having the same numeric
 			// value as its NetOpenX50 counterpart. The casts in the methods below rely on this as
 			// well.
-			return _dekCekSen.kayitOku((NetOpenX50.OkumaTipi)(int)OkumaTipi, Kisit);
+			return _dekCekSen.kayitOku((NetOpenX50.TOkumaTipi)(int)OkumaTipi, Kisit);
 		}
 
 		public void NetsisTransaction(ns.NTTransactionTipi TransactionTipi)
 		{
-			_dekCekSen.NetsisTransaction((NetOpenX50.TransactionTipi)(int)TransactionTipi);
+			_dekCekSen.NetsisTransaction((NetOpenX50.TTransactionTipi)(int)TransactionTipi);
 		}
 
 		public void NetsisLog(string Aciklama)
@@ -282,7 +282,7 @@ namespace NetOpenX.Net.NetOpenX
 		
 		public int getirAktifNDS(ns.NTNDSTip NDSTip)
 		{
-			return _dekCekSen.getirAktifNDS((NetOpenX50.NDSTip)(int)NDSTip);
+			return _dekCekSen.getirAktifNDS((NetOpenX50.TNDSTip)(int)NDSTip);
 		}
 		
 		public void BeginIPSBlockData()
@@ -297,12 +297,12 @@ namespace NetOpenX.Net.NetOpenX
 		
 		public bool CSDOdeme(ns.NTCekSenType Tablo)
 		{
-			return _dekCekSen.CSDOdeme((NetOpenX50.CekSenType)(int)Tablo);
+			return _dekCekSen.CSDOdeme((NetOpenX50.TCekSenType)(int)Tablo);
 		}
 
 		public bool BCSDOdeme(ns.NTCekSenType Tablo)
 		{
-			return _dekCekSen.BCSDOdeme((NetOpenX50.CekSenType)(int)Tablo);
+			return _dekCekSen.BCSDOdeme((NetOpenX50.TCekSenType)(int)Tablo);
 		}
 		
 		/// <summary>
@@ -459,7 +459,7 @@ namespace NetOpenX.Net.NetOpenX
 			// This runs for both explicit disposal and finalization, so the disposing flag does
 			// not change what is released. After this, any member call on the wrapped object
 			// fails.
-			System.Runtime.InteropServices.Marshal.ReleaseComObject(_dekCekSen);
+			if (System.Runtime.InteropServices.Marshal.IsComObject(_dekCekSen)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_dekCekSen);
 		}
 		
 		#endregion

@@ -3,6 +3,7 @@ namespace NetOpenX.Net.NetOpenX
     using N = NetOpenX50;
     using System.Runtime.InteropServices;
     using global::NetOpenX.Net.Enums;
+    using global::NetOpenX.Net.Extensions;
 
     /// <summary>
     /// Wraps the COM object that posts warehouse slips to the ledger. The period is given by Ay,
@@ -215,11 +216,11 @@ namespace NetOpenX.Net.NetOpenX
         {
             get
             {
-                return (NTHesTipi)_ambarFisMuh.HesapTipi.ToNEnum();
+                return (NTHesTipi)_ambarFisMuh.HesapTipi;
             }
             set
             {
-                _ambarFisMuh.HesapTipi = (N.NTHesTipi)value;
+                _ambarFisMuh.HesapTipi = (N.THesTipi)value;
             }
         }
     
@@ -262,7 +263,7 @@ namespace NetOpenX.Net.NetOpenX
         /// </summary>
         public System.Boolean kayitOku(NTOkumaTipi OkumaTipi, System.String Kisit)
         {
-            return _ambarFisMuh.kayitOku((N.NTOkumaTipi)OkumaTipi, Kisit);
+            return _ambarFisMuh.kayitOku((N.TOkumaTipi)OkumaTipi, Kisit);
         }
 
         /// <summary>
@@ -271,7 +272,7 @@ namespace NetOpenX.Net.NetOpenX
         /// </summary>
         public void NetsisTransaction(NTTransactionTipi TransactionTipi)
         {
-            _ambarFisMuh.NetsisTransaction((N.NTTransactionTipi)TransactionTipi);
+            _ambarFisMuh.NetsisTransaction((N.TTransactionTipi)TransactionTipi);
         }
 
         public void NetsisLog(System.String Aciklama)
@@ -281,7 +282,7 @@ namespace NetOpenX.Net.NetOpenX
 
         public System.Int32 getirAktifNDS(NTNDSTip NDSTip)
         {
-            return _ambarFisMuh.getirAktifNDS((N.NTNDSTip)NDSTip);
+            return _ambarFisMuh.getirAktifNDS((N.TNDSTip)NDSTip);
         }
 
         public void BeginIPSBlockData()
@@ -392,7 +393,7 @@ namespace NetOpenX.Net.NetOpenX
         /// </summary>
         protected virtual void Dispose(bool disposing) {
             if (_ambarFisMuh == null) return;
-            Marshal.ReleaseComObject(_ambarFisMuh);
+            if (Marshal.IsComObject(_ambarFisMuh)) Marshal.ReleaseComObject(_ambarFisMuh);
         }
 
         #endregion
@@ -632,7 +633,7 @@ namespace NetOpenX.Net.NetOpenX
 
         protected virtual void Dispose(bool disposing) {
             if (_baglanti == null) return;
-            Marshal.ReleaseComObject(_baglanti);
+            if (Marshal.IsComObject(_baglanti)) Marshal.ReleaseComObject(_baglanti);
         }
 
         #endregion
@@ -792,12 +793,12 @@ namespace NetOpenX.Net.NetOpenX
 
         public System.Boolean kayitOku(NTOkumaTipi OkumaTipi, System.String Kisit)
         {
-            return _baglantiAna.kayitOku((N.NTOkumaTipi)OkumaTipi, Kisit);
+            return _baglantiAna.kayitOku((N.TOkumaTipi)OkumaTipi, Kisit);
         }
 
         public void NetsisTransaction(NTTransactionTipi TransactionTipi)
         {
-            _baglantiAna.NetsisTransaction((N.NTTransactionTipi)TransactionTipi);
+            _baglantiAna.NetsisTransaction((N.TTransactionTipi)TransactionTipi);
         }
 
         public void NetsisLog(System.String Aciklama)
@@ -807,7 +808,7 @@ namespace NetOpenX.Net.NetOpenX
 
         public System.Int32 getirAktifNDS(NTNDSTip NDSTip)
         {
-            return _baglantiAna.getirAktifNDS((N.NTNDSTip)NDSTip);
+            return _baglantiAna.getirAktifNDS((N.TNDSTip)NDSTip);
         }
 
         public void BeginIPSBlockData()
@@ -880,7 +881,7 @@ namespace NetOpenX.Net.NetOpenX
 
         protected virtual void Dispose(bool disposing) {
             if (_baglantiAna == null) return;
-            Marshal.ReleaseComObject(_baglantiAna);
+            if (Marshal.IsComObject(_baglantiAna)) Marshal.ReleaseComObject(_baglantiAna);
         }
 
         #endregion

@@ -141,7 +141,7 @@ namespace NetOpenX.Net.NetOpenX
                 return;
             }
 
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(this._accountIntegration); ;
+            if (System.Runtime.InteropServices.Marshal.IsComObject(this._accountIntegration)) System.Runtime.InteropServices.Marshal.ReleaseComObject(this._accountIntegration); ;
         }
         #endregion
     }
@@ -317,7 +317,7 @@ namespace NetOpenX.Net.NetOpenX
                 return;
             }
 
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(this._accountRecord); ;
+            if (System.Runtime.InteropServices.Marshal.IsComObject(this._accountRecord)) System.Runtime.InteropServices.Marshal.ReleaseComObject(this._accountRecord); ;
         }
         #endregion
     }

@@ -3,8 +3,6 @@ using NetOpenX.Json;
 using NetOpenX50;
 using NetOpenX.Json.NetOpenX;
 using NetOpenX.Net.NetOpenX;
-using NetOpenX.Net.Logging;
-using NetOpenX.Net.Logging.Entities;
 using NetOpenX.Net.Enums;
 using NetOpenX.Json.Enums;
 using NetOpenX.Net.Extensions;
@@ -111,13 +109,13 @@ namespace NetOpenX.Net.NetOpenX
     // Plain numeric cast, with no range check. A value the COM enum does not define passes through
     // unchanged.
     get { return (NTHesTipi)_depTransMuh.CikisHesapTipi; }
-    set { _depTransMuh.CikisHesapTipi = (NetOpenX50.HesTipi)value;}
+    set { _depTransMuh.CikisHesapTipi = (NetOpenX50.THesTipi)value;}
 }
 
   public NTMuhasebelesTipi MuhTipi
 {
     get { return (NTMuhasebelesTipi)_depTransMuh.MuhTipi; }
-    set { _depTransMuh.MuhTipi = (NetOpenX50.MuhasebelesTipi)value;}
+    set { _depTransMuh.MuhTipi = (NetOpenX50.TMuhasebelesTipi)value;}
 }
 
 
@@ -274,7 +272,7 @@ namespace NetOpenX.Net.NetOpenX
 
     // The disposing flag is ignored, so this also runs on the finalizer thread. A second call
     // releases the object again.
-    System.Runtime.InteropServices.Marshal.ReleaseComObject(_depTransMuh);
+    if (System.Runtime.InteropServices.Marshal.IsComObject(_depTransMuh)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_depTransMuh);
   }
 
 }

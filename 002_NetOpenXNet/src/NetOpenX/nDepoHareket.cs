@@ -3,8 +3,6 @@ using NetOpenX.Json;
 using NetOpenX50;
 using NetOpenX.Json.NetOpenX;
 using NetOpenX.Net.NetOpenX;
-using NetOpenX.Net.Logging;
-using NetOpenX.Net.Logging.Entities;
 using NetOpenX.Net.NetOpenX;
 
 namespace NetOpenX.Net.NetOpenX
@@ -167,7 +165,7 @@ namespace NetOpenX.Net.NetOpenX
     // Releases the COM object even when called from the finalizer, because the disposing flag is
     // not checked. Any other wrapper holding the same object, such as the one passed to the
     // internal constructor, loses it too.
-    System.Runtime.InteropServices.Marshal.ReleaseComObject(_depoHareket);
+    if (System.Runtime.InteropServices.Marshal.IsComObject(_depoHareket)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_depoHareket);
   }
 
 }

@@ -3,8 +3,6 @@ using NetOpenX.Json;
 using NetOpenX50;
 using NetOpenX.Json.NetOpenX;
 using NetOpenX.Net.NetOpenX;
-using NetOpenX.Net.Logging;
-using NetOpenX.Net.Logging.Entities;
 using NetOpenX.Net.Enums;
 using NetOpenX.Json.Enums;
 using NetOpenX.Net.Extensions;
@@ -51,7 +49,7 @@ namespace NetOpenX.Net.NetOpenX
   public NTDepoIslemTipi HareketTipi
 {
     get { return (NTDepoIslemTipi)_dinamikDepo.HareketTipi; }
-    set { _dinamikDepo.HareketTipi = (NetOpenX50.DepoIslemTipi)value;}
+    set { _dinamikDepo.HareketTipi = (NetOpenX50.TDepoIslemTipi)value;}
 }
 
   public int HareketAdedi
@@ -148,7 +146,7 @@ namespace NetOpenX.Net.NetOpenX
     if (_dinamikDepo == null)
       return;
 
-    System.Runtime.InteropServices.Marshal.ReleaseComObject(_dinamikDepo);
+    if (System.Runtime.InteropServices.Marshal.IsComObject(_dinamikDepo)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_dinamikDepo);
   }
 
 }

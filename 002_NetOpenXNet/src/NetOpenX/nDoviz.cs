@@ -3,8 +3,6 @@ using NetOpenX.Json;
 using NetOpenX50;
 using NetOpenX.Json.NetOpenX;
 using NetOpenX.Net.NetOpenX;
-using NetOpenX.Net.Logging;
-using NetOpenX.Net.Logging.Entities;
 using NetOpenX.Net.Enums;
 using NetOpenX.Json.Enums;
 using NetOpenX.Net.Extensions;
@@ -245,7 +243,7 @@ namespace NetOpenX.Net.NetOpenX
 
     // Called from the finalizer too, because disposing is not checked. Repeated calls release the
     // object again.
-    System.Runtime.InteropServices.Marshal.ReleaseComObject(_doviz);
+    if (System.Runtime.InteropServices.Marshal.IsComObject(_doviz)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_doviz);
   }
 
 }

@@ -5,7 +5,7 @@ using NetOpenX.Net.CommonQuery;
 using NetOpenX.Net.Extensions;
 using NetOpenX.Net.NetGraphLibrary;
 
-using JNICoreJson = NetOpenX.Json.NetsisComLibrary.JICore;
+using JNICoreJson = NetOpenX.Json.DorlevelComLibrary.JICore;
 
 namespace NetOpenX.Net.NetsisComLibrary{
 /// <summary>
@@ -125,7 +125,7 @@ public class NICore: IDisposable
 	{
 		// Releases only this object's reference; service wrappers that were handed out keep their
 		// own references and must be disposed separately.
-		if (_iCore != null) Marshal.ReleaseComObject(_iCore);
+		if (_iCore != null && Marshal.IsComObject(_iCore)) Marshal.ReleaseComObject(_iCore);
 	}
 }
 }

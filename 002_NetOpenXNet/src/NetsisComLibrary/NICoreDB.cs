@@ -5,7 +5,7 @@ using NetOpenX.Net.CommonQuery;
 using NetOpenX.Net.Extensions;
 using NetOpenX.Net.NetGraphLibrary;
 
-using JNICoreDBJson = NetOpenX.Json.NetsisComLibrary.JICoreDB;
+using JNICoreDBJson = NetOpenX.Json.DorlevelComLibrary.JICoreDB;
 
 namespace NetOpenX.Net.NetsisComLibrary{
 /// <summary>
@@ -113,7 +113,7 @@ public class NICoreDB: IDisposable
 	{
 		// Releases the COM object even when called from the finalizer, because the disposing flag
 		// is not checked.
-		if (_iCoreDB != null) Marshal.ReleaseComObject(_iCoreDB);
+		if (_iCoreDB != null && Marshal.IsComObject(_iCoreDB)) Marshal.ReleaseComObject(_iCoreDB);
 	}
 }
 }

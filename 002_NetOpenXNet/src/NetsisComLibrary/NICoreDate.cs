@@ -5,7 +5,7 @@ using NetOpenX.Net.CommonQuery;
 using NetOpenX.Net.Extensions;
 using NetOpenX.Net.NetGraphLibrary;
 
-using JNICoreDateJson = NetOpenX.Json.NetsisComLibrary.JICoreDate;
+using JNICoreDateJson = NetOpenX.Json.DorlevelComLibrary.JICoreDate;
 
 namespace NetOpenX.Net.NetsisComLibrary{
 /// <summary>
@@ -118,7 +118,7 @@ public class NICoreDate: IDisposable
 	{
 		// The null check lets a wrapper from the parameterless constructor be disposed or
 		// finalized without error.
-		if (_iCoreDate != null) Marshal.ReleaseComObject(_iCoreDate);
+		if (_iCoreDate != null && Marshal.IsComObject(_iCoreDate)) Marshal.ReleaseComObject(_iCoreDate);
 	}
 }
 }

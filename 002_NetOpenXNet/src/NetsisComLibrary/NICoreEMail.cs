@@ -5,7 +5,7 @@ using NetOpenX.Net.CommonQuery;
 using NetOpenX.Net.Extensions;
 using NetOpenX.Net.NetGraphLibrary;
 
-using JNICoreEMailJson = NetOpenX.Json.NetsisComLibrary.JICoreEMail;
+using JNICoreEMailJson = NetOpenX.Json.DorlevelComLibrary.JICoreEMail;
 
 namespace NetOpenX.Net.NetsisComLibrary{
 /// <summary>
@@ -86,7 +86,7 @@ public class NICoreEMail: IDisposable
 	protected virtual void Dispose(bool disposing)
 	{
 		// Disposing does not close a bulk-mail session that is still open.
-		if (_iCoreEMail != null) Marshal.ReleaseComObject(_iCoreEMail);
+		if (_iCoreEMail != null && Marshal.IsComObject(_iCoreEMail)) Marshal.ReleaseComObject(_iCoreEMail);
 	}
 }
 }

@@ -5,7 +5,7 @@ using NetOpenX.Net.CommonQuery;
 using NetOpenX.Net.Extensions;
 using NetOpenX.Net.NetGraphLibrary;
 
-using JNICoreLocalizationConvertJson = NetOpenX.Json.NetsisComLibrary.JICoreLocalizationConvert;
+using JNICoreLocalizationConvertJson = NetOpenX.Json.DorlevelComLibrary.JICoreLocalizationConvert;
 
 namespace NetOpenX.Net.NetsisComLibrary{
 /// <summary>
@@ -120,7 +120,7 @@ public class NICoreLocalizationConvert: IDisposable
 	protected virtual void Dispose(bool disposing)
 	{
 		// Release runs on both the Dispose and the finalizer path.
-		if (_iCoreLocalizationConvert != null) Marshal.ReleaseComObject(_iCoreLocalizationConvert);
+		if (_iCoreLocalizationConvert != null && Marshal.IsComObject(_iCoreLocalizationConvert)) Marshal.ReleaseComObject(_iCoreLocalizationConvert);
 	}
 }
 }

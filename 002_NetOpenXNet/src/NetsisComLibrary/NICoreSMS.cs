@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using NetOpenX.Json.NetsisComLibrary;
+using NetOpenX.Json.DorlevelComLibrary;
 
 
 namespace NetOpenX.Net.NetsisComLibrary
@@ -115,7 +115,7 @@ namespace NetOpenX.Net.NetsisComLibrary
 
 			// Called from both Dispose and the finalizer; the field is not cleared, so a repeated
 			// Dispose releases again.
-			Marshal.ReleaseComObject(_iCoreSMS);
+			if (Marshal.IsComObject(_iCoreSMS)) Marshal.ReleaseComObject(_iCoreSMS);
 		}
 	}
 }

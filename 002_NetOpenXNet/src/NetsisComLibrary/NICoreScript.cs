@@ -5,7 +5,7 @@ using NetOpenX.Net.CommonQuery;
 using NetOpenX.Net.Extensions;
 using NetOpenX.Net.NetGraphLibrary;
 
-using JNICoreScriptJson = NetOpenX.Json.NetsisComLibrary.JICoreScript;
+using JNICoreScriptJson = NetOpenX.Json.DorlevelComLibrary.JICoreScript;
 
 namespace NetOpenX.Net.NetsisComLibrary{
 /// <summary>
@@ -138,7 +138,7 @@ public class NICoreScript: IDisposable
 	protected virtual void Dispose(bool disposing)
 	{
 		// Releasing the host invalidates any objects that Eval or CodeObject returned from it.
-		if (_iCoreScript != null) Marshal.ReleaseComObject(_iCoreScript);
+		if (_iCoreScript != null && Marshal.IsComObject(_iCoreScript)) Marshal.ReleaseComObject(_iCoreScript);
 	}
 }
 }

@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using NetOpenX.Json.NetsisComLibrary;
+using NetOpenX.Json.DorlevelComLibrary;
 
 
 namespace NetOpenX.Net.NetsisComLibrary
@@ -306,8 +306,8 @@ namespace NetOpenX.Net.NetsisComLibrary
             var jsonObject = new JICoreSession();
             jsonObject.TerminalServer = TerminalServer;
             jsonObject.TekMakine = TekMakine;
-            jsonObject.NetsisUrunTipi = NetsisUrunTipi;
-            jsonObject.NetsisUrunNumarasi = NetsisUrunNumarasi;
+            jsonObject.DorlevelUrunTipi = NetsisUrunTipi;
+            jsonObject.DorlevelUrunNumarasi = NetsisUrunNumarasi;
             jsonObject.ApplicationId = ApplicationId;
             jsonObject.ApplicationMainFormId = ApplicationMainFormId;
             jsonObject.ApplicationInstance = ApplicationInstance;
@@ -315,14 +315,14 @@ namespace NetOpenX.Net.NetsisComLibrary
             jsonObject.DBUser = DBUser;
             jsonObject.LogicalSegmentName = LogicalSegmentName;
             jsonObject.LogicalSegmentValue = LogicalSegmentValue;
-            jsonObject.NetsisUserId = NetsisUserId;
-            jsonObject.NetsisUserName = NetsisUserName;
+            jsonObject.DorlevelUserId = NetsisUserId;
+            jsonObject.DorlevelUserName = NetsisUserName;
             // Reading these date properties may throw from the COM side; the snapshot then stores
             // null instead of failing the whole export.
             try { jsonObject.KilitBaslangicTarih = KilitBaslangicTarih; } catch { jsonObject.KilitBaslangicTarih = default(DateTime?); }
             try { jsonObject.KilitBitisTarih = KilitBitisTarih; } catch { jsonObject.KilitBitisTarih = default(DateTime?); }
             jsonObject.AktifMenuBaslik = AktifMenuBaslik;
-            jsonObject.AktifNetsisDilNo = AktifNetsisDilNo;
+            jsonObject.AktifDorlevelDilNo = AktifNetsisDilNo;
             jsonObject.NetUserCountServiceId = NetUserCountServiceId;
             jsonObject.NTLoginName = NTLoginName;
             jsonObject.TotalUserCount = TotalUserCount;
@@ -335,18 +335,18 @@ namespace NetOpenX.Net.NetsisComLibrary
             jsonObject.DovizliMuhasebeVar = DovizliMuhasebeVar;
             jsonObject.EPostaSistemiVar = EPostaSistemiVar;
             jsonObject.EnterTusDestegiVar = EnterTusDestegiVar;
-            jsonObject.NetsisSeslendirmeVar = NetsisSeslendirmeVar;
-            jsonObject.NetsisSunucuAdi = NetsisSunucuAdi;
+            jsonObject.DorlevelSeslendirmeVar = NetsisSeslendirmeVar;
+            jsonObject.DorlevelSunucuAdi = NetsisSunucuAdi;
             jsonObject.MusteriNumarasi = MusteriNumarasi;
             jsonObject.NTClientName = NTClientName;
             jsonObject.RaporlarLogaYazilsin = RaporlarLogaYazilsin;
             jsonObject.AdminKullanici = AdminKullanici;
-            jsonObject.NetsisGroupId = NetsisGroupId;
+            jsonObject.DorlevelGroupId = NetsisGroupId;
             jsonObject.SirketYili = SirketYili;
             jsonObject.TamParaBr = TamParaBr;
             jsonObject.OndalikliParaBr = OndalikliParaBr;
             jsonObject.DBHostName = DBHostName;
-            jsonObject.NetsisScriptSystemActive = NetsisScriptSystemActive;
+            jsonObject.DorlevelScriptSystemActive = NetsisScriptSystemActive;
             jsonObject.AktifModulNo = AktifModulNo;
             jsonObject.AktifProgramNo = AktifProgramNo;
             // Same guard as the lock dates: a failing read becomes null rather than aborting the
@@ -398,7 +398,7 @@ namespace NetOpenX.Net.NetsisComLibrary
 
 			// Runs from both Dispose and the finalizer, and the field is never cleared, so a later
 			// Dispose after an explicit one releases the COM object a second time.
-			Marshal.ReleaseComObject(_iCoreSession);
+			if (Marshal.IsComObject(_iCoreSession)) Marshal.ReleaseComObject(_iCoreSession);
 		}
 	}
 }

@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using NetOpenX.Json.NetsisComLibrary;
+using NetOpenX.Json.DorlevelComLibrary;
 using NetOpenX.Net.CommonQuery;
 
 
@@ -200,7 +200,7 @@ namespace NetOpenX.Net.NetsisComLibrary
 
 			// Called from both Dispose and the finalizer; the field is not cleared, so a repeated
 			// Dispose releases again.
-			Marshal.ReleaseComObject(_iCoreWin32);
+			if (Marshal.IsComObject(_iCoreWin32)) Marshal.ReleaseComObject(_iCoreWin32);
 		}
 	}
 }

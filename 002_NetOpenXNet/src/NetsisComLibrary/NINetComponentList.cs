@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using NetOpenX.Json.NetsisComLibrary;
+using NetOpenX.Json.DorlevelComLibrary;
 
 
 namespace NetOpenX.Net.NetsisComLibrary
@@ -105,7 +105,7 @@ namespace NetOpenX.Net.NetsisComLibrary
 
 			// Called from both Dispose and the finalizer; the field is not cleared, so a repeated
 			// Dispose releases again.
-			Marshal.ReleaseComObject(_iNetComponentList);
+			if (Marshal.IsComObject(_iNetComponentList)) Marshal.ReleaseComObject(_iNetComponentList);
 		}
 	}
 }

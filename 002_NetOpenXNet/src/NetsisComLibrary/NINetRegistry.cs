@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using NetOpenX.Json.NetsisComLibrary;
+using NetOpenX.Json.DorlevelComLibrary;
 
 
 namespace NetOpenX.Net.NetsisComLibrary
@@ -155,7 +155,7 @@ namespace NetOpenX.Net.NetsisComLibrary
 
 			// Called from both Dispose and the finalizer; the field is not cleared, so a repeated
 			// Dispose releases again. Disposing does not call CloseKey first.
-			Marshal.ReleaseComObject(_iNetRegistry);
+			if (Marshal.IsComObject(_iNetRegistry)) Marshal.ReleaseComObject(_iNetRegistry);
 		}
 	}
 }

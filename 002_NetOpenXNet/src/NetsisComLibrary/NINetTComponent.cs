@@ -2,7 +2,7 @@ using System;
 using NetOpenX.Net.CommonQuery;
 using NetOpenX.Net.NetGraphLibrary;
 using OORuntime = System.Runtime.InteropServices.Marshal;
-using NetOpenX.Json.NetsisComLibrary;
+using NetOpenX.Json.DorlevelComLibrary;
 
 namespace NetOpenX.Net.NetsisComLibrary
 {
@@ -190,7 +190,7 @@ bool doBefore = true, bool doAfter = true) {
 		/// </summary>
 		protected virtual void Dispose(bool disposing) {
 			if (_iNetTComponent == null) return;
-			OORuntime.ReleaseComObject(_iNetTComponent);
+			if (OORuntime.IsComObject(_iNetTComponent)) OORuntime.ReleaseComObject(_iNetTComponent);
 		}
 	}
 }

@@ -2,7 +2,7 @@ using System;
 using NetOpenX.Net.CommonQuery;
 using NetOpenX.Net.NetGraphLibrary;
 using OORuntime = System.Runtime.InteropServices.Marshal;
-using NetOpenX.Json.NetsisComLibrary;
+using NetOpenX.Json.DorlevelComLibrary;
 
 namespace NetOpenX.Net.NetsisComLibrary
 {
@@ -344,7 +344,7 @@ bool doBefore = true, bool doAfter = true) {
 		/// </summary>
 		protected virtual void Dispose(bool disposing) {
 			if (_iNetTControl == null) return;
-			OORuntime.ReleaseComObject(_iNetTControl);
+			if (OORuntime.IsComObject(_iNetTControl)) OORuntime.ReleaseComObject(_iNetTControl);
 		}
 	}
 }

@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using NetOpenX.Json.NetsisComLibrary;
+using NetOpenX.Json.DorlevelComLibrary;
 using NetsisCOMLibrary50;
 using NetOpenX.Net.NetGraphLibrary;
 
@@ -576,7 +576,7 @@ namespace NetOpenX.Net.NetsisComLibrary
             // A wrapper made with the parameterless constructor has nothing to release. The field
             // is never cleared after release.
             if (_iNetTCustomEdit != null)
-                Marshal.ReleaseComObject(_iNetTCustomEdit);
+                if (Marshal.IsComObject(_iNetTCustomEdit)) Marshal.ReleaseComObject(_iNetTCustomEdit);
         }
         #endregion
     }

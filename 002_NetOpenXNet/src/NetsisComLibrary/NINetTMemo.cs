@@ -25,17 +25,17 @@ namespace NetOpenX.Net.NetsisComLibrary
 		/// <summary>
 		/// Hook that receives the filled JSON object when doAfter is true.
 		/// </summary>
-		public void DoAfterToJson(NetOpenX.Json.NetsisComLibrary.JINetTMemo jsonObject){
+		public void DoAfterToJson(global::NetOpenX.Json.DorlevelComLibrary.JINetTMemo jsonObject){
 		}
 		/// <summary>
 		/// Hook called before FromJsonObject applies any property.
 		/// </summary>
-		public void DoBeforeFromJson(NetOpenX.Json.NetsisComLibrary.JINetTMemo jsonObject){
+		public void DoBeforeFromJson(global::NetOpenX.Json.DorlevelComLibrary.JINetTMemo jsonObject){
 		}
 		/// <summary>
 		/// Hook called after FromJsonObject has applied every property.
 		/// </summary>
-		public void DoAfterFromJson(NetOpenX.Json.NetsisComLibrary.JINetTMemo jsonObject){
+		public void DoAfterFromJson(global::NetOpenX.Json.DorlevelComLibrary.JINetTMemo jsonObject){
 		}
 
 		#region Constructors
@@ -191,12 +191,12 @@ namespace NetOpenX.Net.NetsisComLibrary
 			}
 		}
 
-		public NetOpenX.Net.NetGraphLibrary.NIRect ClientRect
+		public global::NetOpenX.Net.NetGraphLibrary.NIRect ClientRect
 		{
 			get
 			{
 				// Builds a new NIRect on every read.
-				return new NetOpenX.Net.NetGraphLibrary.NIRect(this._iNetTMemo.ClientRect);
+				return new global::NetOpenX.Net.NetGraphLibrary.NIRect(this._iNetTMemo.ClientRect);
 			}
 		}
 
@@ -539,10 +539,10 @@ namespace NetOpenX.Net.NetsisComLibrary
 			this._iNetTMemo.SelectAll();
 		}
 
-		public NetOpenX.Net.CommonQuery.NNetStrings Lines()
+		public global::NetOpenX.Net.CommonQuery.NNetStrings Lines()
 		{
 			// Each call wraps the memo's current line list in a new NNetStrings.
-			return new NetOpenX.Net.CommonQuery.NNetStrings(this._iNetTMemo.Lines());
+			return new global::NetOpenX.Net.CommonQuery.NNetStrings(this._iNetTMemo.Lines());
 		}
 		#endregion
 		#region ToJson
@@ -550,13 +550,13 @@ namespace NetOpenX.Net.NetsisComLibrary
 		/// NINetTMemo nesnesindeki tüm özellikleri JINetTMemo nesnesine aktarır.
 		/// </summary>
 		/// <returns></returns>
-		public NetOpenX.Json.NetsisComLibrary.JINetTMemo ToJsonObject(bool doBefore = true, bool doAfter = true)
+		public global::NetOpenX.Json.DorlevelComLibrary.JINetTMemo ToJsonObject(bool doBefore = true, bool doAfter = true)
 		{
 			// The ClientRect export below always runs with both of its own hooks on.
 			if (doBefore)
 				DoBeforeToJson();
 			
-			NetOpenX.Json.NetsisComLibrary.JINetTMemo jsonNINetTMemoObj = new NetOpenX.Json.NetsisComLibrary.JINetTMemo();
+			global::NetOpenX.Json.DorlevelComLibrary.JINetTMemo jsonNINetTMemoObj = new global::NetOpenX.Json.DorlevelComLibrary.JINetTMemo();
 			// ObjClassName, ComponentCount, ComponentIndex, Name, ClientRect, Showing and
 			// ControlCount go out only; FromJsonObject does not restore them.
 			jsonNINetTMemoObj.ObjClassName = this.ObjClassName; 
@@ -597,7 +597,7 @@ namespace NetOpenX.Net.NetsisComLibrary
 		/// JINetTMemo nesnesindeki tüm özellikleri NINetTMemo nesnesine aktarır.
 		/// </summary>
 		/// <param name="jsonObject">JINetTMemo nesnesi</param>
-		public void FromJsonObject(NetOpenX.Json.NetsisComLibrary.JINetTMemo jsonObject, bool doBefore = true, bool doAfter = true)
+		public void FromJsonObject(global::NetOpenX.Json.DorlevelComLibrary.JINetTMemo jsonObject, bool doBefore = true, bool doAfter = true)
 		{
 			// jsonObject must be non-null; the property checks below dereference it.
 			if (doBefore)
@@ -703,7 +703,7 @@ namespace NetOpenX.Net.NetsisComLibrary
 
 			// Decrements the shared runtime callable wrapper's count, which affects every holder
 			// of this COM object in the process.
-			System.Runtime.InteropServices.Marshal.ReleaseComObject(_iNetTMemo);
+			if (System.Runtime.InteropServices.Marshal.IsComObject(_iNetTMemo)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_iNetTMemo);
 		}
 		#endregion
 	}

@@ -24,17 +24,17 @@ namespace NetOpenX.Net.NetsisComLibrary
 		/// <summary>
 		/// Hook that receives the finished JSON object when doAfter is true.
 		/// </summary>
-		public void DoAfterToJson(NetOpenX.Json.NetsisComLibrary.JINetTObject jsonObject){
+		public void DoAfterToJson(global::NetOpenX.Json.DorlevelComLibrary.JINetTObject jsonObject){
 		}
 		/// <summary>
 		/// Hook run at the start of FromJsonObject.
 		/// </summary>
-		public void DoBeforeFromJson(NetOpenX.Json.NetsisComLibrary.JINetTObject jsonObject){
+		public void DoBeforeFromJson(global::NetOpenX.Json.DorlevelComLibrary.JINetTObject jsonObject){
 		}
 		/// <summary>
 		/// Hook run at the end of FromJsonObject.
 		/// </summary>
-		public void DoAfterFromJson(NetOpenX.Json.NetsisComLibrary.JINetTObject jsonObject){
+		public void DoAfterFromJson(global::NetOpenX.Json.DorlevelComLibrary.JINetTObject jsonObject){
 		}
 
 		#region Constructors
@@ -91,12 +91,12 @@ namespace NetOpenX.Net.NetsisComLibrary
 		/// NINetTObject nesnesindeki tüm özellikleri JINetTObject nesnesine aktarır.
 		/// </summary>
 		/// <returns></returns>
-		public NetOpenX.Json.NetsisComLibrary.JINetTObject ToJsonObject(bool doBefore = true, bool doAfter = true)
+		public global::NetOpenX.Json.DorlevelComLibrary.JINetTObject ToJsonObject(bool doBefore = true, bool doAfter = true)
 		{
 			if (doBefore)
 				DoBeforeToJson();
 			
-			NetOpenX.Json.NetsisComLibrary.JINetTObject jsonNINetTObjectObj = new NetOpenX.Json.NetsisComLibrary.JINetTObject();
+			global::NetOpenX.Json.DorlevelComLibrary.JINetTObject jsonNINetTObjectObj = new global::NetOpenX.Json.DorlevelComLibrary.JINetTObject();
 			// ObjClassName is the only field exported, and it is read-only on the component.
 			jsonNINetTObjectObj.ObjClassName = this.ObjClassName; 
 			
@@ -112,7 +112,7 @@ namespace NetOpenX.Net.NetsisComLibrary
 		/// JINetTObject nesnesindeki tüm özellikleri NINetTObject nesnesine aktarır.
 		/// </summary>
 		/// <param name="jsonObject">JINetTObject nesnesi</param>
-		public void FromJsonObject(NetOpenX.Json.NetsisComLibrary.JINetTObject jsonObject, bool doBefore = true, bool doAfter = true)
+		public void FromJsonObject(global::NetOpenX.Json.DorlevelComLibrary.JINetTObject jsonObject, bool doBefore = true, bool doAfter = true)
 		{
 			// Only the hooks run, because this type has no settable property to apply. jsonObject
 			// is passed to them unchanged and may be null here.
@@ -163,7 +163,7 @@ namespace NetOpenX.Net.NetsisComLibrary
 
 			// Decrements the reference count of the runtime callable wrapper shared within the
 			// process.
-			System.Runtime.InteropServices.Marshal.ReleaseComObject(_iNetTObject);
+			if (System.Runtime.InteropServices.Marshal.IsComObject(_iNetTObject)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_iNetTObject);
 		}
 		#endregion
 	}

@@ -29,7 +29,7 @@ namespace NetOpenX.Net.NetsisComLibrary
         /// Oluşturulacak Json objesinin alanlarının değiştirilmesi veya nesne içerisine farklı alanlar eklenmek istenbiliyor.
         /// </summary>
         /// <param name="jsonObject"></param>
-        public void DoAfterToJson(NetOpenX.Json.NetsisComLibrary.JINetTStrColumn jsonObject)
+        public void DoAfterToJson(global::NetOpenX.Json.DorlevelComLibrary.JINetTStrColumn jsonObject)
         {
 
         }
@@ -38,7 +38,7 @@ namespace NetOpenX.Net.NetsisComLibrary
         /// Burada tanımlanan prosedürler içeri aktarma yapılmadan önce çalışır.
         /// </summary>
         /// <param name="jsonObject"></param>
-        public void DoBeforeFromJson(NetOpenX.Json.NetsisComLibrary.JINetTStrColumn jsonObject)
+        public void DoBeforeFromJson(global::NetOpenX.Json.DorlevelComLibrary.JINetTStrColumn jsonObject)
         {
 
         }
@@ -48,7 +48,7 @@ namespace NetOpenX.Net.NetsisComLibrary
         /// Aktarma işlemi bittikten sonra isteğe bağlı işlemler yapmak istenbiliyor.
         /// </summary>
         /// <param name="jsonObject"></param>
-        public void DoAfterFromJson(NetOpenX.Json.NetsisComLibrary.JINetTStrColumn jsonObject)
+        public void DoAfterFromJson(global::NetOpenX.Json.DorlevelComLibrary.JINetTStrColumn jsonObject)
         {
 
         }
@@ -93,7 +93,7 @@ namespace NetOpenX.Net.NetsisComLibrary
 
 			set
 			{
-				_iNetTStrColumn.Alignment = ((NTNetAlignment)(value));
+				_iNetTStrColumn.Alignment = ((NetsisCOMLibrary50.TNetAlignment)(value));
 			}
 		}
 
@@ -202,7 +202,7 @@ namespace NetOpenX.Net.NetsisComLibrary
 
 			set
 			{
-				_iNetTStrColumn.NDSType = ((NTNetNDSType)(value));
+				_iNetTStrColumn.NDSType = ((NetsisCOMLibrary50.TNetNDSType)(value));
 			}
 		}
 
@@ -283,7 +283,7 @@ namespace NetOpenX.Net.NetsisComLibrary
 
 
 		//netsis'in parametre olarak aldığı sınıfları JSON objesine dönüştüren fonksiyon
-		public NetOpenX.Json.NetsisComLibrary.JINetTStrColumn ToJsonObject(bool doBefore = true, bool doAfter = true)
+		public global::NetOpenX.Json.DorlevelComLibrary.JINetTStrColumn ToJsonObject(bool doBefore = true, bool doAfter = true)
         {
             // doBefore and doAfter let a caller skip the hooks, for example when a hook itself
             // calls this method and must not re-enter.
@@ -292,11 +292,11 @@ namespace NetOpenX.Net.NetsisComLibrary
                 this.DoBeforeToJson();
             }
 
-            NetOpenX.Json.NetsisComLibrary.JINetTStrColumn _jsonObject = new NetOpenX.Json.NetsisComLibrary.JINetTStrColumn();
+            global::NetOpenX.Json.DorlevelComLibrary.JINetTStrColumn _jsonObject = new global::NetOpenX.Json.DorlevelComLibrary.JINetTStrColumn();
 
 			// Each property read is a separate COM call, so the snapshot is not atomic if the
 			// column changes during the copy.
-			_jsonObject.Alignment = Alignment.ToJEnum();
+			_jsonObject.Alignment = ((global::NetOpenX.Json.Enums.JTNetAlignment?)(Alignment.ToJEnum()));
 
 			_jsonObject.Color = Color;
 
@@ -309,7 +309,7 @@ namespace NetOpenX.Net.NetsisComLibrary
 
 			_jsonObject.Title = Title;
 
-			_jsonObject.NDSType = NDSType.ToJEnum();
+			_jsonObject.NDSType = ((global::NetOpenX.Json.Enums.JTNetNDSType?)(NDSType.ToJEnum()));
 
 			_jsonObject.ColVisible = ColVisible;
 
@@ -332,7 +332,7 @@ namespace NetOpenX.Net.NetsisComLibrary
         }
 
         // JSON'dan aktarım işlemini yapan fonksiyon
-        public void FromJsonObject(NetOpenX.Json.NetsisComLibrary.JINetTStrColumn jsonObject, bool doBefore = true, bool doAfter = true)
+        public void FromJsonObject(global::NetOpenX.Json.DorlevelComLibrary.JINetTStrColumn jsonObject, bool doBefore = true, bool doAfter = true)
         {
             // jsonObject must not be null; the first field check would throw
             // NullReferenceException.
@@ -412,7 +412,7 @@ namespace NetOpenX.Net.NetsisComLibrary
             }
             // Runs from both Dispose and the finalizer with no flag, so calling Dispose twice
             // reaches ReleaseComObject twice on the same object.
-            Marshal.ReleaseComObject(_iNetTStrColumn);
+            if (Marshal.IsComObject(_iNetTStrColumn)) Marshal.ReleaseComObject(_iNetTStrColumn);
         }
 
 

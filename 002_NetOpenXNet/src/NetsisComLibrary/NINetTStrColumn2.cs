@@ -28,7 +28,7 @@ namespace NetOpenX.Net.NetsisComLibrary
         /// Oluşturulacak Json objesgnin alanlarının değiştirilmesi veya nesne içerisine farklı alanlar eklenmek istenbiliyor.
         /// </summary>
         /// <param name="jsonObject"></param>
-        public void DoAfterToJson(NetOpenX.Json.NetsisComLibrary.JINetTStrColumn2 jsonObject)
+        public void DoAfterToJson(global::NetOpenX.Json.DorlevelComLibrary.JINetTStrColumn2 jsonObject)
         {
 
         }
@@ -37,7 +37,7 @@ namespace NetOpenX.Net.NetsisComLibrary
         /// Burada tanımlanan prosedürler içeri aktarma yapılmadan önce çalışır.
         /// </summary>
         /// <param name="jsonObject"></param>
-        public void DoBeforeFromJson(NetOpenX.Json.NetsisComLibrary.JINetTStrColumn2 jsonObject)
+        public void DoBeforeFromJson(global::NetOpenX.Json.DorlevelComLibrary.JINetTStrColumn2 jsonObject)
         {
 
         }
@@ -47,7 +47,7 @@ namespace NetOpenX.Net.NetsisComLibrary
         /// Aktarma işlemi bittikten sonra isteğe bağlı işlemler yapmak istenbiliyor.
         /// </summary>
         /// <param name="jsonObject"></param>
-        public void DoAfterFromJson(NetOpenX.Json.NetsisComLibrary.JINetTStrColumn2 jsonObject)
+        public void DoAfterFromJson(global::NetOpenX.Json.DorlevelComLibrary.JINetTStrColumn2 jsonObject)
         {
 
         }
@@ -92,7 +92,7 @@ namespace NetOpenX.Net.NetsisComLibrary
 
 			set
 			{
-				_iNetTStrColumn2.Alignment = ((NTNetAlignment)(value));
+				_iNetTStrColumn2.Alignment = ((NetsisCOMLibrary50.TNetAlignment)(value));
 			}
 		}
 
@@ -201,7 +201,7 @@ namespace NetOpenX.Net.NetsisComLibrary
 
 			set
 			{
-				_iNetTStrColumn2.NDSType = ((NTNetNDSType)(value));
+				_iNetTStrColumn2.NDSType = ((NetsisCOMLibrary50.TNetNDSType)(value));
 			}
 		}
 
@@ -282,7 +282,7 @@ namespace NetOpenX.Net.NetsisComLibrary
 
 
 		//netsis'in parametre olarak aldığı sınıfları JSON objesine dönüştüren fonksiyon
-		public NetOpenX.Json.NetsisComLibrary.JINetTStrColumn2 ToJsonObject(bool doBefore = true, bool doAfter = true)
+		public global::NetOpenX.Json.DorlevelComLibrary.JINetTStrColumn2 ToJsonObject(bool doBefore = true, bool doAfter = true)
         {
             // doBefore and doAfter let a caller skip the hooks, for example when a hook itself
             // calls this method and must not re-enter.
@@ -291,9 +291,9 @@ namespace NetOpenX.Net.NetsisComLibrary
                 this.DoBeforeToJson();
             }
 
-            NetOpenX.Json.NetsisComLibrary.JINetTStrColumn2 _jsonObject = new NetOpenX.Json.NetsisComLibrary.JINetTStrColumn2();
+            global::NetOpenX.Json.DorlevelComLibrary.JINetTStrColumn2 _jsonObject = new global::NetOpenX.Json.DorlevelComLibrary.JINetTStrColumn2();
 
-			_jsonObject.Alignment = Alignment.ToJEnum();
+			_jsonObject.Alignment = ((global::NetOpenX.Json.Enums.JTNetAlignment?)(Alignment.ToJEnum()));
 
 			_jsonObject.Color = Color;
 
@@ -308,7 +308,7 @@ namespace NetOpenX.Net.NetsisComLibrary
 
 			_jsonObject.Title = Title;
 
-			_jsonObject.NDSType = NDSType.ToJEnum();
+			_jsonObject.NDSType = ((global::NetOpenX.Json.Enums.JTNetNDSType?)(NDSType.ToJEnum()));
 
 			_jsonObject.ColVisible = ColVisible;
 
@@ -331,7 +331,7 @@ namespace NetOpenX.Net.NetsisComLibrary
         }
 
         // JSON'dan aktarım işlemini yapan fonksiyon
-        public void FromJsonObject(NetOpenX.Json.NetsisComLibrary.JINetTStrColumn2 jsonObject, bool doBefore = true, bool doAfter = true)
+        public void FromJsonObject(global::NetOpenX.Json.DorlevelComLibrary.JINetTStrColumn2 jsonObject, bool doBefore = true, bool doAfter = true)
         {
             // jsonObject must not be null; the first field check would throw
             // NullReferenceException.
@@ -409,7 +409,7 @@ namespace NetOpenX.Net.NetsisComLibrary
             }
             // Runs from both Dispose and the finalizer with no flag, so calling Dispose twice
             // reaches ReleaseComObject twice on the same object.
-            Marshal.ReleaseComObject(_iNetTStrColumn2);
+            if (Marshal.IsComObject(_iNetTStrColumn2)) Marshal.ReleaseComObject(_iNetTStrColumn2);
         }
 
 

@@ -29,7 +29,7 @@ namespace NetOpenX.Net.NetsisComLibrary
         /// Oluşturulacak Json objesindeki alanların istenbiliyor.
         /// </summary>
         /// <param name="jsonObject"></param>
-        public void DoAfterToJson(NetOpenX.Json.NetsisComLibrary.JINetTStrGrid jsonObject)
+        public void DoAfterToJson(global::NetOpenX.Json.DorlevelComLibrary.JINetTStrGrid jsonObject)
         {
 
         }
@@ -38,7 +38,7 @@ namespace NetOpenX.Net.NetsisComLibrary
         /// Burada tanımlanan prosedürler içeri aktarma yapılmadan önce çalışır.
         /// </summary>
         /// <param name="jsonObject"></param>
-        public void DoBeforeFromJson(NetOpenX.Json.NetsisComLibrary.JINetTStrGrid jsonObject)
+        public void DoBeforeFromJson(global::NetOpenX.Json.DorlevelComLibrary.JINetTStrGrid jsonObject)
         {
 
         }
@@ -48,7 +48,7 @@ namespace NetOpenX.Net.NetsisComLibrary
         /// Aktarma işlemi bittikten sonra isteğe bağlı işlemler yapmak istenbiliyor.
         /// </summary>
         /// <param name="jsonObject"></param>
-        public void DoAfterFromJson(NetOpenX.Json.NetsisComLibrary.JINetTStrGrid jsonObject)
+        public void DoAfterFromJson(global::NetOpenX.Json.DorlevelComLibrary.JINetTStrGrid jsonObject)
         {
 
         }
@@ -481,7 +481,7 @@ namespace NetOpenX.Net.NetsisComLibrary
 
 
         //netsis'in parametre olarak aldığı sınıfları JSON objesine dönüştüren fonksiyon
-        public NetOpenX.Json.NetsisComLibrary.JINetTStrGrid ToJsonObject(bool doBefore = true, bool doAfter = true)
+        public global::NetOpenX.Json.DorlevelComLibrary.JINetTStrGrid ToJsonObject(bool doBefore = true, bool doAfter = true)
         {
             if (doBefore)
             {
@@ -490,7 +490,7 @@ namespace NetOpenX.Net.NetsisComLibrary
 
             // Read-only values such as ObjClassName, ComponentCount, Name, Handle-free state and
             // Showing are exported but not imported back.
-            NetOpenX.Json.NetsisComLibrary.JINetTStrGrid _jsonObject = new NetOpenX.Json.NetsisComLibrary.JINetTStrGrid();
+            global::NetOpenX.Json.DorlevelComLibrary.JINetTStrGrid _jsonObject = new global::NetOpenX.Json.DorlevelComLibrary.JINetTStrGrid();
 
 			_jsonObject.ObjClassName = ObjClassName;
 
@@ -556,7 +556,7 @@ namespace NetOpenX.Net.NetsisComLibrary
         }
 
         // JSON'dan aktarım işlemini yapan fonksiyon
-        public void FromJsonObject(NetOpenX.Json.NetsisComLibrary.JINetTStrGrid jsonObject, bool doBefore = true, bool doAfter = true)
+        public void FromJsonObject(global::NetOpenX.Json.DorlevelComLibrary.JINetTStrGrid jsonObject, bool doBefore = true, bool doAfter = true)
         {
             // jsonObject must not be null; the first field check would throw
             // NullReferenceException.
@@ -968,7 +968,7 @@ namespace NetOpenX.Net.NetsisComLibrary
             }
             // Only the grid object itself is released; wrappers returned by Components, StrColumn,
             // Controls, Owner and ClientRect hold their own references and need separate disposal.
-            Marshal.ReleaseComObject(_iNetTStrGrid);
+            if (Marshal.IsComObject(_iNetTStrGrid)) Marshal.ReleaseComObject(_iNetTStrGrid);
         }
 
 

@@ -18,13 +18,13 @@ namespace NetOpenX.Net.NetsisComLibrary
 	public void DoBeforeToJson() { }
 
 	//This methods will be called after a NINetTWebBrowser object is serialized to a JINetTWebBrowser object.
-	public void DoAfterToJson(Json.NetsisComLibrary.JINetTWebBrowser jsonObject) { }
+	public void DoAfterToJson(Json.DorlevelComLibrary.JINetTWebBrowser jsonObject) { }
 
 	//This methods will be called before a NINetTWebBrowser object is deserialized from a JINetTWebBrowser object.
-	public void DoBeforeFromJson(Json.NetsisComLibrary.JINetTWebBrowser jsonObject) { }
+	public void DoBeforeFromJson(Json.DorlevelComLibrary.JINetTWebBrowser jsonObject) { }
 
 	//This methods will be called after a NINetTWebBrowser object is deserialized from a JINetTWebBrowser object.
-	public void DoAfterFromJson(Json.NetsisComLibrary.JINetTWebBrowser jsonObject) { }
+	public void DoAfterFromJson(Json.DorlevelComLibrary.JINetTWebBrowser jsonObject) { }
 
 	/// <summary>
 	/// NINetTWebBrowser class constructor.
@@ -155,11 +155,11 @@ namespace NetOpenX.Net.NetsisComLibrary
 	/// <summary>
 	/// ClientRect property getter.
 	/// </summary>
-	public NetOpenX.Net.NetGraphLibrary.NIRect ClientRect
+	public global::NetOpenX.Net.NetGraphLibrary.NIRect ClientRect
 	{
 	    // Each read builds a new NIRect around the rectangle the COM object returns. Two reads
 	    // give two separate wrappers.
-	    get { return new NetOpenX.Net.NetGraphLibrary.NIRect(_iNetTWebBrowser.ClientRect); }
+	    get { return new global::NetOpenX.Net.NetGraphLibrary.NIRect(_iNetTWebBrowser.ClientRect); }
 	}
 
 	/// <summary>
@@ -548,11 +548,11 @@ namespace NetOpenX.Net.NetsisComLibrary
 	/// <param name="doBefore">Whether to call before default serialization. Default value is true.</param>
 	/// <param name="doAfter">Whether to call after default serialization. Default value is true.</param>
 	/// <returns>JINetTWebBrowser object.</returns>
-	public Json.NetsisComLibrary.JINetTWebBrowser ToJsonObject(bool doBefore = true, bool doAfter = true)
+	public Json.DorlevelComLibrary.JINetTWebBrowser ToJsonObject(bool doBefore = true, bool doAfter = true)
 	{
 	    // The before-hook runs while no data object exists yet, which is why it takes no argument.
 	    if (doBefore) { DoBeforeToJson(); }
-	    var jsonObject = new Json.NetsisComLibrary.JINetTWebBrowser();
+	    var jsonObject = new Json.DorlevelComLibrary.JINetTWebBrowser();
 	    #region ToJsonObject
 	    jsonObject.ObjClassName = ObjClassName;
 	    jsonObject.ComponentCount = ComponentCount;
@@ -587,7 +587,7 @@ namespace NetOpenX.Net.NetsisComLibrary
 	/// <param name="jsonObject">JINetTWebBrowser object to be deserialized.</param>
 	/// <param name="doBefore">Whether to call before default deserialization. Default value is true.</param>
 	/// <param name="doAfter">Whether to call after default deserialization. Default value is true.</param>
-	public void FromJsonObject(Json.NetsisComLibrary.JINetTWebBrowser jsonObject, bool doBefore = true, bool doAfter = true)
+	public void FromJsonObject(Json.DorlevelComLibrary.JINetTWebBrowser jsonObject, bool doBefore = true, bool doAfter = true)
 	{
 	    // The before-hook runs before any property of the control is changed.
 	    if (doBefore) { DoBeforeFromJson(jsonObject); }
@@ -670,7 +670,7 @@ namespace NetOpenX.Net.NetsisComLibrary
 	    // is released.
 	    if (_iNetTWebBrowser != null)
 	    {
-		Marshal.ReleaseComObject(_iNetTWebBrowser);
+		if (Marshal.IsComObject(_iNetTWebBrowser)) Marshal.ReleaseComObject(_iNetTWebBrowser);
 	    }
 	}
 

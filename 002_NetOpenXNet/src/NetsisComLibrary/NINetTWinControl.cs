@@ -18,13 +18,13 @@ namespace NetOpenX.Net.NetsisComLibrary
         public void DoBeforeToJson() { }
 
         //This methods will be called after a NINetTWinControl object is serialized to a JINetTWinControl object.
-        public void DoAfterToJson(Json.NetsisComLibrary.JINetTWinControl jsonObject) { }
+        public void DoAfterToJson(Json.DorlevelComLibrary.JINetTWinControl jsonObject) { }
 
         //This methods will be called before a NINetTWinControl object is deserialized from a JINetTWinControl object.
-        public void DoBeforeFromJson(Json.NetsisComLibrary.JINetTWinControl jsonObject) { }
+        public void DoBeforeFromJson(Json.DorlevelComLibrary.JINetTWinControl jsonObject) { }
 
         //This methods will be called after a NINetTWinControl object is deserialized from a JINetTWinControl object.
-        public void DoAfterFromJson(Json.NetsisComLibrary.JINetTWinControl jsonObject) { }
+        public void DoAfterFromJson(Json.DorlevelComLibrary.JINetTWinControl jsonObject) { }
 	
         /// <summary>
         /// NINetTWinControl class constructor.
@@ -154,7 +154,7 @@ namespace NetOpenX.Net.NetsisComLibrary
         /// <summary>
         /// ClientRect property getter.
         /// </summary>
-        public NetOpenX.Net.NetGraphLibrary.NIRect ClientRect
+        public global::NetOpenX.Net.NetGraphLibrary.NIRect ClientRect
         {
             // Each read wraps the rectangle the COM object returns in a new NIRect. No instance is
             // cached.
@@ -524,11 +524,11 @@ namespace NetOpenX.Net.NetsisComLibrary
         /// <param name="doBefore">Whether to call before default serialization. Default value is true.</param>
         /// <param name="doAfter">Whether to call after default serialization. Default value is true.</param>
         /// <returns>JINetTWinControl object.</returns>
-        public Json.NetsisComLibrary.JINetTWinControl ToJsonObject(bool doBefore = true, bool doAfter = true)
+        public Json.DorlevelComLibrary.JINetTWinControl ToJsonObject(bool doBefore = true, bool doAfter = true)
         {
             // The before-hook runs before the data object is created, so it receives no argument.
             if (doBefore) { DoBeforeToJson(); }
-            var jsonObject = new Json.NetsisComLibrary.JINetTWinControl();
+            var jsonObject = new Json.DorlevelComLibrary.JINetTWinControl();
             #region ToJsonObject
             // Every property is read from the live COM control at this moment. Read-only values
             // are included so the data object shows the full current state.
@@ -564,7 +564,7 @@ namespace NetOpenX.Net.NetsisComLibrary
         /// <param name="jsonObject">JINetTWinControl object to be deserialized.</param>
         /// <param name="doBefore">Whether to call before default deserialization. Default value is true.</param>
         /// <param name="doAfter">Whether to call after default deserialization. Default value is true.</param>
-        public void FromJsonObject(Json.NetsisComLibrary.JINetTWinControl jsonObject, bool doBefore = true, bool doAfter = true)
+        public void FromJsonObject(Json.DorlevelComLibrary.JINetTWinControl jsonObject, bool doBefore = true, bool doAfter = true)
         {
             // The before-hook sees the incoming data object before any property of the control is
             // changed.
@@ -647,7 +647,7 @@ namespace NetOpenX.Net.NetsisComLibrary
             // released for it.
             if (_iNetTWinControl != null)
             {
-                Marshal.ReleaseComObject(_iNetTWinControl);
+                if (Marshal.IsComObject(_iNetTWinControl)) Marshal.ReleaseComObject(_iNetTWinControl);
             }
         }
 

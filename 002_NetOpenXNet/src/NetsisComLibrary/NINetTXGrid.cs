@@ -1,5 +1,5 @@
 using NetOpenX.Net.CommonQuery;
-using NetOpenX.Json.NetsisComLibrary;
+using NetOpenX.Json.DorlevelComLibrary;
 using NetOpenX.Net.NetGraphLibrary;
 using NetsisCOMLibrary50;
 using System;
@@ -575,7 +575,7 @@ namespace NetOpenX.Net.NetsisComLibrary
         protected virtual void Dispose(bool disposing)
         {
             if (this._iNetTXGrid == null) return;
-            Marshal.ReleaseComObject(this._iNetTXGrid);
+            if (Marshal.IsComObject(this._iNetTXGrid)) Marshal.ReleaseComObject(this._iNetTXGrid);
         }
         #endregion
     }

@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using NetOpenX.Json.NetsisComLibrary;
+using NetOpenX.Json.DorlevelComLibrary;
 using NetsisCOMLibrary50;
 using NetOpenX.Net.NetGraphLibrary;
 
@@ -577,7 +577,7 @@ namespace NetOpenX.Net.NetsisComLibrary
             // A wrapper made with the parameterless constructor has nothing to release. The field
             // is never cleared after release.
             if (_iNetTcxStrGrid != null)
-                Marshal.ReleaseComObject(_iNetTcxStrGrid);
+                if (Marshal.IsComObject(_iNetTcxStrGrid)) Marshal.ReleaseComObject(_iNetTcxStrGrid);
         }
         #endregion
     }

@@ -28,17 +28,17 @@ namespace NetOpenX.Net.NetsisComLibrary
 		/// Hook run on the finished JSON object when doAfter is true, just before ToJsonObject
 		/// returns it.
 		/// </summary>
-		public void DoAfterToJson(NetOpenX.Json.NetsisComLibrary.JINetTcxXGrid jsonObject){
+		public void DoAfterToJson(global::NetOpenX.Json.DorlevelComLibrary.JINetTcxXGrid jsonObject){
 		}
 		/// <summary>
 		/// Hook run before any property is applied in FromJsonObject when doBefore is true.
 		/// </summary>
-		public void DoBeforeFromJson(NetOpenX.Json.NetsisComLibrary.JINetTcxXGrid jsonObject){
+		public void DoBeforeFromJson(global::NetOpenX.Json.DorlevelComLibrary.JINetTcxXGrid jsonObject){
 		}
 		/// <summary>
 		/// Hook run after all properties are applied in FromJsonObject when doAfter is true.
 		/// </summary>
-		public void DoAfterFromJson(NetOpenX.Json.NetsisComLibrary.JINetTcxXGrid jsonObject){
+		public void DoAfterFromJson(global::NetOpenX.Json.DorlevelComLibrary.JINetTcxXGrid jsonObject){
 		}
 
 		#region Constructors
@@ -196,13 +196,13 @@ namespace NetOpenX.Net.NetsisComLibrary
 			}
 		}
 
-		public NetOpenX.Net.NetGraphLibrary.NIRect ClientRect
+		public global::NetOpenX.Net.NetGraphLibrary.NIRect ClientRect
 		{
 			get
 			{
 				// Each read builds a new NIRect around the current client rectangle, so two reads
 				// give two separate wrappers.
-				return new NetOpenX.Net.NetGraphLibrary.NIRect(this._iNetTcxXGrid.ClientRect);
+				return new global::NetOpenX.Net.NetGraphLibrary.NIRect(this._iNetTcxXGrid.ClientRect);
 			}
 		}
 
@@ -350,13 +350,13 @@ namespace NetOpenX.Net.NetsisComLibrary
 			}
 		}
 
-		public NetOpenX.Net.CommonQuery.NNetStrings Sql
+		public global::NetOpenX.Net.CommonQuery.NNetStrings Sql
 		{
 			get
 			{
 				// A new NNetStrings wrapper is created on every read. Changes go to the underlying
 				// list, not to a cached copy.
-				return new NetOpenX.Net.CommonQuery.NNetStrings(this._iNetTcxXGrid.Sql);
+				return new global::NetOpenX.Net.CommonQuery.NNetStrings(this._iNetTcxXGrid.Sql);
 			}
 			set
 			{
@@ -390,12 +390,12 @@ namespace NetOpenX.Net.NetsisComLibrary
 			}
 		}
 
-		public NetOpenX.Net.CommonQuery.NNetCommonQuery SourceCQuery
+		public global::NetOpenX.Net.CommonQuery.NNetCommonQuery SourceCQuery
 		{
 			get
 			{
 				// As with Sql, each read wraps the current query afresh.
-				return new NetOpenX.Net.CommonQuery.NNetCommonQuery(this._iNetTcxXGrid.SourceCQuery);
+				return new global::NetOpenX.Net.CommonQuery.NNetCommonQuery(this._iNetTcxXGrid.SourceCQuery);
 			}
 			set
 			{
@@ -625,14 +625,14 @@ namespace NetOpenX.Net.NetsisComLibrary
 		/// NINetTcxXGrid nesnesindeki tüm özellikleri JINetTcxXGrid nesnesine aktarır.
 		/// </summary>
 		/// <returns></returns>
-		public NetOpenX.Json.NetsisComLibrary.JINetTcxXGrid ToJsonObject(bool doBefore = true, bool doAfter = true)
+		public global::NetOpenX.Json.DorlevelComLibrary.JINetTcxXGrid ToJsonObject(bool doBefore = true, bool doAfter = true)
 		{
 			// With doBefore false the hook is skipped. Nested objects below are always exported
 			// with both hooks on.
 			if (doBefore)
 				DoBeforeToJson();
 			
-			NetOpenX.Json.NetsisComLibrary.JINetTcxXGrid jsonNINetTcxXGridObj = new NetOpenX.Json.NetsisComLibrary.JINetTcxXGrid();
+			global::NetOpenX.Json.DorlevelComLibrary.JINetTcxXGrid jsonNINetTcxXGridObj = new global::NetOpenX.Json.DorlevelComLibrary.JINetTcxXGrid();
 			// ObjClassName, ComponentCount, ComponentIndex, Name, ClientRect, Showing and
 			// ControlCount are exported but FromJsonObject never restores them. Handle is not
 			// exported at all.
@@ -683,7 +683,7 @@ namespace NetOpenX.Net.NetsisComLibrary
 		/// JINetTcxXGrid nesnesindeki tüm özellikleri NINetTcxXGrid nesnesine aktarır.
 		/// </summary>
 		/// <param name="jsonObject">JINetTcxXGrid nesnesi</param>
-		public void FromJsonObject(NetOpenX.Json.NetsisComLibrary.JINetTcxXGrid jsonObject, bool doBefore = true, bool doAfter = true)
+		public void FromJsonObject(global::NetOpenX.Json.DorlevelComLibrary.JINetTcxXGrid jsonObject, bool doBefore = true, bool doAfter = true)
 		{
 			// jsonObject must not be null; the first property check dereferences it.
 			if (doBefore)
@@ -803,7 +803,7 @@ namespace NetOpenX.Net.NetsisComLibrary
 			// Decrements the runtime callable wrapper's reference count. The wrapper is shared by
 			// every holder of this COM object in the process, so other wrappers of the same
 			// component can be affected.
-			System.Runtime.InteropServices.Marshal.ReleaseComObject(_iNetTcxXGrid);
+			if (System.Runtime.InteropServices.Marshal.IsComObject(_iNetTcxXGrid)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_iNetTcxXGrid);
 		}
 		#endregion
 	}

@@ -1,5 +1,5 @@
 using NetOpenX.Net.Enums;
-using NetOpenX.Json.NetsisVcl;
+using NetOpenX.Json.DorlevelVcl;
 using NetOpenX.Net.Extensions;
 using NetsisVCL_3_0;
 using System;
@@ -165,7 +165,7 @@ namespace NetOpenX.Net.NetsisVcl
         protected virtual void Dispose(bool disposing)
         {
             if (this._iIntField == null) return;
-            Marshal.ReleaseComObject(this._iIntField);
+            if (Marshal.IsComObject(this._iIntField)) Marshal.ReleaseComObject(this._iIntField);
         }
         #endregion
     }

@@ -1,5 +1,5 @@
 using NetOpenX.Net.Enums;
-using NetOpenX.Json.NetsisVcl;
+using NetOpenX.Json.DorlevelVcl;
 using NetOpenX.Net.Extensions;
 using NetsisVCL_3_0;
 using System.Linq;
@@ -113,7 +113,7 @@ namespace NetOpenX.Net.NetsisVcl
         protected virtual void Dispose(bool disposing)
         {
             if (this._iIntStrings == null) return;
-            Marshal.ReleaseComObject(this._iIntStrings);
+            if (Marshal.IsComObject(this._iIntStrings)) Marshal.ReleaseComObject(this._iIntStrings);
         }
         #endregion
     }

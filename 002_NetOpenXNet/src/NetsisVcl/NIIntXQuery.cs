@@ -1,6 +1,6 @@
 using NetOpenX.Net.Enums;
 using NetOpenX.Json.Enums;
-using NetOpenX.Json.NetsisVcl;
+using NetOpenX.Json.DorlevelVcl;
 using NetOpenX.Net.Extensions;
 using NetsisVCL_3_0;
 using System.Linq;
@@ -71,9 +71,9 @@ namespace NetOpenX.Net.NetsisVcl
         /// The integer from COM is cast to the enum without checking. A value with no named member
         /// still passes through.
         /// </summary>
-        public NTIntNetsisProgram NetsisProgram
+        public NTIntDorlevelProgram NetsisProgram
         {
-            get { return (NTIntNetsisProgram)this._iIntXQuery.NetsisProgram; }
+            get { return (NTIntDorlevelProgram)this._iIntXQuery.NetsisProgram; }
         }
 
         public NTIntDataBaseType DataBaseType
@@ -237,7 +237,7 @@ namespace NetOpenX.Net.NetsisVcl
             resJsonObject.SQL = this.SQL.ToJsonObject();
             // Converts to the JSON enum type. The double cast through object is needed for it to
             // compile as a nullable JSON enum.
-            resJsonObject.NetsisProgram = (JTIntNetsisProgram?)(object)this.NetsisProgram.ToJEnum();
+            resJsonObject.DorlevelProgram = (JTIntDorlevelProgram?)(object)this.NetsisProgram.ToJEnum();
             resJsonObject.DataBaseType = (JTIntDataBaseType?)(object)this.DataBaseType.ToJEnum();
             resJsonObject.DbHostName = this.DbHostName;
             resJsonObject.DataBaseName = this.DataBaseName;
@@ -281,7 +281,7 @@ namespace NetOpenX.Net.NetsisVcl
         protected virtual void Dispose(bool disposing)
         {
             if (this._iIntXQuery == null) return;
-            Marshal.ReleaseComObject(this._iIntXQuery);
+            if (Marshal.IsComObject(this._iIntXQuery)) Marshal.ReleaseComObject(this._iIntXQuery);
         }
         #endregion
     }
