@@ -262,7 +262,7 @@ namespace NetOpenXRest.Services
 
                                 for( var i = 0; i < fatura.KalemAdedi; i++ )
                                 {
-                                    var kalem = fatura.YedekKalem[ i ];
+                                    var kalem = fatura.YedekKalem( i );
 
                                     try
                                     {
@@ -358,7 +358,7 @@ namespace NetOpenXRest.Services
 
                         tmpUst.FromJsonObject( faturaObj.FatUst, true, true );
 
-                        if( !string.IsNullOrEmpty( tmpUst.FATIRS_NO ) )
+                        if( string.IsNullOrEmpty( tmpUst.FATIRS_NO ) )
                         {
                             tmpUst.FATIRS_NO = !tmpUst.EfaturaCarisiMi ? fatura.YeniNumara( faturaObj.Seri ) : fatura.YeniEfaturaNumara( faturaObj.Seri );
                         }
@@ -454,9 +454,9 @@ namespace NetOpenXRest.Services
             try
             {
                 nKernel = new N.NKernel();
-                nKernel.NetsisAppEnv = NTIntNetsisAppEnv.APPID_LOGO;
-                nSirket = nKernel.yeniSirket( (NTVTTipi)loginObj.DbType.ToNEnum(), loginObj.DbName, loginObj.DbUser, loginObj.DbPassword, loginObj.NetsisUser,
-                    loginObj.NetsisPassword, loginObj.BranchCode );
+                nKernel.NetsisAppEnv = NTIntDorlevelAppEnv.intnaeWEB;
+                nSirket = nKernel.yeniSirket( (NTVTTipi)loginObj.DbType.ToNEnum(), loginObj.DbName, loginObj.DbUser, loginObj.DbPassword, loginObj.DorlevelUser,
+                    loginObj.DorlevelPassword, loginObj.BranchCode );
 
                 sessionId = Guid.NewGuid().ToString( "N" );
 
@@ -579,9 +579,9 @@ namespace NetOpenXRest.Services
                         cari.TemelBilgi();
                         cari.EkBilgi();
 
-                        if( cari.kayitOku( NTOkumaTipi.ARALIKTAN_OKU, string.Format( "CASABIT.CARI_KOD='{0}'", EscapeSql( id ) ) ) )
+                        if( cari.kayitOku( NTOkumaTipi.otAc, string.Format( "CASABIT.CARI_KOD='{0}'", EscapeSql( id ) ) ) )
                         {
-                            cari.kayitOku( NTOkumaTipi.ILK_KAYIT, "" );
+                            cari.kayitOku( NTOkumaTipi.otIlk, "" );
                             var tmpCari = cari.ToJsonObject( true, true );
 
                             tmpCari.CariEkBilgi = cari.EkBilgi().ToJsonObject( true, true );
@@ -635,9 +635,9 @@ namespace NetOpenXRest.Services
                         var cariTemelBilgi = cari.TemelBilgi();
                         var cariEkBilgi = cari.EkBilgi();
 
-                        if( cari.kayitOku( NTOkumaTipi.ARALIKTAN_OKU, query ) )
+                        if( cari.kayitOku( NTOkumaTipi.otAc, query ) )
                         {
-                            cari.kayitOku( NTOkumaTipi.ILK_KAYIT, "" );
+                            cari.kayitOku( NTOkumaTipi.otIlk, "" );
                             var tmpCari = cari.ToJsonObject( true, true );
 
                             tmpCari.CariEkBilgi = cariEkBilgi.ToJsonObject( true, true );
@@ -645,7 +645,7 @@ namespace NetOpenXRest.Services
 
                             customers.Add( tmpCari );
 
-                            while( cari.kayitOku( NTOkumaTipi.SONRAKI_KAYIT, "" ) )
+                            while( cari.kayitOku( NTOkumaTipi.otSonraki, "" ) )
                             {
                                 tmpCari = cari.ToJsonObject( true, true );
 
@@ -704,9 +704,9 @@ namespace NetOpenXRest.Services
                         cari.TemelBilgi();
                         cari.EkBilgi();
 
-                        if( cari.kayitOku( NTOkumaTipi.ARALIKTAN_OKU, string.Format( "CASABIT.CARI_KOD='{0}'", EscapeSql( id ) ) ) )
+                        if( cari.kayitOku( NTOkumaTipi.otAc, string.Format( "CASABIT.CARI_KOD='{0}'", EscapeSql( id ) ) ) )
                         {
-                            cari.kayitOku( NTOkumaTipi.ILK_KAYIT, "" );
+                            cari.kayitOku( NTOkumaTipi.otIlk, "" );
                             var tmpCari = cari.ToJsonObject( true, true );
 
                             tmpCari.CariEkBilgi = cari.EkBilgi().ToJsonObject( true, true );
@@ -763,9 +763,9 @@ namespace NetOpenXRest.Services
                         var stokTemelBilgi = stok.TemelBilgi();
                         var stokEkBilgi = stok.EkBilgi();
 
-                        if( stok.kayitOku( NTOkumaTipi.ARALIKTAN_OKU, query ) )
+                        if( stok.kayitOku( NTOkumaTipi.otAc, query ) )
                         {
-                            stok.kayitOku( NTOkumaTipi.ILK_KAYIT, "" );
+                            stok.kayitOku( NTOkumaTipi.otIlk, "" );
                             var tmpStok = stok.ToJsonObject( true, true );
 
                             tmpStok.StokEkBilgi = stokEkBilgi.ToJsonObject( true, true );
@@ -773,7 +773,7 @@ namespace NetOpenXRest.Services
 
                             stocks.Add( tmpStok );
 
-                            while( stok.kayitOku( NTOkumaTipi.SONRAKI_KAYIT, "" ) )
+                            while( stok.kayitOku( NTOkumaTipi.otSonraki, "" ) )
                             {
                                 tmpStok = stok.ToJsonObject( true, true );
 
@@ -785,7 +785,7 @@ namespace NetOpenXRest.Services
                         }
                         else
                         {
-                            response.Message = string.Format( Resources.NoCustomerFound );
+                            response.Message = string.Format( Resources.NoStockFound );
                         }
 
                         UpdateSessionActivity( sessionId, session, branchCode );
@@ -832,9 +832,9 @@ namespace NetOpenXRest.Services
                         stok.TemelBilgi();
                         stok.EkBilgi();
 
-                        if( stok.kayitOku( NTOkumaTipi.ARALIKTAN_OKU, string.Format( "STSABIT.STOK_KODU='{0}'", EscapeSql( id ) ) ) )
+                        if( stok.kayitOku( NTOkumaTipi.otAc, string.Format( "STSABIT.STOK_KODU='{0}'", EscapeSql( id ) ) ) )
                         {
-                            stok.kayitOku( NTOkumaTipi.ILK_KAYIT, "" );
+                            stok.kayitOku( NTOkumaTipi.otIlk, "" );
 
                             var tmpStok = stok.ToJsonObject( true, true );
 
@@ -1502,7 +1502,7 @@ namespace NetOpenXRest.Services
             {
                 Meta = new JMeta
                 {
-                    Href = HttpContext.Current.Request.Url.ToString(),
+                    Href = HttpContext.Current != null ? HttpContext.Current.Request.Url.ToString() : WebOperationContext.Current.IncomingRequest.UriTemplateMatch.RequestUri.ToString(),
                 }
             };
             try
@@ -1652,8 +1652,8 @@ namespace NetOpenXRest.Services
             if( branchCode.HasValue && ( session.LoginObj.BranchCode != branchCode.Value ) )
             {
                 session.Sirket.Dispose();
-                session.Sirket = session.Kernel.yeniSirket( (NTVTTipi)login.DbType.ToNEnum(), login.DbName, login.DbUser, login.DbPassword, login.NetsisUser,
-                    login.NetsisPassword, branchCode.Value );
+                session.Sirket = session.Kernel.yeniSirket( (NTVTTipi)login.DbType.ToNEnum(), login.DbName, login.DbUser, login.DbPassword, login.DorlevelUser,
+                    login.DorlevelPassword, branchCode.Value );
             }
 
             lock( _mutex )
@@ -1758,8 +1758,8 @@ namespace NetOpenXRest.Services
                 {
                     session.Sirket.Dispose();
                     var login = session.LoginObj;
-                    session.Sirket = session.Kernel.yeniSirket( (NTVTTipi)login.DbType.ToNEnum(), login.DbName, login.DbUser, login.DbPassword, login.NetsisUser,
-                        login.NetsisPassword, login.BranchCode );
+                    session.Sirket = session.Kernel.yeniSirket( (NTVTTipi)login.DbType.ToNEnum(), login.DbName, login.DbUser, login.DbPassword, login.DorlevelUser,
+                        login.DorlevelPassword, login.BranchCode );
                 }
 
                 session.ActivityDate = DateTime.Now;
@@ -1771,12 +1771,12 @@ namespace NetOpenXRest.Services
         {
             using( var doviz = session.Kernel.yeniDoviz( session.Sirket ) )
             {
-                if( doviz.kayitOku( NTOkumaTipi.ARALIKTAN_OKU, "" ) )
+                if( doviz.kayitOku( NTOkumaTipi.otAc, "" ) )
                 {
-                    doviz.kayitOku( NTOkumaTipi.ILK_KAYIT, "" );
+                    doviz.kayitOku( NTOkumaTipi.otIlk, "" );
                     _currencyDictionary.AddOrUpdate( doviz.Sira, doviz.ISIM, ( key, value ) => doviz.ISIM );
 
-                    while( doviz.kayitOku( NTOkumaTipi.SONRAKI_KAYIT, "" ) )
+                    while( doviz.kayitOku( NTOkumaTipi.otSonraki, "" ) )
                     {
                         _currencyDictionary.AddOrUpdate( doviz.Sira, doviz.ISIM, ( key, value ) => doviz.ISIM );
                     }

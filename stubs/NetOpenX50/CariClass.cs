@@ -1,4 +1,4 @@
-// Stand-in for the NetOpenX50 COM library: the Cari object (class CariClass); plain storage, no ERP behind it.
+// Stand-in for the NetOpenX50 COM library: the Cari object (class CariClass); customer cards kept in the company database (TBLCASABIT, TBLCASABITEK).
 namespace NetOpenX50
 {
     public class CariClass : Cari
@@ -10,10 +10,12 @@ namespace NetOpenX50
         public int getirAktifNDS(TNDSTip NDSTip) { return 0; }
         public int Handle { get; set; }
         public void HataVer(int Kod, string Hata, string Detay) { }
-        public void kayitDuzelt() { }
-        public bool kayitOku(TOkumaTipi OkumaTipi, string Kisit) { return true; }
-        public void kayitSil() { }
-        public void kayitYeni() { }
+        private Cursor _cursor;
+        private Cursor Cursor { get { return _cursor ?? (_cursor = new Cursor(Sirket, "TBLCASABIT", "CASABIT", "CARI_KOD", TemelBilgi(), "TBLCASABITEK", EkBilgi())); } }
+        public void kayitDuzelt() { Cursor.Update(); }
+        public bool kayitOku(TOkumaTipi OkumaTipi, string Kisit) { return Cursor.Read(OkumaTipi, Kisit); }
+        public void kayitSil() { Cursor.Delete(); }
+        public void kayitYeni() { Cursor.Insert(); }
         private Kernel _kernel;
         public Kernel Kernel { get { return _kernel ?? (_kernel = new KernelClass()); } set { _kernel = value; } }
         public bool MuhasebelesmisBelge { get; set; }

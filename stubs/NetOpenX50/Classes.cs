@@ -1,4 +1,4 @@
-// Stand-in for the NetOpenX50 COM library: the classes behind its interfaces, each member keeping what it is given; plain storage, no ERP behind it.
+// Stand-in for the NetOpenX50 COM library: the classes behind its interfaces, each member keeping what it is given; plain storage, no ERP behind it, except that DovizClass reads the company database's currency table (DOVIZ).
 namespace NetOpenX50
 {
     public class AccountIntegrationClass : AccountIntegration
@@ -963,7 +963,8 @@ namespace NetOpenX50
         public void HataVer(int Kod, string Hata, string Detay) { }
         public string ISIM { get; set; } = "";
         public void kayitDuzelt() { }
-        public bool kayitOku(TOkumaTipi OkumaTipi, string Kisit) { return true; }
+        private Cursor _cursor;
+        public bool kayitOku(TOkumaTipi OkumaTipi, string Kisit) { return (_cursor ?? (_cursor = new Cursor(Sirket, "DOVIZ", "DOVIZ", "Sira", this))).Read(OkumaTipi, Kisit); }
         public void kayitSil() { }
         public void kayitYeni() { }
         private Kernel _kernel;
@@ -2269,7 +2270,8 @@ namespace NetOpenX50
     {
         public string DevirSirket { get; set; } = "";
         public int DevirYili { get; set; }
-        public SubeInfo get_SubeInfo(int Index) { return new SubeInfoClass(); }
+        internal readonly System.Collections.Generic.List<SubeInfo> Subeler = new System.Collections.Generic.List<SubeInfo>();
+        public SubeInfo get_SubeInfo(int Index) { return Subeler[Index]; }
         public string SirketAdi { get; set; } = "";
         public int SirketYili { get; set; }
         public int SubeSayisi { get; set; }
@@ -2277,7 +2279,8 @@ namespace NetOpenX50
 
     public class SirketListClass : SirketList
     {
-        public SirketInfo get_SirketInfo(int Index) { return new SirketInfoClass(); }
+        internal readonly System.Collections.Generic.List<SirketInfo> Sirketler = new System.Collections.Generic.List<SirketInfo>();
+        public SirketInfo get_SirketInfo(int Index) { return Sirketler[Index]; }
         public int SirketSayisi { get; set; }
     }
 

@@ -1,4 +1,4 @@
-// Stand-in for the NetOpenX50 COM library: the Kernel object (class KernelClass); plain storage, no ERP behind it.
+// Stand-in for the NetOpenX50 COM library: the Kernel object (class KernelClass); opens companies on the data folder's databases and hands them to the objects it makes; the rest is plain storage.
 namespace NetOpenX50
 {
     public class KernelClass : Kernel
@@ -6,13 +6,29 @@ namespace NetOpenX50
         public int DBSessionId() { return 0; }
         public int EkModulKullaniciSayisi(TEkModul EkModulTipi) { return 0; }
         public int ENetsisKulSay { get; set; }
-        public void FreeNetsisLibrary() { }
+        private readonly System.Collections.Generic.List<SirketClass> _sirketler = new System.Collections.Generic.List<SirketClass>();
+        public void FreeNetsisLibrary() { _sirketler.ForEach(s => s.LogOff()); _sirketler.Clear(); }
         public bool get_EkModulVar(int Index) { return true; }
         public bool IsCallerAppNetsis { get; set; }
         public void KilitAc(int KilitNo) { }
         public void KilitYap(int KilitNo) { }
         public TSifreDegisimSonuc KullaniciSifreDegistir(YeniSifreBilgi YeniSifreBilgi) { return default(TSifreDegisimSonuc); }
-        public SirketList KulYetkiliSube(string Sirket, string User) { return new SirketListClass(); }
+        /// <summary>The companies of the data folder with the branches they were opened on; the user is not checked.</summary>
+        public SirketList KulYetkiliSube(string Sirket, string User)
+        {
+            var list = new SirketListClass();
+            foreach (string company in Store.Companies())
+                using (var connection = Store.Open(company))
+                {
+                    var info = new SirketInfoClass { SirketAdi = company };
+                    foreach (object[] row in Store.Query(connection, "SELECT SUBE_KODU FROM SUBELER ORDER BY SUBE_KODU"))
+                        info.Subeler.Add(new SubeInfoClass { SubeKodu = System.Convert.ToInt32(row[0]) });
+                    info.SubeSayisi = info.Subeler.Count;
+                    list.Sirketler.Add(info);
+                }
+            list.SirketSayisi = list.Sirketler.Count;
+            return list;
+        }
         public TDorlevelAltSurum NetsisAltSurum { get; set; }
         public TDorlevelAnaSurum NetsisAnaSurum { get; set; }
         public TIntDorlevelAppEnv NetsisAppEnv { get; set; }
@@ -31,12 +47,12 @@ namespace NetOpenX50
         public SirketList SirketListesi { get { return _sirketListesi ?? (_sirketListesi = new SirketListClass()); } set { _sirketListesi = value; } }
         private NetsisHata _sonNetsisHata;
         public NetsisHata SonNetsisHata { get { return _sonNetsisHata ?? (_sonNetsisHata = new NetsisHataClass()); } set { _sonNetsisHata = value; } }
-        public string Version { get; set; } = "";
+        public string Version { get; set; } = "NetOpenX50 stand-in 1.0";
         public BaglantiAna yeniBaglantiAna(Sirket Sirket) { return new BaglantiAnaClass(); }
         public Basim yeniBasim(Sirket Sirket) { return new BasimClass(); }
         public BscGrafikRapor yeniBscGrafik(Sirket Sirket, string ModelKodu, bool IsForWin) { return new BscGrafikRaporClass(); }
         public BscTabloRapor yeniBscTablo(Sirket Sirket, string ModelKodu, bool IsForWin) { return new BscTabloRaporClass(); }
-        public Cari yeniCari(Sirket Sirket) { return new CariClass(); }
+        public Cari yeniCari(Sirket Sirket) { return new CariClass { Kernel = this, Sirket = Sirket }; }
         public CariHareket yeniCariHareket(Sirket Sirket) { return new CariHareketClass(); }
         public CekSenetAna yeniCekSenAna(Sirket Sirket, TCekSenType Tip) { return new CekSenetAnaClass(); }
         public CrmAnketCevapSabit yeniCRMAnketCevap(Sirket Sirket, bool IsForWin) { return new CrmAnketCevapSabitClass(); }
@@ -46,7 +62,7 @@ namespace NetOpenX50
         public Dekomas yeniDekomas(Sirket Sirket) { return new Dekomas(); }
         public Dekont yeniDekont(Sirket Sirket) { return new DekontClass(); }
         public DinamikDepo yeniDinamikDepo(Sirket Sirket, TDepoIslemTipi HareketTipi, TDepoBelgeTipi BelgeTipi) { return new DinamikDepoClass(); }
-        public Doviz yeniDoviz(Sirket Sirket) { return new DovizClass(); }
+        public Doviz yeniDoviz(Sirket Sirket) { return new DovizClass { Kernel = this, Sirket = Sirket }; }
         public Fatura yeniFatura(Sirket Sirket, TFaturaTip FaturaTipi) { return new FaturaClass(); }
         public FisAna yeniFis(Sirket Sirket) { return new FisAnaClass(); }
         public HizliTahsilatAna YeniHizliTahsilatAna(Sirket Sirket) { return new HizliTahsilatAnaClass(); }
@@ -62,7 +78,7 @@ namespace NetOpenX50
         public Mustahsil yeniMustahsil(Sirket Sirket, string CariKod) { return new MustahsilClass(); }
         public NetRS yeniNavigationNetRS(string vtAdi, string selectStatement) { return new NetRS(); }
         public NetGuvenlik yeniNetGuvenlik() { return new NetGuvenlikClass(); }
-        public NetRS yeniNetRS(Sirket Sirket) { return new NetRS(); }
+        public NetRS yeniNetRS(Sirket Sirket) { return new NetRS { Kernel = this, Sirket = Sirket }; }
         public ICore yeniNetsisCore(Sirket Sirket) { return new ICoreClass(); }
         public SirketParametreler yeniParametre(Sirket Sirket) { return new SirketParametrelerClass(); }
         public PosAna yeniPos(Sirket Sirket, TPosTipi PosTipi) { return new PosAna(); }
@@ -70,12 +86,20 @@ namespace NetOpenX50
         public IReceteAna yeniReceteAna(Sirket Sirket) { return new IReceteAnaClass(); }
         public NetResim yeniResim(Sirket Sirket) { return new NetResim(); }
         public SerbestUSK yeniSerbestUSK(Sirket Sirket) { return new SerbestUSKClass(); }
-        public Sirket yeniSirket(TVTTipi vtTipi, string vtAdi, string vtKulAdi, string vtKulSifre, string NetKul, string NetSifre, int Sube_Kodu) { return new SirketClass(); }
+        /// <summary>Sign-in is not rebuilt: an empty company or user name is refused, the rest accepted.</summary>
+        public Sirket yeniSirket(TVTTipi vtTipi, string vtAdi, string vtKulAdi, string vtKulSifre, string NetKul, string NetSifre, int Sube_Kodu)
+        {
+            if (string.IsNullOrEmpty(vtAdi) || string.IsNullOrEmpty(NetKul))
+                throw new System.Exception("Company and user name are required.");
+            var sirket = new SirketClass(vtAdi, Sube_Kodu) { Kernel = this };
+            _sirketler.Add(sirket);
+            return sirket;
+        }
         public Sirket yeniSirketAktifEXE(global::NetsisCOMLibrary50.ICore NetsisCore) { return new SirketClass(); }
         public Sirket yeniSirketEx(TVTTipi vtTipi, string vtAdi, string vtKulAdi, string vtKulSifre, string NetKul, string NetSifre, int Sube_Kodu, bool SessionUpdate, int SessionId) { return new SirketClass(); }
         public Sirket yeniSirketWithToken(TVTTipi vtTipi, string vtAdi, string vtKulAdi, string vtKulSifre, string SsoKulAdi, string SsoKulSifre, string SsoToken, int Sube_Kodu, bool PasswordEncrypted) { return new SirketClass(); }
         public ICoreSMS yeniSMS(Sirket Sirket, string Reference, System.DateTime BeginDate, System.DateTime EndDate, bool InTransaction) { return new ICoreSMSClass(); }
-        public Stok yeniStok(Sirket Sirket) { return new StokClass(); }
+        public Stok yeniStok(Sirket Sirket) { return new StokClass { Kernel = this, Sirket = Sirket }; }
         public StokPH yeniStokBakiye(Sirket Sirket, string StokKodu, int DepoKodu, string YapKod) { return new StokPHClass(); }
         public StokHareket yeniStokHareket(Sirket Sirket) { return new StokHareketClass(); }
         public SubIsEmriAna yeniSubIsEmriAna(Sirket Sirket) { return new SubIsEmriAnaClass(); }

@@ -1,4 +1,4 @@
-// Stand-in for the NetOpenX50 COM library: the NetRS object (class NetRS); plain storage, no ERP behind it.
+// Stand-in for the NetOpenX50 COM library: the NetRS object (class NetRS); Calistir runs its SQL on the company database; the rest is plain storage.
 namespace NetOpenX50
 {
     public class NetRS
@@ -6,7 +6,7 @@ namespace NetOpenX50
         public bool Ac(string SQL) { return true; }
         public void BeginIPSBlockData() { }
         public bool BOF { get; set; }
-        public void Calistir(string SQL) { }
+        public void Calistir(string SQL) { Store.Execute(((SirketClass)Sirket).Connection, SQL); }
         public void EndIPSBlockData() { }
         public bool EOF { get; set; }
         public global::CommonQuery.NetField FieldByName(string Name) { return new global::CommonQuery.NetFieldClass(); }

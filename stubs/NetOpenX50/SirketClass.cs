@@ -1,8 +1,17 @@
-// Stand-in for the NetOpenX50 COM library: the Sirket object (class SirketClass); plain storage, no ERP behind it.
+// Stand-in for the NetOpenX50 COM library: the Sirket object (class SirketClass); an open company database on one branch; the rest is plain storage.
 namespace NetOpenX50
 {
     public class SirketClass : Sirket
     {
+        internal Mono.Data.Sqlite.SqliteConnection Connection;
+        public SirketClass() { }
+        /// <summary>Opens (creating on first use) the company's database and records the branch it is opened on.</summary>
+        internal SirketClass(string company, int branch)
+        {
+            Connection = Store.Open(company);
+            IntSubeKodu = branch;
+            Store.Execute(Connection, "INSERT OR IGNORE INTO SUBELER (SUBE_KODU) VALUES (@p0)", branch);
+        }
         public void AcikReceteAnaliziCalistir(string BaslangicStokKodu, string BitisStokKodu, string RevizyonNumarasi, TAcikReceteBilesenSirasi Sira) { }
         public bool AdminNetsisKullanici { get; set; }
         public void AktifYap(int ModulNo, int ProgNo) { }
@@ -33,7 +42,7 @@ namespace NetOpenX50
         public Kernel Kernel { get { return _kernel ?? (_kernel = new KernelClass()); } set { _kernel = value; } }
         public TNXLoginResult KullaniciKontrol(string KullaniciAdi, string KullaniciSifresi) { return default(TNXLoginResult); }
         public bool Log { get; set; }
-        public void LogOff() { }
+        public void LogOff() { if (Connection != null) Connection.Dispose(); Connection = null; }
         public string MesajGetir(int ModulNumarasi, int DilNum) { return ""; }
         public string ModulIslemTipi { get; set; } = "";
         public string Name { get; set; } = "";

@@ -1,0 +1,8 @@
+using System;
+
+namespace NetOpenXRest.Exceptions
+{
+    public class SessionNotFoundException : Exception
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using NetOpenX.Json.NetOpenX;
+
+namespace NetOpenXRest.Request
+{
+    public class CalcInvoiceRequest : BaseRequest
+    {
+        public JFatura Invoice { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+using NetOpenX.Json.NetOpenX;
+
+namespace NetOpenXRest.Request
+{
+    public class SaveCustomerRequest : BaseRequest
+    {
+        public JCari Customer { get; set; }
+    }
+}

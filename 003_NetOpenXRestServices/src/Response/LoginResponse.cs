@@ -1,0 +1,7 @@
+namespace NetOpenXRest.Response
+{
+    public class LoginResponse : BaseResponse
+    {
+        public string SessionId { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace NetOpenXRest.Response
+{
+    public class SaveInvoiceResponse : BaseResponse
+    {
+        public string InvoiceId { get; set; }
+    }
+}
