@@ -1,4 +1,4 @@
-// Stand-in for the NetOpenX50 COM library: the Cari object (class CariClass); customer cards kept in the company database (TBLCASABIT, TBLCASABITEK).
+// Stand-in for the NetOpenX50 COM library: the Cari object (class CariClass); customer cards kept in the company database (TBLCASABIT, TBLCASABITEK) and their risk from the saved invoices.
 namespace NetOpenX50
 {
     public class CariClass : Cari
@@ -22,7 +22,22 @@ namespace NetOpenX50
         public string Name { get; set; } = "";
         public void NetsisLog(string Aciklama) { }
         public void NetsisTransaction(TTransactionTipi TransactionTipi) { }
-        public CariRiskBilgi RiskBilgiGetir(bool OrtakGruplarKumule, string CariKodu, System.DateTime Tarih, string BelgeTipi, string BelgeNo) { return new CariRiskBilgiClass(); }
+        /// <summary>
+        /// The customer's risk up to the date, from the saved invoices: sales invoices to the debit total, purchase
+        /// invoices to the credit total, sales dispatch notes and orders to their own figures; the card's TEMINATI is
+        /// the guarantee, and the total risk is the balance plus the dispatch notes and orders.
+        /// </summary>
+        public CariRiskBilgi RiskBilgiGetir(bool OrtakGruplarKumule, string CariKodu, System.DateTime Tarih, string BelgeTipi, string BelgeNo)
+        {
+            var connection = ((SirketClass)Sirket).Connection;
+            System.Func<TFaturaTip, double> toplam = tip => System.Convert.ToDouble(Store.Query(connection,
+                "SELECT TOTAL(GENELTOPLAM) FROM FATURAUST WHERE CariKod = @p0 AND Tip = @p1 AND Tarih <= @p2", CariKodu, tip, Tarih)[0][0]);
+            var risk = new CariRiskBilgiClass { BorcToplami = toplam(TFaturaTip.ftSFat), AlacakToplami = toplam(TFaturaTip.ftAFat), Irsaliye = toplam(TFaturaTip.ftSIrs), Siparis = toplam(TFaturaTip.ftSSip) };
+            risk.BorcBakiye = risk.BorcToplami - risk.AlacakToplami;
+            risk.Teminat = System.Convert.ToDouble(Store.Query(connection, "SELECT TOTAL(TEMINATI) FROM TBLCASABIT WHERE CARI_KOD = @p0", CariKodu)[0][0]);
+            risk.Toplam = risk.BorcBakiye + risk.Irsaliye + risk.Siparis;
+            return risk;
+        }
         public double RiskBul(bool OrtakGruplarKumule, TCariRiskTipi RiskTipi, string CariKodu, System.DateTime Tarih, string BelgeTipi, string BelgeNo) { return 0; }
         private Sirket _sirket;
         public Sirket Sirket { get { return _sirket ?? (_sirket = new SirketClass()); } set { _sirket = value; } }

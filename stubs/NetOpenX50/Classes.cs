@@ -1,4 +1,4 @@
-// Stand-in for the NetOpenX50 COM library: the classes behind its interfaces, each member keeping what it is given; plain storage, no ERP behind it, except that DovizClass reads the company database's currency table (DOVIZ).
+// Stand-in for the NetOpenX50 COM library: the classes behind its interfaces, each member keeping what it is given; plain storage, no ERP behind it, except that DovizClass reads the company database's currency table (DOVIZ) and FatKalemClass keeps its serial numbers.
 namespace NetOpenX50
 {
     public class AccountIntegrationClass : AccountIntegration
@@ -990,10 +990,15 @@ namespace NetOpenX50
         public string Ekalan1 { get; set; } = "";
         public string Ekalanneden { get; set; } = "";
         public string ProjeKodu { get; set; } = "";
-        public int SeriEkle(string Seri1, string Seri2, string Aciklama1, string Aciklama2, double Miktar) { return 0; }
-        public KalemSeri SeriOku(int Index) { return new KalemSeriClass(); }
-        public int SeriSayisi { get; set; }
-        public void SeriSil(int Index) { }
+        internal readonly System.Collections.Generic.List<KalemSeri> Seriler = new System.Collections.Generic.List<KalemSeri>();
+        public int SeriEkle(string Seri1, string Seri2, string Aciklama1, string Aciklama2, double Miktar)
+        {
+            Seriler.Add(new KalemSeriClass { Seri1 = Seri1, Seri2 = Seri2, Aciklama1 = Aciklama1, Aciklama2 = Aciklama2, Miktar = Miktar });
+            return Seriler.Count - 1;
+        }
+        public KalemSeri SeriOku(int Index) { return Seriler[Index]; }
+        public int SeriSayisi { get { return Seriler.Count; } }
+        public void SeriSil(int Index) { Seriler.RemoveAt(Index); }
         public string SeriTakibi { get; set; } = "";
         public string StokKodu { get; set; } = "";
         public string STra_ACIK { get; set; } = "";
@@ -1008,6 +1013,7 @@ namespace NetOpenX50
         public double STra_MALFISK { get; set; }
         public double STra_NF { get; set; }
         public System.DateTime STra_TAR { get; set; }
+        internal FatKalemClass Kopya() { return (FatKalemClass)MemberwiseClone(); }
     }
 
     public class FatKosMalFazlasiClass : FatKosMalFazlasi

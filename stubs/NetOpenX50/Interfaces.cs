@@ -851,7 +851,7 @@ namespace NetOpenX50
         string ProjeKodu { get; set; }
         int SeriEkle(string Seri1, string Seri2, string Aciklama1, string Aciklama2, double Miktar);
         KalemSeri SeriOku(int Index);
-        int SeriSayisi { get; set; }
+        int SeriSayisi { get; }
         void SeriSil(int Index);
         string SeriTakibi { get; set; }
         string StokKodu { get; set; }
@@ -1067,7 +1067,7 @@ namespace NetOpenX50
         int InternalObjectAddress { get; set; }
         void Irsaliye2Fatura(Fatura objFatura);
         void IrsaliyeBagliFaturaSil();
-        int KalemAdedi { get; set; }
+        int KalemAdedi { get; }
         void kalemSil(int KalemSiraNo);
         FatKalem kalemYeni(string StokKodu);
         bool KasayaIslenmesin { get; set; }

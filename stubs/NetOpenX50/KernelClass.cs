@@ -63,7 +63,7 @@ namespace NetOpenX50
         public Dekont yeniDekont(Sirket Sirket) { return new DekontClass(); }
         public DinamikDepo yeniDinamikDepo(Sirket Sirket, TDepoIslemTipi HareketTipi, TDepoBelgeTipi BelgeTipi) { return new DinamikDepoClass(); }
         public Doviz yeniDoviz(Sirket Sirket) { return new DovizClass { Kernel = this, Sirket = Sirket }; }
-        public Fatura yeniFatura(Sirket Sirket, TFaturaTip FaturaTipi) { return new FaturaClass(); }
+        public Fatura yeniFatura(Sirket Sirket, TFaturaTip FaturaTipi) { return new FaturaClass(Sirket, FaturaTipi) { Kernel = this }; }
         public FisAna yeniFis(Sirket Sirket) { return new FisAnaClass(); }
         public HizliTahsilatAna YeniHizliTahsilatAna(Sirket Sirket) { return new HizliTahsilatAnaClass(); }
         public WFTObject yeniIsAkis(Sirket Sirket) { return new WFTObjectClass(); }

@@ -34,6 +34,9 @@ namespace NetOpenX50
             "CREATE TABLE IF NOT EXISTS DOVIZ (Sira INTEGER PRIMARY KEY, ISIM, BIRIM)",
             "INSERT OR IGNORE INTO DOVIZ (Sira, ISIM, BIRIM) VALUES (1, 'USD', 1), (2, 'EUR', 1)",
             "CREATE TABLE IF NOT EXISTS SUBELER (SUBE_KODU INTEGER PRIMARY KEY)",
+            Table("FATURAUST", typeof(FatUstClass)),
+            Table("FATURAKALEM", typeof(FatKalemClass), "FATURA_TIP", "FATURA_NO", "CARI_KOD", "SIRA"),
+            Table("FATURASERI", typeof(KalemSeriClass), "FATURA_TIP", "FATURA_NO", "CARI_KOD", "SIRA"),
         };
 
         internal static SqliteConnection Open(string company)
@@ -76,28 +79,50 @@ namespace NetOpenX50
         /// <summary>Loads the first row the query selects into the record's properties; false when there is none.</summary>
         internal static bool Load(object record, SqliteConnection connection, string sql, params object[] values)
         {
-            PropertyInfo[] columns = Columns(record.GetType());
             using (var command = Command(connection, sql, values))
             using (var reader = command.ExecuteReader())
             {
                 if (!reader.Read())
                     return false;
-                for (int i = 0; i < reader.FieldCount; i++)
-                {
-                    PropertyInfo property = columns.FirstOrDefault(p => string.Equals(p.Name, reader.GetName(i), StringComparison.OrdinalIgnoreCase));
-                    if (property != null && !reader.IsDBNull(i))
-                        property.SetValue(record, property.PropertyType.IsEnum ? Enum.ToObject(property.PropertyType, Convert.ToInt64(reader.GetValue(i)))
-                            : Convert.ChangeType(reader.GetValue(i), property.PropertyType, CultureInfo.InvariantCulture));
-                }
+                Fill(record, reader);
                 return true;
             }
         }
 
-        internal static void Insert(SqliteConnection connection, string table, object record)
+        /// <summary>A new record for each row the query selects.</summary>
+        internal static List<T> LoadAll<T>(SqliteConnection connection, string sql, params object[] values) where T : new()
+        {
+            var records = new List<T>();
+            using (var command = Command(connection, sql, values))
+            using (var reader = command.ExecuteReader())
+                while (reader.Read())
+                {
+                    var record = new T();
+                    Fill(record, reader);
+                    records.Add(record);
+                }
+            return records;
+        }
+
+        private static void Fill(object record, SqliteDataReader reader)
         {
             PropertyInfo[] columns = Columns(record.GetType());
-            Execute(connection, "INSERT INTO " + table + " (" + string.Join(", ", columns.Select(c => c.Name)) + ") VALUES ("
-                + string.Join(", ", columns.Select((c, i) => "@p" + i)) + ")", columns.Select(c => c.GetValue(record)).ToArray());
+            for (int i = 0; i < reader.FieldCount; i++)
+            {
+                PropertyInfo property = columns.FirstOrDefault(p => string.Equals(p.Name, reader.GetName(i), StringComparison.OrdinalIgnoreCase));
+                if (property != null && !reader.IsDBNull(i))
+                    property.SetValue(record, property.PropertyType.IsEnum ? Enum.ToObject(property.PropertyType, Convert.ToInt64(reader.GetValue(i)))
+                        : Convert.ChangeType(reader.GetValue(i), property.PropertyType, CultureInfo.InvariantCulture));
+            }
+        }
+
+        /// <summary>Inserts every column of the record, then the extra columns named with their values.</summary>
+        internal static void Insert(SqliteConnection connection, string table, object record, string[] extraColumns = null, params object[] extraValues)
+        {
+            PropertyInfo[] columns = Columns(record.GetType());
+            string[] names = columns.Select(c => c.Name).Concat(extraColumns ?? new string[0]).ToArray();
+            Execute(connection, "INSERT INTO " + table + " (" + string.Join(", ", names) + ") VALUES (" + string.Join(", ", names.Select((c, i) => "@p" + i)) + ")",
+                columns.Select(c => c.GetValue(record)).Concat(extraValues).ToArray());
         }
 
         internal static void Update(SqliteConnection connection, string table, object record, string key, params string[] unchanged)
