@@ -70,6 +70,17 @@ namespace NetOpenX.Tests.Service
         }
 
         [Fact]
+        public void A_call_for_another_branch_works_on_that_branch()
+        {
+            string session = Login(branch: 1);
+            Service.SaveCustomer(new SaveCustomerRequest { SessionId = session, BranchCode = "2", Customer = Customer("C4", "Elsewhere") });
+            Service.SaveCustomer(new SaveCustomerRequest { SessionId = session, Customer = Customer("C5", "Home") });
+
+            Assert.Equal(2, Service.GetCustomerById("C4", null, session).Customer.CariTemelBilgi.Sube_Kodu);
+            Assert.Equal(1, Service.GetCustomerById("C5", null, session).Customer.CariTemelBilgi.Sube_Kodu);
+        }
+
+        [Fact]
         public void Stock_items_are_saved_read_found_updated_and_deleted()
         {
             string session = Login(branch: 4);

@@ -12,9 +12,10 @@ namespace NetOpenX.Tests.Service
     public class SessionTests : ServiceTest
     {
         [Fact]
-        public void Login_opens_a_session_that_logoff_ends()
+        public void Login_opens_a_session_that_outlives_other_kernels_until_logoff_ends_it()
         {
             string sessionId = Login();
+            Service.Version();
             Assert.Equal(ResultEnum.Success, Service.GetCustomers("1=1", null, sessionId).Result);
 
             Assert.Equal(ResultEnum.Success, Service.Logoff(sessionId).Result);
