@@ -67,6 +67,8 @@ namespace NetOpenX.Tests.Service
 
                 var noBody = client.PostAsync("customers", new StringContent("", Encoding.UTF8, "application/json")).Result;
                 Assert.Equal(HttpStatusCode.BadRequest, noBody.StatusCode);
+                var nullBody = client.PostAsync("customers", new StringContent("null", Encoding.UTF8, "application/json")).Result;
+                Assert.Equal(HttpStatusCode.BadRequest, nullBody.StatusCode);
             }
             finally
             {
