@@ -16,6 +16,7 @@ sed -e "s|@TMP@|$TMP|g" -e "s|@ROOT@|$ROOT|g" -e "s|@PORT@|$PORT|g" -e "s|@FCGI_
 FCGI_PID=
 NGINX_PID=
 stop() {
+    set +e  # on Ctrl-C nginx has already stopped by itself, and a failed kill must not end the script here
     trap - INT TERM EXIT
     [ -n "$NGINX_PID" ] && kill "$NGINX_PID" 2>/dev/null
     [ -n "$FCGI_PID" ] && kill "$FCGI_PID" 2>/dev/null

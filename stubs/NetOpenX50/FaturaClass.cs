@@ -40,10 +40,12 @@ namespace NetOpenX50
         public void HataVer(int Kod, string Hata, string Detay) { }
         /// <summary>
         /// Keeps the lines as given (YedekKalem), then adds up each line's amount (quantity by unit price) and its VAT
-        /// (the line's rate) into the header's gross total, VAT and grand total.
+        /// (the line's rate) into the header's gross total, VAT and grand total. The customer must have a card.
         /// </summary>
         public void HesaplamalariYap()
         {
+            if (Store.Query(Connection, "SELECT 1 FROM TBLCASABIT WHERE CARI_KOD = @p0", Ust().CariKod).Count == 0)
+                throw new System.Exception(string.Format("Customer '{0}' not found.", Ust().CariKod));
             _yedekKalemler = System.Linq.Enumerable.ToList(System.Linq.Enumerable.Select(_kalemler, k => k.Kopya()));
             double brut = 0, kdv = 0;
             foreach (FatKalemClass kalem in _kalemler)

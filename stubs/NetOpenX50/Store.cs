@@ -163,7 +163,7 @@ namespace NetOpenX50
     /// <summary>
     /// The rows of one card table: kayitOku(otAc, filter) selects the keys, otIlk/otSonraki/otOnceki/otSon move
     /// through them and load the row into the record (and the extra record from its own table), which stay the same
-    /// live objects. kayitYeni/kayitDuzelt/kayitSil write the card whose key the record holds.
+    /// live objects. kayitYeni/kayitDuzelt/kayitSil write the card whose key the record holds; a card without a key is refused.
     /// </summary>
     internal class Cursor
     {
@@ -228,6 +228,8 @@ namespace NetOpenX50
         internal void Insert()
         {
             object key = Key;
+            if (string.IsNullOrEmpty(Convert.ToString(key)))
+                throw new Exception(string.Format("{0} is empty.", _key));
             if (Exists(key))
                 throw new Exception(string.Format("{0} '{1}' already exists.", _key, key));
             Store.Insert(_connection, _table, _record);

@@ -115,6 +115,21 @@ namespace NetOpenX.Tests.Service
         }
 
         [Fact]
+        public void Cards_without_a_code_are_refused_and_not_stored()
+        {
+            string session = Login();
+            var customer = Service.SaveCustomer(new SaveCustomerRequest { SessionId = session, Customer = Customer("", "Nameless") });
+            var stock = Service.SaveStock(new SaveStockRequest { SessionId = session, Stock = Stock("", "Nameless") });
+
+            Assert.Equal(ResultEnum.Error, customer.Result);
+            Assert.Equal("CARI_KOD is empty.", customer.Message);
+            Assert.Empty(Service.GetCustomers("1=1", null, session).Customers);
+            Assert.Equal(ResultEnum.Error, stock.Result);
+            Assert.Equal("STOK_KODU is empty.", stock.Message);
+            Assert.Empty(Service.GetStocks("1=1", null, session).Stocks);
+        }
+
+        [Fact]
         public void A_stock_query_that_matches_nothing_answers_the_stock_message()
         {
             string session = Login();

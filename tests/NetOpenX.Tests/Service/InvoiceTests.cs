@@ -78,6 +78,18 @@ namespace NetOpenX.Tests.Service
         }
 
         [Fact]
+        public void An_invoice_for_a_customer_without_a_card_is_refused_and_not_stored()
+        {
+            var invoice = Invoice(JTFaturaTip.ftSFat, TwoLines());
+            invoice.FatUst.CariKod = "NOCUST";
+            var response = Service.SaveInvoice(new SaveInvoiceRequest { SessionId = _session, Invoice = invoice });
+
+            Assert.Equal(ResultEnum.Error, response.Result);
+            Assert.Equal("Customer 'NOCUST' not found.", response.Message);
+            Assert.Equal(ResultEnum.Error, Service.GetInvoice("NOCUST_A00000000000001_0", null, _session).Result);
+        }
+
+        [Fact]
         public void A_deleted_invoice_is_gone()
         {
             string id = Service.SaveInvoice(new SaveInvoiceRequest { SessionId = _session, Invoice = Invoice(JTFaturaTip.ftSFat, TwoLines()) }).InvoiceId;
