@@ -156,19 +156,9 @@ namespace NetOpenX.Net.CommonQuery
             if (jsonObject.AsDateTime != null) 
             {
  
-                // If the COM object rejects the date, DateTime.MinValue is written instead so the
-                // import continues.
-                try 
- 
-                { 
-                    AsDateTime = (DateTime)jsonObject.AsDateTime; 
-                }
- 
-                catch 
- 
-                { 
-                    AsDateTime = DateTime.MinValue; 
-                }
+                // If the COM object rejects the date, the error is passed on to the caller and the
+                // field keeps its current value.
+                AsDateTime = (DateTime)jsonObject.AsDateTime;
  
             }
  
