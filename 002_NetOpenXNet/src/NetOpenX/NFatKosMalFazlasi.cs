@@ -9,6 +9,7 @@ namespace NetOpenX.Net.NetOpenX
 	public class NFatKosMalFazlasi : System.IDisposable
 	{
 		private readonly NetOpenX50.FatKosMalFazlasi _fatKosMalFazlasi;
+		private bool _disposed;
 
 		/// <summary>
 		/// The four hook methods are empty. They exist so the Json methods have fixed points to
@@ -141,9 +142,10 @@ namespace NetOpenX.Net.NetOpenX
 
 		protected virtual void Dispose(bool disposing)
 		{
-			if (_fatKosMalFazlasi == null) return;
-		    // Runs from both Dispose and the finalizer. Each run decrements the runtime callable
-		    // wrapper count again.
+			if (_disposed || _fatKosMalFazlasi == null) return;
+			_disposed = true;
+		    // Runs from both Dispose and the finalizer. Only the first run decrements the runtime
+		    // callable wrapper count.
 		    if (System.Runtime.InteropServices.Marshal.IsComObject(_fatKosMalFazlasi)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_fatKosMalFazlasi);
 		}
 
