@@ -234,9 +234,9 @@ namespace NetOpenX.Net.NetOpenX
                 KasaKod = jsonObject.KasaKod;
             if (jsonObject.IslemTarihi != null)
             {
-                // A date the COM object rejects is replaced with DateTime.MinValue. The import
-                // continues with the remaining fields.
-                try { IslemTarihi = jsonObject.IslemTarihi.Value; } catch { IslemTarihi = DateTime.MinValue; }
+                // A date the COM object rejects raises its error to the caller, and the import
+                // does not continue with the remaining fields.
+                IslemTarihi = jsonObject.IslemTarihi.Value;
             }
             if (jsonObject.CariKod != null)
                 CariKod = jsonObject.CariKod;
