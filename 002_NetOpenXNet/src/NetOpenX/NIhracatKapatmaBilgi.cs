@@ -317,14 +317,7 @@ IhracatKapatmaBilgiObj)
             }
             if (jsonObject.FiiliIhracatTarihi != null)
             {
-                try
-                {
-                    this.FiiliIhracatTarihi = jsonObject.FiiliIhracatTarihi.Value;
-                }
-                catch
-                {
-                    this.FiiliIhracatTarihi = System.DateTime.MinValue;
-                }
+                this.FiiliIhracatTarihi = jsonObject.FiiliIhracatTarihi.Value;
             }
             if (jsonObject.FiiliKur != null)
             {
@@ -366,14 +359,7 @@ IhracatKapatmaBilgiObj)
             }
             if (jsonObject.GCBTarihi != null)
             {
-                try
-                {
-                    this.GCBTarihi = jsonObject.GCBTarihi.Value;
-                }
-                catch
-                {
-                    this.GCBTarihi = System.DateTime.MinValue;
-                }
+                this.GCBTarihi = jsonObject.GCBTarihi.Value;
             }
             if (jsonObject.CariHareketAciklama != null)
             { 
