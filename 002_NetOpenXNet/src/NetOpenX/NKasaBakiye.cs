@@ -148,12 +148,12 @@ namespace NetOpenX.Net.NetOpenX
         }
 
         /// <summary>
-        /// Releases the native object in both the dispose and finalizer paths; the field is
+        /// Releases the native object only in the dispose path, not from the finalizer; the field is
         /// readonly and never cleared, so a second call releases it again.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
-	        if (_kasaBakiye == null)
+	        if (!disposing || _kasaBakiye == null)
 	        {
 		        return;
 	        }            
