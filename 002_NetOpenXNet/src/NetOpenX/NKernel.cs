@@ -15,6 +15,7 @@ namespace NetOpenX.Net.NetOpenX
     public class NKernel : IDisposable
     {
         private readonly NetOpenX50.Kernel _kernel;
+        private bool _disposed;
         public void DoBeforeToJson(){}
         public void DoAfterToJson(JKernel jsonObject){}
         public void DoBeforeFromJson(JKernel jsonObject){}
@@ -572,10 +573,11 @@ namespace NetOpenX.Net.NetOpenX
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
-	        if (_kernel == null)
+	        if (_kernel == null || _disposed)
 	        {
 		        return;
 	        }            
+	        _disposed = true;
 	        _kernel.FreeNetsisLibrary();
 	        if (Marshal.IsComObject(_kernel)) Marshal.ReleaseComObject(_kernel);
 
