@@ -43,6 +43,7 @@ namespace NetOpenX.Net.NetOpenX
 
         #region Fields and Constructors
         private readonly NetOpenX50.Sirket _sirket;
+        private bool _disposed;
 
         public NSirket()
         {
@@ -487,12 +488,14 @@ namespace NetOpenX.Net.NetOpenX
         }
         /// <summary>
         /// Logs off before releasing, because once released the COM object can no longer be called.
-        /// Because this also runs from the finalizer, an undisposed session is logged off on the
-        /// finalizer thread.
+        /// When this runs from the finalizer, the COM object is not called, so an undisposed
+        /// session is not logged off.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
-            if (_sirket == null) return;
+            if (_disposed || _sirket == null) return;
+            _disposed = true;
+            if (!disposing) return;
 
             _sirket.LogOff();
 
