@@ -12,6 +12,7 @@ namespace NetOpenX.Net.NetOpenX
 	public class NDekCekSen : System.IDisposable
 	{
 		readonly DekCekSen _dekCekSen;
+		bool _disposed;
 		
 		/// <summary>
 		/// Does nothing here. ToJsonObject calls it before copying when doBefore is true.
@@ -381,11 +382,8 @@ namespace NetOpenX.Net.NetOpenX
 			if (jsonObject.Seri != null)
 				Seri = jsonObject.Seri;
 			if (jsonObject.Dekont_Tarihi != null) {
-				// If the COM object rejects the date, DateTime.MinValue is stored in its place, so
-				// the import continues with a sentinel date.
-				try {
-					Dekont_Tarihi = jsonObject.Dekont_Tarihi.Value;
-				} catch { Dekont_Tarihi = System.DateTime.MinValue; }
+				// If the COM object rejects the date, the exception is passed on to the caller.
+				Dekont_Tarihi = jsonObject.Dekont_Tarihi.Value;
 			}
 			if (jsonObject.TTHesap_Kodu != null)
 				TTHesap_Kodu = jsonObject.TTHesap_Kodu;
@@ -414,9 +412,7 @@ namespace NetOpenX.Net.NetOpenX
 			if (jsonObject.CariRaporKodu != null)
 				CariRaporKodu = jsonObject.CariRaporKodu;
 			if (jsonObject.Islem_Tarihi != null) {
-				try {
-					Islem_Tarihi = jsonObject.Islem_Tarihi.Value;
-				} catch { Islem_Tarihi = System.DateTime.MinValue; }
+				Islem_Tarihi = jsonObject.Islem_Tarihi.Value;
 			}
 			if (jsonObject.C_M != null)
 				C_M = jsonObject.C_M;
@@ -451,10 +447,11 @@ namespace NetOpenX.Net.NetOpenX
 
 		protected virtual void Dispose(bool disposing)
 		{
-			// The null check is the only guard, so each call that reaches the release line
-			// releases the wrapped COM object again.
-			if (_dekCekSen == null)
+			// The null check and the disposed flag ensure the wrapped COM object is released
+			// at most once.
+			if (_dekCekSen == null || _disposed)
 				return;
+			_disposed = true;
 						
 			// This runs for both explicit disposal and finalization, so the disposing flag does
 			// not change what is released. After this, any member call on the wrapped object
