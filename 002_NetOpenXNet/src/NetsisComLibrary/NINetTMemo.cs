@@ -16,6 +16,11 @@ namespace NetOpenX.Net.NetsisComLibrary
 		/// constructor, and then every member except Dispose throws NullReferenceException.
 		/// </summary>
 		private readonly INetTMemo _iNetTMemo;
+
+		/// <summary>
+		/// Set once the COM reference has been released.
+		/// </summary>
+		private bool _disposed;
 		#endregion
 		/// <summary>
 		/// Empty, non-virtual hook called first in ToJsonObject when doBefore is true.
@@ -696,10 +701,11 @@ namespace NetOpenX.Net.NetsisComLibrary
 		protected virtual void Dispose(bool disposing)
 		{
 			// Nothing to release for a wrapper built with the parameterless constructor.
-			if (this._iNetTMemo == null)
+			if (this._iNetTMemo == null || this._disposed)
 			{
 				return;
 			}
+			this._disposed = true;
 
 			// Decrements the shared runtime callable wrapper's count, which affects every holder
 			// of this COM object in the process.
