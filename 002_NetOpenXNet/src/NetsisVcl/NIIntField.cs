@@ -126,18 +126,10 @@ namespace NetOpenX.Net.NetsisVcl
                 this.AsString = jsonObject.AsString;
             if (jsonObject.AsInteger != null)
                 this.AsInteger = jsonObject.AsInteger.Value;
-            // If writing the date fails, DateTime.MinValue is written in its place. A second
-            // failure is not caught.
+            // If writing the date fails, the error is passed on to the caller.
             if (jsonObject.AsDateTime != null)
             {
-                try
-                {
-                    this.AsDateTime = jsonObject.AsDateTime.Value;
-                }
-                catch
-                {
-                    this.AsDateTime = DateTime.MinValue;
-                }
+                this.AsDateTime = jsonObject.AsDateTime.Value;
             }
             if (jsonObject.AsVariant != null)
                 this.AsVariant = jsonObject.AsVariant;
