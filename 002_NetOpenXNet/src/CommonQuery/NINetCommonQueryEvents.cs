@@ -16,6 +16,7 @@ namespace NetOpenX.Net.CommonQuery
     public class NINetCommonQueryEvents : IDisposable
     {
         private readonly INetCommonQueryEvents _iNetCommonQueryEvents;
+        private bool _disposed;
         #region jsonToObject predefined code
 
         public void DoBeforeToJson()
@@ -113,19 +114,19 @@ namespace NetOpenX.Net.CommonQuery
         }
 
         /// <summary>
-        /// Releases the COM object whether called from Dispose or the finalizer, since the
-        /// disposing flag is not checked.
+        /// Releases the COM object only on an explicit Dispose, and only once; the finalizer
+        /// releases nothing.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
-            if (_iNetCommonQueryEvents == null)
+            if (_disposed || !disposing || _iNetCommonQueryEvents == null)
             {
                 return;
             }
+            _disposed = true;
 
 
-            // The field is readonly and never cleared, so a second Dispose call releases the same
-            // object again.
+            // The field is readonly and never cleared; the disposed flag stops a second release.
             if (Marshal.IsComObject(_iNetCommonQueryEvents)) Marshal.ReleaseComObject(_iNetCommonQueryEvents);
         }
         #endregion

@@ -16,6 +16,7 @@ namespace NetOpenX.Net.CommonQuery
     public class NINetFieldDefs : IDisposable
     {
         private readonly INetFieldDefs _iNetFieldDefs;
+        private bool _disposed;
         #region jsonToObject predefined code
 
         public void DoBeforeToJson()
@@ -204,18 +205,18 @@ namespace NetOpenX.Net.CommonQuery
         }
 
         /// <summary>
-        /// Runs for both Dispose and the finalizer; disposing is not used.
+        /// Releases only on an explicit Dispose, at most once; the finalizer releases nothing.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
-            if (_iNetFieldDefs == null)
+            if (_disposed || !disposing || _iNetFieldDefs == null)
             {
                 return;
             }
+            _disposed = true;
 
 
-            // Not cleared afterwards, so repeated Dispose releases the same COM reference more
-            // than once.
+            // Not cleared afterwards; the disposed flag stops a repeated Dispose from releasing.
             if (Marshal.IsComObject(_iNetFieldDefs)) Marshal.ReleaseComObject(_iNetFieldDefs);
         }
         #endregion

@@ -12,6 +12,7 @@ namespace NetOpenX.Net.CommonQuery
     public class NNetCommonQuery : IDisposable
     {
         private readonly NetCommonQuery _netCommonQuery;
+        private bool _disposed;
         /// <summary>
         /// The four Do*Json hooks are empty. They are public extension points that ToJsonObject and
         /// FromJsonObject call when their doBefore or doAfter flags are true.
@@ -426,8 +427,7 @@ namespace NetOpenX.Net.CommonQuery
         #region IDisposable Members
 
         /// <summary>
-        /// Releases the COM reference now and suppresses the finalizer, so the finalizer does not
-        /// run the release again for this instance.
+        /// Releases the COM reference now and suppresses the finalizer, which releases nothing.
         /// </summary>
         public void Dispose()
         {
@@ -436,8 +436,8 @@ namespace NetOpenX.Net.CommonQuery
         }
 
         /// <summary>
-        /// Finalizer path for callers that never call Dispose. It releases the COM reference on the
-        /// finalizer thread instead of the caller's thread.
+        /// Finalizer path for callers that never call Dispose. It releases nothing; the COM
+        /// reference is released only by an explicit Dispose.
         /// </summary>
         ~NNetCommonQuery()
         {
@@ -445,13 +445,14 @@ namespace NetOpenX.Net.CommonQuery
         }
 
         /// <summary>
-        /// Releases this wrapper's reference to the COM object. It runs from both Dispose() and the
-        /// finalizer. The `disposing` flag is not consulted, so both paths do the same release. The
-        /// null check covers a wrapper built through the internal constructor with a null object.
+        /// Releases this wrapper's reference to the COM object, only on an explicit Dispose() and
+        /// only once; the finalizer path releases nothing. The null check covers a wrapper built
+        /// through the internal constructor with a null object.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
-            if (_netCommonQuery == null) return;
+            if (_disposed || !disposing || _netCommonQuery == null) return;
+            _disposed = true;
             if (Marshal.IsComObject(_netCommonQuery)) Marshal.ReleaseComObject(_netCommonQuery);
         }
         #endregion

@@ -6,6 +6,7 @@ namespace NetOpenX.Net.CommonQuery
     public partial class NNetCommonQueryDispatcher : IDisposable
     {
         private readonly global::CommonQuery.NetCommonQueryDispatcher _netCommonQueryDispatcher; 
+        private bool _disposed;
         /// <summary>
         /// Creates a fresh COM dispatcher that this wrapper owns and releases on dispose.
         /// </summary>

@@ -18,12 +18,13 @@ namespace NetOpenX.Net.CommonQuery
         } 
  
         /// <summary>
-        /// ReleaseComObject is called on every dispose, including from the finalizer, and the field
-        /// is never cleared, so a second dispose releases again.
+        /// ReleaseComObject is called only on an explicit Dispose, and only once; the finalizer
+        /// releases nothing.
         /// </summary>
         protected virtual void Dispose(bool disposing) 
         { 
-            if (_netCommonQueryDispatcher == null) return;
+            if (_disposed || !disposing || _netCommonQueryDispatcher == null) return;
+            _disposed = true;
  
             if (Marshal.IsComObject(_netCommonQueryDispatcher)) Marshal.ReleaseComObject(_netCommonQueryDispatcher);
         } 

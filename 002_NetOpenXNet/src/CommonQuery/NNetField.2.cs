@@ -6,6 +6,7 @@ namespace NetOpenX.Net.CommonQuery
     public partial class NNetField : IDisposable
     {
         private readonly global::CommonQuery.NetField _netField; 
+        private bool _disposed;
         public NNetField() 
         { 
             _netField = new global::CommonQuery.NetFieldClass(); 

@@ -18,11 +18,12 @@ namespace NetOpenX.Net.CommonQuery
         } 
  
         /// <summary>
-        /// Releases on every call without clearing the field, so dispose must run once per wrapper.
+        /// Releases only on the first explicit Dispose; the finalizer releases nothing.
         /// </summary>
         protected virtual void Dispose(bool disposing) 
         { 
-            if (_netField == null) return;
+            if (_disposed || !disposing || _netField == null) return;
+            _disposed = true;
  
             if (Marshal.IsComObject(_netField)) Marshal.ReleaseComObject(_netField);
         } 

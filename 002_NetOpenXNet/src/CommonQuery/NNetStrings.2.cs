@@ -7,6 +7,7 @@ namespace NetOpenX.Net.CommonQuery
     public partial class NNetStrings : IDisposable
     {
         private readonly global::CommonQuery.NetStrings _netStrings; 
+        private bool _disposed;
         public NNetStrings() 
         { 
             _netStrings = new global::CommonQuery.NetStringsClass(); 

@@ -18,11 +18,12 @@ namespace NetOpenX.Net.CommonQuery
         } 
  
         /// <summary>
-        /// Releases the COM list on each call; the reference is not cleared afterward.
+        /// Releases the COM list only on the first explicit Dispose; the finalizer does not.
         /// </summary>
         protected virtual void Dispose(bool disposing) 
         { 
-            if (_netStrings == null) return;
+            if (_disposed || !disposing || _netStrings == null) return;
+            _disposed = true;
  
             if (Marshal.IsComObject(_netStrings)) Marshal.ReleaseComObject(_netStrings);
         } 

@@ -8,6 +8,7 @@ namespace NetOpenX.Net.NetGraphLibrary
     public partial class NIBrush : IDisposable
     {
         private readonly global::NetGraphLibrary.IBrush _iBrush; 
+        private bool _disposed;
         /// <summary>
         /// Leaves the COM reference null; any property access then fails until a wrapper is built
         /// from an existing brush.

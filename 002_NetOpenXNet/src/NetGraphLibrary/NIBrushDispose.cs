@@ -24,7 +24,8 @@ namespace NetOpenX.Net.NetGraphLibrary
         /// </summary>
         protected virtual void Dispose(bool disposing) 
         { 
-            if (_iBrush == null) return;
+            if (_disposed || !disposing || _iBrush == null) return;
+            _disposed = true;
  
             if (Marshal.IsComObject(_iBrush)) Marshal.ReleaseComObject(_iBrush);
         } 

@@ -9,6 +9,7 @@ namespace NetOpenX.Net.NetGraphLibrary
     public partial class NICanvas : IDisposable
     {
         private readonly global::NetGraphLibrary.ICanvas _iCanvas; 
+        private bool _disposed;
         /// <summary>
         /// Leaves the canvas null, so members only work on wrappers built around an existing
         /// canvas.

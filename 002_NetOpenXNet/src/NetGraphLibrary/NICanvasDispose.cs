@@ -24,7 +24,8 @@ namespace NetOpenX.Net.NetGraphLibrary
         /// </summary>
         protected virtual void Dispose(bool disposing) 
         { 
-            if (_iCanvas == null) return;
+            if (_disposed || !disposing || _iCanvas == null) return;
+            _disposed = true;
  
             if (Marshal.IsComObject(_iCanvas)) Marshal.ReleaseComObject(_iCanvas);
         } 

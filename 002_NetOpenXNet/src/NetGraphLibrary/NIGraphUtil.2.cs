@@ -7,6 +7,7 @@ namespace NetOpenX.Net.NetGraphLibrary
     public partial class NIGraphUtil : IDisposable
     {
         private readonly global::NetGraphLibrary.IGraphUtil _iGraphUtil; 
+        private bool _disposed;
         /// <summary>
         /// Leaves the utility null, so its methods only work on wrappers built around an existing
         /// object.

@@ -19,11 +19,12 @@ namespace NetOpenX.Net.NetGraphLibrary
         } 
  
         /// <summary>
-        /// Releases the wrapped object on each call without clearing the field.
+        /// Releases the wrapped object on the first explicit Dispose only; the finalizer does not.
         /// </summary>
         protected virtual void Dispose(bool disposing) 
         { 
-            if (_iGraphUtil == null) return;
+            if (_disposed || !disposing || _iGraphUtil == null) return;
+            _disposed = true;
  
             if (Marshal.IsComObject(_iGraphUtil)) Marshal.ReleaseComObject(_iGraphUtil);
         } 

@@ -8,6 +8,7 @@ namespace NetOpenX.Net.NetGraphLibrary
     public partial class NIPen : IDisposable
     {
         private readonly global::NetGraphLibrary.IPen _iPen; 
+        private bool _disposed;
         /// <summary>
         /// Leaves the pen null; properties throw until built from an existing pen.
         /// </summary>

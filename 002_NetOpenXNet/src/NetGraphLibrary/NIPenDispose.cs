@@ -19,11 +19,12 @@ namespace NetOpenX.Net.NetGraphLibrary
         } 
  
         /// <summary>
-        /// Releases the COM pen on every call; the reference is not cleared.
+        /// Releases the COM pen once, on explicit Dispose only; the finalizer releases nothing.
         /// </summary>
         protected virtual void Dispose(bool disposing) 
         { 
-            if (_iPen == null) return;
+            if (_disposed || !disposing || _iPen == null) return;
+            _disposed = true;
  
             if (Marshal.IsComObject(_iPen)) Marshal.ReleaseComObject(_iPen);
         } 

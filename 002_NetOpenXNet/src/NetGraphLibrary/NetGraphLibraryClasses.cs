@@ -24,6 +24,7 @@ namespace NetOpenX.Net.NetGraphLibrary
         }
 
         readonly global::NetGraphLibrary.IPoint _iPoint;
+        bool _disposed;
         public int X { get => _iPoint.X; set => _iPoint.X = value; }
         public int Y { get => _iPoint.Y; set => _iPoint.Y = value; }
         /// <summary>
@@ -95,18 +96,18 @@ namespace NetOpenX.Net.NetGraphLibrary
         }
 
         /// <summary>
-        /// Runs from both Dispose and the finalizer and releases the COM reference either way;
-        /// disposing is not consulted.
+        /// Releases the COM reference only on an explicit Dispose, and only once; the finalizer
+        /// releases nothing.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
-            if (this._iPoint == null)
+            if (this._disposed || !disposing || this._iPoint == null)
             {
                 return;
             }
+            this._disposed = true;
 
-            // Dispose does not clear the field, so a second Dispose call releases the reference
-            // again.
+            // Dispose does not clear the field; the disposed flag stops a second release.
             if (System.Runtime.InteropServices.Marshal.IsComObject(this._iPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(this._iPoint); ;
         }
         #endregion
@@ -128,6 +129,7 @@ namespace NetOpenX.Net.NetGraphLibrary
         }
 
         readonly global::NetGraphLibrary.IRect _iRect;
+        bool _disposed;
         public int Left { get => _iRect.Left; set => _iRect.Left = value; }
         public int Right { get => _iRect.Right; set => _iRect.Right = value; }
         public int Top { get => _iRect.Top; set => _iRect.Top = value; }
@@ -198,15 +200,15 @@ namespace NetOpenX.Net.NetGraphLibrary
         }
 
         /// <summary>
-        /// Same release path as NIPoint: finalizer and Dispose both release, and repeated calls
-        /// release again.
+        /// Same release path as NIPoint: only an explicit Dispose releases, and only once.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
-            if (this._iRect == null)
+            if (this._disposed || !disposing || this._iRect == null)
             {
                 return;
             }
+            this._disposed = true;
 
             if (System.Runtime.InteropServices.Marshal.IsComObject(this._iRect)) System.Runtime.InteropServices.Marshal.ReleaseComObject(this._iRect); ;
         }

@@ -13,6 +13,7 @@ namespace NetOpenX.Net.NetOpenX
     public class NMuPlan : IDisposable
     {
         private readonly NOX50.MuPlan _muPlan;
+        private bool _disposed;
 
         public void DoBeforeToJson()
         {
@@ -248,13 +249,14 @@ namespace NetOpenX.Net.NetOpenX
         }
 
         /// <summary>
-        /// The disposing flag is ignored. Because the field is never cleared, a second Dispose
-        /// releases the COM object again.
+        /// Releases the COM object only on an explicit Dispose, and only once; the finalizer
+        /// releases nothing.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
-            if (this._muPlan == null)
+            if (this._disposed || !disposing || this._muPlan == null)
 				return;
+            this._disposed = true;
 
             if (System.Runtime.InteropServices.Marshal.IsComObject(this._muPlan)) System.Runtime.InteropServices.Marshal.ReleaseComObject(this._muPlan);
         }

@@ -13,6 +13,7 @@ namespace NetOpenX.Net.NetOpenX
     /// </summary>
     public class NBarkodBilgi : IDisposable {
         private readonly BarkodBilgi _barkodBilgi;
+        private bool _disposed;
 
         #region Constructors
 
@@ -364,16 +365,16 @@ namespace NetOpenX.Net.NetOpenX
         }
 
         /// <summary>
-        /// Releases the COM object whether called from Dispose or the finalizer; disposing is not
-        /// checked. The object stays referenced after release, so calling Dispose twice releases it
-        /// again.
+        /// Releases the COM object only on an explicit Dispose; the finalizer releases nothing. The
+        /// disposed flag stops a second Dispose from releasing it again.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
-            if (_barkodBilgi == null)
+            if (_disposed || !disposing || _barkodBilgi == null)
             {
                 return;
             }
+            _disposed = true;
 
             if (System.Runtime.InteropServices.Marshal.IsComObject(_barkodBilgi)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_barkodBilgi);
         }

@@ -12,6 +12,7 @@ namespace NetOpenX.Net.NetOpenX
     /// </summary>
     public class NBasim : IDisposable {
         private readonly Basim _basim;
+        private bool _disposed;
 
         #region Constructors
 
@@ -245,15 +246,16 @@ namespace NetOpenX.Net.NetOpenX
         }
 
         /// <summary>
-        /// Releases the COM object regardless of the disposing flag; the reference is not cleared,
-        /// so a second Dispose releases it again.
+        /// Releases the COM object only when disposing is true, and only once; the finalizer
+        /// releases nothing.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
-            if (_basim == null)
+            if (_disposed || !disposing || _basim == null)
             {
                 return;
             }
+            _disposed = true;
 
             if (System.Runtime.InteropServices.Marshal.IsComObject(_basim)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_basim);
         }

@@ -12,6 +12,7 @@ namespace NetOpenX.Net.NetOpenX
     /// </summary>
     public class NBscGrafikRapor : IDisposable {
         private readonly BscGrafikRapor _bscGrafikRapor;
+        private bool _disposed;
 
         #region Constructors
 
@@ -147,15 +148,16 @@ namespace NetOpenX.Net.NetOpenX
         }
 
         /// <summary>
-        /// The COM object is released even when called from the finalizer; the field is not cleared
-        /// afterwards.
+        /// The COM object is released only on an explicit Dispose, and only once; the finalizer
+        /// releases nothing.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
-            if (_bscGrafikRapor == null)
+            if (_disposed || !disposing || _bscGrafikRapor == null)
             {
                 return;
             }
+            _disposed = true;
 
             if (System.Runtime.InteropServices.Marshal.IsComObject(_bscGrafikRapor)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_bscGrafikRapor);
         }

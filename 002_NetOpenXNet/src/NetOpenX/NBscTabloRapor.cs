@@ -12,6 +12,7 @@ namespace NetOpenX.Net.NetOpenX
     /// </summary>
     public class NBscTabloRapor : IDisposable {
         private readonly BscTabloRapor _bscTabloRapor;
+        private bool _disposed;
 
         #region Constructors
 
@@ -142,15 +143,16 @@ namespace NetOpenX.Net.NetOpenX
         }
 
         /// <summary>
-        /// Releases the COM object whether disposing is true or false; the reference is kept, so
-        /// repeated Dispose calls release it again.
+        /// Releases the COM object only when disposing is true, and only once; repeated Dispose
+        /// calls and the finalizer release nothing.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
-            if (_bscTabloRapor == null)
+            if (_disposed || !disposing || _bscTabloRapor == null)
             {
                 return;
             }
+            _disposed = true;
 
             if (System.Runtime.InteropServices.Marshal.IsComObject(_bscTabloRapor)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_bscTabloRapor);
         }

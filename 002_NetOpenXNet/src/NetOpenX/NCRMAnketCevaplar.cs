@@ -15,9 +15,10 @@ namespace NetOpenX.Net.NetOpenX
     public class NCRMAnketCevaplar : IDisposable
     {
         /// <summary>
-        /// Readonly and owned by this wrapper; it is released on Dispose or finalization.
+        /// Readonly and owned by this wrapper; it is released on an explicit Dispose only.
         /// </summary>
         private readonly NetOpenX50.CRMAnketCevaplar _cRMAnketCevaplar;
+        private bool _disposed;
         public void DoBeforeToJson()
         {
         }
@@ -239,12 +240,13 @@ namespace NetOpenX.Net.NetOpenX
         }
 
         /// <summary>
-        /// The disposing flag is ignored because only the COM reference needs releasing. The field
-        /// is not nulled, so repeated calls release again.
+        /// Releases the COM reference only when disposing is true; the disposed flag stops a
+        /// second release.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
-            if (_cRMAnketCevaplar == null) return;
+            if (_disposed || !disposing || _cRMAnketCevaplar == null) return;
+            _disposed = true;
 
             if (Marshal.IsComObject(_cRMAnketCevaplar)) Marshal.ReleaseComObject(_cRMAnketCevaplar);
         }

@@ -18,6 +18,7 @@ namespace NetOpenX.Net.NetOpenX
 	public class NCRMCustomFields : IDisposable
 	{
 		private readonly NetOpenX50.CRMCustomFields _cRMCustomFields;
+		private bool _disposed;
 	
 		public void DoBeforeToJson()
 		{
@@ -232,11 +233,13 @@ namespace NetOpenX.Net.NetOpenX
 		}
 
 		/// <summary>
-		/// No disposed flag is kept, so a second Dispose call releases the same COM reference
-		/// again.
+		/// Releases the COM reference only on an explicit Dispose; the disposed flag stops a
+		/// second release, and the finalizer releases nothing.
 		/// </summary>
 		protected virtual void Dispose(bool disposing)
 		{
+			if (_disposed || !disposing) return;
+			_disposed = true;
 			if (_cRMCustomFields != null)
 				if (Marshal.IsComObject(_cRMCustomFields)) Marshal.ReleaseComObject(_cRMCustomFields);
 		}

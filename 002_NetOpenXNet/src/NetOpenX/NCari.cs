@@ -7,7 +7,7 @@ namespace NetOpenX.Net.NetOpenX
 {
     /// <summary>
     /// Wraps a COM account object from the automation library. Each instance holds exactly one COM
-    /// reference, which Dispose or the finalizer releases, so dispose it once when done.
+    /// reference, which only an explicit Dispose releases, so dispose it when done.
     /// </summary>
     public class NCari : IDisposable
     {
@@ -21,6 +21,7 @@ namespace NetOpenX.Net.NetOpenX
         public void DoAfterFromJson(JCari jsonObject) { }
 
         private readonly Cari _cari;
+        private bool _disposed;
         public NCari()
         {
             _cari = new CariClass();
@@ -183,14 +184,14 @@ namespace NetOpenX.Net.NetOpenX
             Dispose(false);
         }
         /// <summary>
-        /// Releases the COM reference whether called from Dispose or from the finalizer. Nothing
-        /// guards against a second call, so Dispose followed by finalization is prevented only by
-        /// SuppressFinalize.
+        /// Releases the COM reference only on an explicit Dispose, and only once; the finalizer
+        /// releases nothing.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
             // It's Very IMPORTANT to release Like this
-            if (_cari == null) return;
+            if (_disposed || !disposing || _cari == null) return;
+            _disposed = true;
             if (System.Runtime.InteropServices.Marshal.IsComObject(_cari)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_cari);
         }
     }

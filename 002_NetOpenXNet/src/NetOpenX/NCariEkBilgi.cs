@@ -7,7 +7,7 @@ namespace NetOpenX.Net.NetOpenX
 {
     /// <summary>
     /// Wraps the COM extra-information record of an account. Each instance owns one COM reference,
-    /// which Dispose or the finalizer releases.
+    /// which only an explicit Dispose releases.
     /// </summary>
     public class NCariEkBilgi : IDisposable
     {
@@ -17,6 +17,7 @@ namespace NetOpenX.Net.NetOpenX
         public void DoAfterFromJson(JCariEkBilgi jsonObject) { }
 
         private readonly CariEkBilgi _cariEkBilgi;
+        private bool _disposed;
         public NCariEkBilgi()
         {
             _cariEkBilgi = new CariEkBilgiClass();
@@ -403,14 +404,14 @@ namespace NetOpenX.Net.NetOpenX
             Dispose(false);
         }
         /// <summary>
-        /// Releases the COM reference on both the Dispose path and the finalizer path. The
-        /// disposing flag is not consulted, and nothing prevents a second call if Dispose is
-        /// invoked twice.
+        /// Releases the COM reference only on the Dispose path, and only once; the finalizer path
+        /// releases nothing.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
             // It's Very IMPORTANT to release Like this
-            if (_cariEkBilgi == null) return;
+            if (_disposed || !disposing || _cariEkBilgi == null) return;
+            _disposed = true;
             if (System.Runtime.InteropServices.Marshal.IsComObject(_cariEkBilgi)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_cariEkBilgi);
         }
     }

@@ -13,6 +13,7 @@ namespace NetOpenX.Net.NetOpenX
 	public class NCariHareket : IDisposable
 	{
 		private readonly NetOpenX50.CariHareket _cariHareket;
+		private bool _disposed;
 		#region Dispatter methods
 
 		/// <summary>
@@ -614,8 +615,7 @@ namespace NetOpenX.Net.NetOpenX
 
 		#region IDisposable
 		/// <summary>
-		/// Releases the COM object now and cancels the finalizer, so the release path is not
-		/// entered a second time from the finalizer thread.
+		/// Releases the COM object now and cancels the finalizer, which would release nothing.
 		/// </summary>
 		public void Dispose()
 		{
@@ -625,8 +625,7 @@ namespace NetOpenX.Net.NetOpenX
 
 		~NCariHareket()
 		{
-			// Runs only if Dispose was never called. It takes the same release path with disposing
-			// set to false.
+			// Runs only if Dispose was never called. With disposing false it releases nothing.
 			Dispose(false);
 		}
 
@@ -634,8 +633,9 @@ namespace NetOpenX.Net.NetOpenX
 		{
 			// Null only when the internal constructor was given null. Nothing is released in that
 			// case.
-			if (_cariHareket == null)
+			if (_disposed || !disposing || _cariHareket == null)
 				return;
+			_disposed = true;
 
 			// Decrements the runtime callable wrapper's reference count. From then on, every
 			// property or method on this instance, and on any reference obtained through

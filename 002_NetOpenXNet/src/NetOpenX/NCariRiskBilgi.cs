@@ -7,6 +7,7 @@ namespace NetOpenX.Net.NetOpenX
     public class NCariRiskBilgi : IDisposable
     {
         private readonly CariRiskBilgi _cariRiskBilgi;
+        private bool _disposed;
 
         //-------------------------
         #region Pre and Post Processing Procedures
@@ -207,8 +208,7 @@ namespace NetOpenX.Net.NetOpenX
         }
 
         /// <summary>
-        /// The finalizer passes false, but the release runs either way, so a wrapper that is never
-        /// disposed still releases the COM object on the finalizer thread.
+        /// The finalizer passes false, so a wrapper that is never disposed releases nothing here.
         /// </summary>
         ~NCariRiskBilgi()
         {
@@ -217,10 +217,10 @@ namespace NetOpenX.Net.NetOpenX
 
         protected virtual void Dispose(bool disposing)
         {
-            // Runs from both Dispose and the finalizer, and nothing clears the field afterwards,
-            // so every later call releases the same COM object again and lowers its reference
-            // count once more.
-            if (_cariRiskBilgi == null) return;
+            // Releases only on an explicit Dispose; the disposed flag stops a later call from
+            // lowering the COM object's reference count once more.
+            if (_disposed || !disposing || _cariRiskBilgi == null) return;
+            _disposed = true;
             if (System.Runtime.InteropServices.Marshal.IsComObject(_cariRiskBilgi)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_cariRiskBilgi);
         }
         #endregion

@@ -5,7 +5,7 @@ namespace NetOpenX.Net.NetOpenX
 {
     /// <summary>
     /// Wraps the COM basic-information record of an account. Each instance owns one COM reference,
-    /// which Dispose or the finalizer releases.
+    /// which only an explicit Dispose releases.
     /// </summary>
     public class NCariTemelBilgi : IDisposable
     {
@@ -15,6 +15,7 @@ namespace NetOpenX.Net.NetOpenX
         public void DoAfterFromJson(JCariTemelBilgi jsonObject) { }
 
         private readonly NetOpenX50.CariTemelBilgi _cariTemelBilgi;
+        private bool _disposed;
 
         internal NCariTemelBilgi(NetOpenX50.CariTemelBilgi CariTemelBilgiObj)
         {
@@ -635,7 +636,8 @@ namespace NetOpenX.Net.NetOpenX
         }
         protected virtual void Dispose(bool disposing)
         {
-            if (_cariTemelBilgi == null) return;
+            if (_disposed || !disposing || _cariTemelBilgi == null) return;
+            _disposed = true;
             if (System.Runtime.InteropServices.Marshal.IsComObject(_cariTemelBilgi)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_cariTemelBilgi);
         }
     }

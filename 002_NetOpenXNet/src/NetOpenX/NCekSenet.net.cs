@@ -19,6 +19,7 @@ namespace NetOpenX.Net.NetOpenX
         /// object that was created or handed in.
         /// </summary>
         private readonly NetOpenX50.CekSenet _cekSenet;
+        private bool _disposed;
 
         #region Json
         /// <summary>
@@ -1187,8 +1188,8 @@ namespace NetOpenX.Net.NetOpenX
         #endregion
 
         /// <summary>
-        /// Covers callers that never call Dispose. The COM object is still released when the
-        /// garbage collector finalizes this wrapper.
+        /// Runs for callers that never call Dispose. It releases nothing; only an explicit Dispose
+        /// releases the COM object.
         /// </summary>
         ~NCekSenet()
         {
@@ -1196,27 +1197,25 @@ namespace NetOpenX.Net.NetOpenX
         }
 
         /// <summary>
-        /// Explicit release path. Call it when done, so the COM record is freed promptly rather
-        /// than at an unpredictable finalization time.
+        /// Explicit release path, the only one that frees the COM record. Call it when done.
         /// </summary>
         public void Dispose()
         {
             Dispose(true);
-            // Stops the finalizer from running after an explicit Dispose, so the release is not
-            // repeated for this instance.
+            // Stops the finalizer from running after an explicit Dispose; it would release nothing.
             GC.SuppressFinalize(this);
         }
 
         /// <summary>
-        /// Both the explicit and the finalizer paths release the COM object; the disposing flag is
-        /// not consulted. Subclasses that override this should call the base so the release still
-        /// happens.
+        /// Only the explicit path releases the COM object, and only once; the finalizer path does
+        /// not. Subclasses that override this should call the base so the release still happens.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
-            // Returns early when there is no COM object to release.
-            if (_cekSenet == null)
+            // Returns early when already disposed, on the finalizer path, or with no COM object.
+            if (_disposed || !disposing || _cekSenet == null)
                 return;
+            _disposed = true;
             // Decrements the runtime callable wrapper's reference count. Every .NET reference
             // sharing this wrapper, including those from GetNetOpenXValue, becomes unusable once
             // the count reaches zero.

@@ -11,7 +11,7 @@ namespace NetOpenX.Net.NetOpenX
 
     /// <summary>
     /// Wraps one COM cheque/promissory-note batch object and forwards every member to it. Each
-    /// instance owns the COM reference it holds and releases it on Dispose or finalization.
+    /// instance owns the COM reference it holds and releases it on Dispose.
     /// </summary>
     public class NCekSenetAna : IDisposable
     {
@@ -20,6 +20,7 @@ namespace NetOpenX.Net.NetOpenX
         /// releases this reference, and after that no member may be used.
         /// </summary>
         private readonly NetOpenX50.CekSenetAna _cekSenetAna;
+        private bool _disposed;
         /// <summary>
         /// Empty hook, run first by ToJsonObject unless doBefore is false. Put extra work here
         /// before the fields are read.
@@ -365,12 +366,13 @@ namespace NetOpenX.Net.NetOpenX
         }
 
         /// <summary>
-        /// Releases in both the Dispose and finalizer paths, because the only resource is the COM
-        /// reference. A second Dispose call releases again, since the field is never cleared.
+        /// Releases the COM reference only on an explicit Dispose, and only once; the finalizer
+        /// releases nothing.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
-            if (_cekSenetAna == null) return;
+            if (_disposed || !disposing || _cekSenetAna == null) return;
+            _disposed = true;
 
             if (Marshal.IsComObject(_cekSenetAna)) Marshal.ReleaseComObject(_cekSenetAna);
         }

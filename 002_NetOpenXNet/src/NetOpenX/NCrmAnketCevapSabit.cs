@@ -19,6 +19,7 @@ namespace NetOpenX.Net.NetOpenX
         /// child rows.
         /// </summary>
         private readonly NetOpenX50.CrmAnketCevapSabit _crmAnketCevapSabit;
+        private bool _disposed;
         public void DoBeforeToJson()
         {
         }
@@ -427,12 +428,13 @@ namespace NetOpenX.Net.NetOpenX
         }
 
         /// <summary>
-        /// Releases the reference on both paths. Nothing is cleared, so a second call releases it
-        /// again.
+        /// Releases the reference only on an explicit Dispose, and only once; the finalizer
+        /// releases nothing.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
-            if (_crmAnketCevapSabit == null) return;
+            if (_disposed || !disposing || _crmAnketCevapSabit == null) return;
+            _disposed = true;
 
             if (Marshal.IsComObject(_crmAnketCevapSabit)) Marshal.ReleaseComObject(_crmAnketCevapSabit);
         }

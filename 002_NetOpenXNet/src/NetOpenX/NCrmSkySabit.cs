@@ -18,6 +18,7 @@ namespace NetOpenX.Net.NetOpenX
 	public class NCrmSkySabit : IDisposable
 	{
 		private readonly NetOpenX50.CrmSkySabit _crmSkySabit;
+		private bool _disposed;
 	
 		public void DoBeforeToJson()
 		{
@@ -594,11 +595,13 @@ namespace NetOpenX.Net.NetOpenX
 		}
 
 		/// <summary>
-		/// Releases the COM reference on every call, with no disposed flag, so repeated disposal
-		/// releases it again.
+		/// Releases the COM reference on the first explicit Dispose only; the disposed flag stops
+		/// a second release.
 		/// </summary>
 		protected virtual void Dispose(bool disposing)
 		{
+			if (_disposed || !disposing) return;
+			_disposed = true;
 			if (_crmSkySabit != null)
 				if (Marshal.IsComObject(_crmSkySabit)) Marshal.ReleaseComObject(_crmSkySabit);
 		}

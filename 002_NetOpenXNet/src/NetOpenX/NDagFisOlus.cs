@@ -18,6 +18,7 @@ namespace NetOpenX.Net.NetOpenX
 	public class NDagFisOlus : IDisposable
 	{
 		private readonly NetOpenX50.DagFisOlus _dagFisOlus;
+		private bool _disposed;
 	
 		public void DoBeforeToJson()
 		{
@@ -451,10 +452,12 @@ namespace NetOpenX.Net.NetOpenX
 		}
 
 		/// <summary>
-		/// Releases the COM reference whenever it runs, whether from Dispose or from the finalizer.
+		/// Releases the COM reference once, on an explicit Dispose only, never from the finalizer.
 		/// </summary>
 		protected virtual void Dispose(bool disposing)
 		{
+			if (_disposed || !disposing) return;
+			_disposed = true;
 			if (_dagFisOlus != null)
 				if (Marshal.IsComObject(_dagFisOlus)) Marshal.ReleaseComObject(_dagFisOlus);
 		}

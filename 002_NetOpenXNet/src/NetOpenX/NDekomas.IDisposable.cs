@@ -20,15 +20,16 @@ namespace NetOpenX.Net.NetOpenX
         }
 
         /// <summary>
-        /// Releases the COM object on both the Dispose and the finalizer paths. Nothing marks the
-        /// wrapper as disposed, so a second Dispose releases the object again.
+        /// Releases the COM object only on an explicit Dispose, and only once; the finalizer
+        /// releases nothing.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
             // The null check covers a wrapper built around a null COM object through the internal
             // constructor.
-            if (_dekomas == null)
+            if (_disposed || !disposing || _dekomas == null)
                 return;
+            _disposed = true;
             if (Marshal.IsComObject(_dekomas)) Marshal.ReleaseComObject(_dekomas);
         }
     }

@@ -11,6 +11,7 @@ namespace NetOpenX.Net.NetOpenX
         /// its own and every read reflects the COM object's current values.
         /// </summary>
         private readonly NetOpenX50.Dekomas _dekomas;
+        private bool _disposed;
 
         /// <summary>
         /// Empty hook run by ToJsonObject before the fields are read when doBefore is true; the

@@ -9,6 +9,7 @@ namespace NetOpenX.Net.NetOpenX
     public class NFatKalem : IDisposable
     {
         private readonly NetOpenX50.FatKalem _fatKalem;
+        private bool _disposed;
         public void DoBeforeToJson() { }
         public void DoAfterToJson(JFatKalem jsonObject) { }
         public void DoBeforeFromJson(JFatKalem jsonObject) { }
@@ -406,8 +407,9 @@ namespace NetOpenX.Net.NetOpenX
 
         protected virtual void Dispose(bool disposing)
         {
-            if (_fatKalem == null)
+            if (_disposed || !disposing || _fatKalem == null)
                 return;
+            _disposed = true;
             if (System.Runtime.InteropServices.Marshal.IsComObject(_fatKalem)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_fatKalem);
         }
     }

@@ -142,10 +142,10 @@ namespace NetOpenX.Net.NetOpenX
 
 		protected virtual void Dispose(bool disposing)
 		{
-			if (_disposed || _fatKosMalFazlasi == null) return;
+			if (_disposed || !disposing || _fatKosMalFazlasi == null) return;
 			_disposed = true;
-		    // Runs from both Dispose and the finalizer. Only the first run decrements the runtime
-		    // callable wrapper count.
+		    // Only the first explicit Dispose decrements the runtime callable wrapper count; the
+		    // finalizer releases nothing.
 		    if (System.Runtime.InteropServices.Marshal.IsComObject(_fatKosMalFazlasi)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_fatKosMalFazlasi);
 		}
 

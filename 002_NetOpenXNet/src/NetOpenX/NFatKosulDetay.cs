@@ -15,6 +15,7 @@ namespace NetOpenX.Net.NetOpenX
 		/// got null.
 		/// </summary>
 		private readonly NetOpenX50.FatKosulDetay _fatKosulDetay;
+		private bool _disposed;
 
 		public void DoBeforeToJson()
 		{
@@ -404,9 +405,9 @@ namespace NetOpenX.Net.NetOpenX
 
 		protected virtual void Dispose(bool disposing)
 		{
-			if (_fatKosulDetay == null) return;
-		    // Called on explicit Dispose and from the finalizer, and releases the reference each
-		    // time.
+			if (_disposed || !disposing || _fatKosulDetay == null) return;
+			_disposed = true;
+		    // Reached only on an explicit Dispose, and releases the reference once.
 		    if (System.Runtime.InteropServices.Marshal.IsComObject(_fatKosulDetay)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_fatKosulDetay);
 		}
 

@@ -9,6 +9,7 @@ namespace NetOpenX.Net.NetOpenX
 	public class NFatKosulRangeIsk : System.IDisposable
 	{
 		private readonly NetOpenX50.FatKosulRangeIsk _fatKosulRangeIsk;
+		private bool _disposed;
 
 		public void DoBeforeToJson()
 		{
@@ -147,8 +148,9 @@ namespace NetOpenX.Net.NetOpenX
 
 		protected virtual void Dispose(bool disposing)
 		{
-			if (_fatKosulRangeIsk == null) return;
-		    // Also reached from the finalizer, so this can run without an explicit Dispose call.
+			if (_disposed || !disposing || _fatKosulRangeIsk == null) return;
+			_disposed = true;
+		    // Reached only on an explicit Dispose, and only once; the finalizer releases nothing.
 		    if (System.Runtime.InteropServices.Marshal.IsComObject(_fatKosulRangeIsk)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_fatKosulRangeIsk);
 		}
 

@@ -13,6 +13,7 @@ namespace NetOpenX.Net.NetOpenX
 		/// passed to the internal constructor.
 		/// </summary>
 		private readonly NetOpenX50.FatParametre _fatParametre;
+		private bool _disposed;
 
 		public void DoBeforeToJson()
 		{
@@ -227,23 +228,23 @@ namespace NetOpenX.Net.NetOpenX
 
 		public void Dispose()
 		{
-			// Dispose(true) releases the COM object. SuppressFinalize then keeps the finalizer
-			// from releasing it again.
+			// Dispose(true) releases the COM object. SuppressFinalize then skips the finalizer,
+			// which releases nothing anyway.
 			Dispose(true);
 			System.GC.SuppressFinalize(this);
 		}
 
 		~NFatParametre()
 		{
-			// The finalizer releases the COM reference if Dispose was never called.
+			// The finalizer releases nothing; only an explicit Dispose releases the COM reference.
 			Dispose(false);
 		}
 
 		protected virtual void Dispose(bool disposing)
 		{
-			if (_fatParametre == null) return;
-		    // Decrements the runtime callable wrapper count once per call, whether it comes from
-		    // Dispose or the finalizer.
+			if (_disposed || !disposing || _fatParametre == null) return;
+			_disposed = true;
+		    // Decrements the runtime callable wrapper count once, on the first explicit Dispose.
 		    if (System.Runtime.InteropServices.Marshal.IsComObject(_fatParametre)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_fatParametre);
 		}
 

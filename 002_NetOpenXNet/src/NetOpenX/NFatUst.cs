@@ -20,6 +20,7 @@ namespace NetOpenX.Net.NetOpenX
 		/// Dispose.
 		/// </summary>
 		private readonly FatUst _fatUst;
+		private bool _disposed;
 
 	// This method is used before Json object creation
 	public void DoBeforeToJson()
@@ -2039,34 +2040,33 @@ namespace NetOpenX.Net.NetOpenX
 
 		#region IDisposable Pattern
 		/// <summary>
-		/// Both paths release the COM object: explicit disposal (disposing true) and the finalizer
-		/// (disposing false). The flag itself is not used.
+		/// Only explicit disposal (disposing true) releases the COM object, and only once; the
+		/// finalizer (disposing false) releases nothing.
 		/// </summary>
 		protected virtual void Dispose(bool disposing)
 		{
 			// Guards against a null field. The constructors always assign the field, so it is null
 			// only if the internal constructor was given null.
-			if(_fatUst == null)
+			if(_disposed || !disposing || _fatUst == null)
 				return;
+			_disposed = true;
 
-			// Releases this wrapper's reference to the COM object. Dispose does not null the
-			// field, so a second Dispose call or the finalizer after Dispose reaches this line
-			// again. Any other holder of the same object, such as the caller that passed it to the
-			// internal constructor, loses it too.
+			// Releases this wrapper's reference to the COM object. The disposed flag keeps a second
+			// Dispose from reaching this line. Any other holder of the same object, such as the
+			// caller that passed it to the internal constructor, loses it too.
 			if (System.Runtime.InteropServices.Marshal.IsComObject(_fatUst)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_fatUst);
 		}
 
 		public void Dispose()
 		{
 			Dispose(true);
-			// Skips the finalizer once Dispose has run, so the release is not repeated on the
-			// finalizer thread.
+			// Skips the finalizer, which has nothing left to do once Dispose has run.
 			GC.SuppressFinalize(this);
 		}
 
 		/// <summary>
 		/// This finalizer runs on the finalizer thread when Dispose was never called. It releases
-		/// the COM object there, outside the thread that created it.
+		/// nothing; only an explicit Dispose releases the COM object.
 		/// </summary>
 		~NFatUst()
 		{

@@ -17,6 +17,7 @@ namespace NetOpenX.Net.NetOpenX
         /// so the null check in Dispose only matters if the internal constructor was given null.
         /// </summary>
         private readonly NetOpenX50.Fatura _fatura;
+        private bool _disposed;
 
         /// <summary>
         /// Empty hook. ToJsonObject calls it first when doBefore is true, so extra work can go here
@@ -780,8 +781,7 @@ namespace NetOpenX.Net.NetOpenX
         }
 
         /// <summary>
-        /// The finalizer runs on the finalizer thread and still releases the COM object through
-        /// Dispose(false).
+        /// The finalizer calls Dispose(false), which releases nothing.
         /// </summary>
         ~NFatura()
         {
@@ -789,15 +789,16 @@ namespace NetOpenX.Net.NetOpenX
         }
 
         /// <summary>
-        /// disposing is not checked, so both the Dispose path and the finalizer path call
-        /// ReleaseComObject. That call lowers the runtime callable wrapper's reference count by
+        /// Only an explicit Dispose calls ReleaseComObject, and only once; the finalizer path does
+        /// not. That call lowers the runtime callable wrapper's reference count by
         /// one. Any other wrapper sharing the same object stops working once the count reaches
         /// zero.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
-            if (_fatura == null)
+            if (_disposed || !disposing || _fatura == null)
                 return;
+            _disposed = true;
 
             if (Marshal.IsComObject(_fatura)) Marshal.ReleaseComObject(_fatura);
         }

@@ -17,6 +17,7 @@ namespace NetOpenX.Net.NetOpenX
         /// reads or writes that one instance, and Dispose releases it.
         /// </summary>
         private readonly FisAna _fisAna;
+        private bool _disposed;
         public void DoBeforeToJson() { }
         public void DoAfterToJson(JFisAna jsonObject) { }
         public void DoBeforeFromJson(JFisAna jsonObject) { }
@@ -308,8 +309,7 @@ namespace NetOpenX.Net.NetOpenX
         public void Dispose()
         {
             Dispose(true);
-            // Suppressing finalization stops the finalizer from releasing the same COM object a
-            // second time after an explicit Dispose.
+            // Suppressing finalization skips the finalizer, which releases nothing anyway.
             GC.SuppressFinalize(this);
         }
         ~NFisAna()
@@ -318,13 +318,14 @@ namespace NetOpenX.Net.NetOpenX
         }
 
         /// <summary>
-        /// The disposing flag is ignored; both Dispose and the finalizer release the COM object the
-        /// same way.
+        /// Only an explicit Dispose releases the COM object, and only once; the finalizer releases
+        /// nothing.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
-            if (_fisAna == null)
+            if (_disposed || !disposing || _fisAna == null)
                 return;
+            _disposed = true;
             // ReleaseComObject drops this wrapper's reference to the runtime callable wrapper.
             // Objects shared through the internal constructor or GetNetOpenXValue are released for
             // every holder, so they must not be used after this wrapper is disposed.

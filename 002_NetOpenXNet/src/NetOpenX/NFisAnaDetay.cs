@@ -13,6 +13,7 @@ namespace NetOpenX.Net.NetOpenX
         /// Dispose.
         /// </summary>
         private readonly FisAnaDetay _fisAnaDetay;
+        private bool _disposed;
         public void DoBeforeToJson() { }
         public void DoAfterToJson(JFisAnaDetay jsonObject) { }
         public void DoBeforeFromJson(JFisAnaDetay jsonObject) { }
@@ -316,13 +317,14 @@ namespace NetOpenX.Net.NetOpenX
         }
 
         /// <summary>
-        /// The disposing flag is ignored. A detail object obtained from NFisAna.detayYeni or
+        /// Releases only on an explicit Dispose, once. A detail object from NFisAna.detayYeni or
         /// detayOku is released here even though the voucher header object created it.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
-            if (_fisAnaDetay == null)
+            if (_disposed || !disposing || _fisAnaDetay == null)
                 return;
+            _disposed = true;
             // After release, any other wrapper holding the same COM detail object must not be
             // used.
             if (Marshal.IsComObject(_fisAnaDetay)) Marshal.ReleaseComObject(_fisAnaDetay);

@@ -14,6 +14,7 @@ namespace NetOpenX.Net.NetOpenX
     {
         #region Field
         private readonly FisAnaDetayEk _fisAnaDetayEk;
+        private bool _disposed;
         #endregion
         #region Events
         public void DoBeforeToJson()
@@ -220,8 +221,7 @@ namespace NetOpenX.Net.NetOpenX
         public void Dispose()
         {
             Dispose(true);
-            // Once the COM reference has been released explicitly, the finalizer must not release
-            // it a second time.
+            // The finalizer releases nothing, so it is skipped once Dispose has run.
             GC.SuppressFinalize(this);
         }
 
@@ -233,13 +233,14 @@ namespace NetOpenX.Net.NetOpenX
 
         #region Protected Dispose
         /// <summary>
-        /// Runs from both Dispose and the finalizer, with the same action either way. The field is
-        /// never cleared, so calling Dispose twice calls ReleaseComObject twice on the same object.
+        /// Releases the COM object only on an explicit Dispose; the finalizer releases nothing. The
+        /// disposed flag stops a second Dispose from calling ReleaseComObject again.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
-            if (_fisAnaDetayEk == null)
+            if (_disposed || !disposing || _fisAnaDetayEk == null)
                    return;
+            _disposed = true;
             if (Marshal.IsComObject(_fisAnaDetayEk)) Marshal.ReleaseComObject(_fisAnaDetayEk);
         }
         #endregion

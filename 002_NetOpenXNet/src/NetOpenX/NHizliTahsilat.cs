@@ -15,6 +15,7 @@ namespace NetOpenX.Net.NetOpenX
     {
         #region Field
         private readonly HizliTahsilat _hizliTahsilat;
+        private bool _disposed;
         #endregion
         #region Events
         public void DoBeforeToJson()
@@ -206,13 +207,14 @@ namespace NetOpenX.Net.NetOpenX
 
         #region Protected Dispose
         /// <summary>
-        /// Releases the COM reference both on explicit disposal and at finalization. The field is
-        /// readonly and never nulled, so repeated Dispose calls release again.
+        /// Releases the COM reference only on explicit disposal, never at finalization. The
+        /// disposed flag stops repeated Dispose calls from releasing again.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
-            if (_hizliTahsilat == null)
+            if (_disposed || !disposing || _hizliTahsilat == null)
                    return;
+            _disposed = true;
             if (Marshal.IsComObject(_hizliTahsilat)) Marshal.ReleaseComObject(_hizliTahsilat);
         }
         #endregion

@@ -14,6 +14,7 @@ namespace NetOpenX.Net.NetOpenX
     {
         #region Field
         private readonly HizliTahsilatAna _hizliTahsilatAna;
+        private bool _disposed;
         #endregion
         #region Events
         public void DoBeforeToJson()
@@ -271,8 +272,9 @@ namespace NetOpenX.Net.NetOpenX
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
-            if (_hizliTahsilatAna == null)
+            if (_disposed || !disposing || _hizliTahsilatAna == null)
                    return;
+            _disposed = true;
             if (Marshal.IsComObject(_hizliTahsilatAna)) Marshal.ReleaseComObject(_hizliTahsilatAna);
         }
         #endregion

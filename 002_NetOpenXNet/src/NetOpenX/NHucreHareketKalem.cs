@@ -13,6 +13,7 @@ namespace NetOpenX.Net.NetOpenX
     public class NHucreHareketKalem : IDisposable
     {
         readonly NetOpenX50.HucreHareketKalem _hucreHareketKalem;
+        bool _disposed;
 
         public void DoBeforeToJson() { }
         public void DoAfterToJson(global::NetOpenX.Json.NetOpenX.JHucreHareketKalem jsonObject) { }
@@ -210,15 +211,16 @@ HucreHareketKalemObj)
         }
 
         /// <summary>
-        /// Both Dispose and the finalizer run this, so the COM reference is released even when
-        /// Dispose is never called. Nothing marks it as done, so a second call releases again.
+        /// Releases the COM reference only on an explicit Dispose, and only once; the finalizer
+        /// releases nothing.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
-            if(_hucreHareketKalem == null)
+            if(_disposed || !disposing || _hucreHareketKalem == null)
             {
                 return;
             }
+            _disposed = true;
             if (Marshal.IsComObject(_hucreHareketKalem)) Marshal.ReleaseComObject(_hucreHareketKalem);
         }
     }

@@ -12,6 +12,7 @@ namespace NetOpenX.Net.NetOpenX
     public class NIAmbarFisMuhEvents : IDisposable
     {
         readonly NetOpenX50.IAmbarFisMuhEvents _iAmbarFisMuhEvents;
+        bool _disposed;
 
         public void DoBeforeToJson() { }
         public void DoAfterToJson(global::NetOpenX.Json.NetOpenX.JIAmbarFisMuhEvents jsonObject) { }
@@ -77,15 +78,16 @@ IAmbarFisMuhEventsObj)
         }
 
         /// <summary>
-        /// Runs from both Dispose and the finalizer; a null reference is skipped because the
-        /// parameterless constructor leaves it unset.
+        /// Releases only on an explicit Dispose, and only once; a null reference is skipped
+        /// because the parameterless constructor leaves it unset.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
-            if(_iAmbarFisMuhEvents == null)
+            if(_disposed || !disposing || _iAmbarFisMuhEvents == null)
             {
                 return;
             }
+            _disposed = true;
             if (Marshal.IsComObject(_iAmbarFisMuhEvents)) Marshal.ReleaseComObject(_iAmbarFisMuhEvents);
         }
     }

@@ -12,6 +12,7 @@ namespace NetOpenX.Net.NetOpenX
     public class NIDagFisOlusEvents : IDisposable
     {
         readonly NetOpenX50.IDagFisOlusEvents _iDagFisOlusEvents;
+        bool _disposed;
 
         public void DoBeforeToJson() { }
         public void DoAfterToJson(global::NetOpenX.Json.NetOpenX.JIDagFisOlusEvents jsonObject) { }
@@ -77,15 +78,16 @@ IDagFisOlusEventsObj)
         }
 
         /// <summary>
-        /// Runs from both Dispose and the finalizer; a null reference is skipped because the
-        /// parameterless constructor leaves it unset.
+        /// Releases only on an explicit Dispose, and only once; a null reference is skipped
+        /// because the parameterless constructor leaves it unset.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
-            if(_iDagFisOlusEvents == null)
+            if(_disposed || !disposing || _iDagFisOlusEvents == null)
             {
                 return;
             }
+            _disposed = true;
             if (Marshal.IsComObject(_iDagFisOlusEvents)) Marshal.ReleaseComObject(_iDagFisOlusEvents);
         }
     }

@@ -12,6 +12,7 @@ namespace NetOpenX.Net.NetOpenX
     public class NIDepTransMuhEvents : IDisposable
     {
         readonly NetOpenX50.IDepTransMuhEvents _iDepTransMuhEvents;
+        bool _disposed;
 
         public void DoBeforeToJson() { }
         public void DoAfterToJson(global::NetOpenX.Json.NetOpenX.JIDepTransMuhEvents jsonObject) { }
@@ -77,15 +78,16 @@ IDepTransMuhEventsObj)
         }
 
         /// <summary>
-        /// Runs from both Dispose and the finalizer; a null reference is skipped because the
-        /// parameterless constructor leaves it unset.
+        /// Releases only on an explicit Dispose, and only once; a null reference is skipped
+        /// because the parameterless constructor leaves it unset.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
-            if(_iDepTransMuhEvents == null)
+            if(_disposed || !disposing || _iDepTransMuhEvents == null)
             {
                 return;
             }
+            _disposed = true;
             if (Marshal.IsComObject(_iDepTransMuhEvents)) Marshal.ReleaseComObject(_iDepTransMuhEvents);
         }
     }

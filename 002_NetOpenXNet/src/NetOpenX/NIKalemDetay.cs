@@ -7,13 +7,14 @@ namespace NetOpenX.Net.NetOpenX
 {
     /// <summary>
     /// Wraps one IKalemDetay COM object and exposes its fields as properties that read and write
-    /// straight through to it, so nothing is cached here. When the instance is disposed or
-    /// finalized it releases the wrapped object, so callers must not keep using that COM object
+    /// straight through to it, so nothing is cached here. When the instance is disposed it
+    /// releases the wrapped object, so callers must not keep using that COM object
     /// afterwards.
     /// </summary>
     public class NIKalemDetay : IDisposable
     {
         private readonly IKalemDetay _iKalemDetay;
+        private bool _disposed;
         public void DoBeforeToJson()
         {
         }
@@ -311,12 +312,13 @@ namespace NetOpenX.Net.NetOpenX
             Dispose(false);
         }
         /// <summary>
-        /// Releases the COM reference on both the Dispose and finalizer paths. Nothing records that
-        /// it was already released, so a second Dispose call releases again.
+        /// Releases the COM reference only on an explicit Dispose, never from the finalizer. The
+        /// disposed flag stops a second Dispose call from releasing again.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
-            if (_iKalemDetay == null) return;
+            if (_disposed || !disposing || _iKalemDetay == null) return;
+            _disposed = true;
            if (Marshal.IsComObject(_iKalemDetay)) Marshal.ReleaseComObject(_iKalemDetay); 
         }
     }

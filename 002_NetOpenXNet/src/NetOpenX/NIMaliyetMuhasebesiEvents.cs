@@ -12,6 +12,7 @@ namespace NetOpenX.Net.NetOpenX
     public class NIMaliyetMuhasebesiEvents : IDisposable
     {
         private readonly IMaliyetMuhasebesiEvents _iMaliyetMuhasebesiEvents;
+        private bool _disposed;
         public void DoBeforeToJson()
         {
         }
@@ -75,7 +76,8 @@ namespace NetOpenX.Net.NetOpenX
         }
         protected virtual void Dispose(bool disposing)
         {
-            if (_iMaliyetMuhasebesiEvents == null) return;
+            if (_disposed || !disposing || _iMaliyetMuhasebesiEvents == null) return;
+            _disposed = true;
            if (Marshal.IsComObject(_iMaliyetMuhasebesiEvents)) Marshal.ReleaseComObject(_iMaliyetMuhasebesiEvents); 
         }
     }

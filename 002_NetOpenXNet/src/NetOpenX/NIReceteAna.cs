@@ -13,6 +13,7 @@ namespace NetOpenX.Net.NetOpenX
     public class NIReceteAna : IDisposable
     {
         private readonly IReceteAna _iReceteAna;
+        private bool _disposed;
         public void DoBeforeToJson()
         {
         }
@@ -353,12 +354,13 @@ namespace NetOpenX.Net.NetOpenX
             Dispose(false);
         }
         /// <summary>
-        /// Releases on every call without tracking state, so calling Dispose more than once repeats
-        /// the release.
+        /// Releases only on the first explicit Dispose; later calls and the finalizer release
+        /// nothing.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
-            if (_iReceteAna == null) return;
+            if (_disposed || !disposing || _iReceteAna == null) return;
+            _disposed = true;
            if (Marshal.IsComObject(_iReceteAna)) Marshal.ReleaseComObject(_iReceteAna); 
         }
     }

@@ -22,6 +22,7 @@ namespace NetOpenX.Net.NetOpenX{
         /// NullReferenceException and Dispose does nothing.
         /// </summary>
         private readonly IStDovEnfCevirEvents _iStDovEnfCevirEvents;
+        private bool _disposed;
         #endregion PRIVATE FIELDS /////////////////////////////////////////////////////////////////////
 
         #region PRIVATE METHODS ////////////////////////////////////////////////////////////////////
@@ -116,8 +117,9 @@ namespace NetOpenX.Net.NetOpenX{
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
-            if (this._iStDovEnfCevirEvents == null)
+            if (this._disposed || !disposing || this._iStDovEnfCevirEvents == null)
                 return;
+            this._disposed = true;
             if (Marshal.IsComObject(this._iStDovEnfCevirEvents)) Marshal.ReleaseComObject(this._iStDovEnfCevirEvents);
                        
         }

@@ -22,6 +22,7 @@ namespace NetOpenX.Net.NetOpenX{
         /// nothing.
         /// </summary>
         private readonly IStokMaliyetEvents _iStokMaliyetEvents;
+        private bool _disposed;
         #endregion PRIVATE FIELDS /////////////////////////////////////////////////////////////////////
 
         #region PRIVATE METHODS ////////////////////////////////////////////////////////////////////
@@ -109,8 +110,9 @@ namespace NetOpenX.Net.NetOpenX{
         protected virtual void Dispose(bool disposing)
         {
             // Skips release for wrappers made without a COM object.
-            if (this._iStokMaliyetEvents == null)
+            if (this._disposed || !disposing || this._iStokMaliyetEvents == null)
                 return;
+            this._disposed = true;
             if (Marshal.IsComObject(this._iStokMaliyetEvents)) Marshal.ReleaseComObject(this._iStokMaliyetEvents);
                        
         }

@@ -12,6 +12,7 @@ namespace NetOpenX.Net.NetOpenX
     public class NIhracatKapatmaBilgi : IDisposable
     {
         readonly NetOpenX50.IhracatKapatmaBilgi _ihracatKapatmaBilgi;
+        bool _disposed;
 
         public void DoBeforeToJson() { }
         public void DoAfterToJson(global::NetOpenX.Json.NetOpenX.JIhracatKapatmaBilgi jsonObject) { }
@@ -397,15 +398,16 @@ IhracatKapatmaBilgiObj)
         }
 
         /// <summary>
-        /// Runs from both Dispose and the finalizer, so the COM reference is released even when
-        /// Dispose is never called. Nothing marks it as done, so a second call releases again.
+        /// Releases the COM reference only on an explicit Dispose, and only once; the finalizer
+        /// releases nothing.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
-            if(_ihracatKapatmaBilgi == null)
+            if(_disposed || !disposing || _ihracatKapatmaBilgi == null)
             {
                 return;
             }
+            _disposed = true;
             if (Marshal.IsComObject(_ihracatKapatmaBilgi)) Marshal.ReleaseComObject(_ihracatKapatmaBilgi);
         }
     }

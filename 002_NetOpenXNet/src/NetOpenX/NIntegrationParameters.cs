@@ -12,6 +12,7 @@ namespace NetOpenX.Net.NetOpenX
     public class NIntegrationParameters : IDisposable
     {
         private readonly IntegrationParameters _integrationParameters;
+        private bool _disposed;
         public void DoBeforeToJson()
         {
         }
@@ -109,7 +110,8 @@ namespace NetOpenX.Net.NetOpenX
         }
         protected virtual void Dispose(bool disposing)
         {
-            if (_integrationParameters == null) return;
+            if (_disposed || !disposing || _integrationParameters == null) return;
+            _disposed = true;
            if (Marshal.IsComObject(_integrationParameters)) Marshal.ReleaseComObject(_integrationParameters); 
         }
     }

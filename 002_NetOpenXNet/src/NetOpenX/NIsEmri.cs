@@ -17,10 +17,11 @@ namespace NetOpenX.Net.NetOpenX{
 
         #region PRIVATE FIELDS /////////////////////////////////////////////////////////////////////
         /// <summary>
-        /// Wrapped COM object. It is fixed at construction and released by Dispose or the
-        /// finalizer, so this wrapper must not be used after either one has run.
+        /// Wrapped COM object. It is fixed at construction and released by Dispose, so this
+        /// wrapper must not be used after Dispose has run.
         /// </summary>
         private readonly IsEmri _isEmri;
+        private bool _disposed;
         #endregion PRIVATE FIELDS /////////////////////////////////////////////////////////////////////
 
         #region PRIVATE METHODS ////////////////////////////////////////////////////////////////////
@@ -902,8 +903,7 @@ namespace NetOpenX.Net.NetOpenX{
         #region IDisposable Members
 
         /// <summary>
-        /// Releases the COM object and suppresses the finalizer so it is not released a second time
-        /// by it.
+        /// Releases the COM object and suppresses the finalizer, which would release nothing.
         /// </summary>
         public void Dispose()
         {
@@ -912,8 +912,8 @@ namespace NetOpenX.Net.NetOpenX{
         }
 
         /// <summary>
-        /// Backstop for wrappers that are never disposed. It releases the COM object on the
-        /// finalizer thread.
+        /// Runs for wrappers that are never disposed. It releases nothing; the COM object is
+        /// released only by an explicit Dispose.
         /// </summary>
         ~NIsEmri()
         {
@@ -921,13 +921,14 @@ namespace NetOpenX.Net.NetOpenX{
         }
 
         /// <summary>
-        /// Releases on both the Dispose and finalizer paths. The field is not cleared, so a second
-        /// Dispose calls ReleaseComObject again on the same object.
+        /// Releases only on an explicit Dispose, never from the finalizer. The disposed flag stops
+        /// a second Dispose from calling ReleaseComObject again.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
-            if (this._isEmri == null)
+            if (this._disposed || !disposing || this._isEmri == null)
                 return;
+            this._disposed = true;
             if (Marshal.IsComObject(this._isEmri)) Marshal.ReleaseComObject(this._isEmri);
                        
         }

@@ -17,10 +17,11 @@ namespace NetOpenX.Net.NetOpenX{
 
         #region PRIVATE FIELDS /////////////////////////////////////////////////////////////////////
         /// <summary>
-        /// Owned COM object, released by Dispose or the finalizer. The wrapper must not be used
+        /// Owned COM object, released by an explicit Dispose. The wrapper must not be used
         /// after release.
         /// </summary>
         private readonly KalemSeri _kalemSeri;
+        private bool _disposed;
         #endregion PRIVATE FIELDS /////////////////////////////////////////////////////////////////////
 
         #region PRIVATE METHODS ////////////////////////////////////////////////////////////////////
@@ -235,13 +236,14 @@ namespace NetOpenX.Net.NetOpenX{
         }
 
         /// <summary>
-        /// Called from both Dispose and the finalizer. GC.SuppressFinalize in Dispose keeps the
-        /// finalizer from releasing the object a second time.
+        /// Releases the object only on an explicit Dispose, and only once; the finalizer releases
+        /// nothing.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
-            if (this._kalemSeri == null)
+            if (this._disposed || !disposing || this._kalemSeri == null)
                 return;
+            this._disposed = true;
             if (Marshal.IsComObject(this._kalemSeri)) Marshal.ReleaseComObject(this._kalemSeri);
                        
         }

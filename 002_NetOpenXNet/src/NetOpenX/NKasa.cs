@@ -11,6 +11,7 @@ namespace NetOpenX.Net.NetOpenX
         #region Fields
 
         private readonly Kasa _kasa;
+        private bool _disposed;
         #endregion
         #region ToJson&FromJson
         public void DoBeforeToJson()
@@ -31,8 +32,7 @@ namespace NetOpenX.Net.NetOpenX
         /// </summary>
         public NKasa()
         {
-            // Creates a fresh COM instance owned by this wrapper. It lives until Dispose or
-            // finalization releases it.
+            // Creates a fresh COM instance owned by this wrapper, kept until Dispose releases it.
             _kasa = new KasaClass();
         }
 
@@ -702,17 +702,15 @@ namespace NetOpenX.Net.NetOpenX
 
         public void Dispose()
         {
-            // Dispose(true) releases the COM object. SuppressFinalize then keeps the finalizer
-            // from running Dispose(false) and calling ReleaseComObject a second time on the same
-            // wrapper.
+            // Dispose(true) releases the COM object. SuppressFinalize then skips the finalizer,
+            // whose Dispose(false) releases nothing.
             Dispose(true);
             GC.SuppressFinalize(this);
         }
 
         /// <summary>
-        /// Finalizer backstop for callers that never call Dispose. It still releases the COM
-        /// wrapper through Dispose(false), so the release does not depend on the caller remembering
-        /// to dispose.
+        /// Runs for callers that never call Dispose. Dispose(false) releases nothing, so the COM
+        /// wrapper is released only if the caller remembers to dispose.
         /// </summary>
         ~NKasa()
         {
@@ -724,14 +722,15 @@ namespace NetOpenX.Net.NetOpenX
         /// <summary>
         /// If disposing equals false, the method has been called by the runtime from inside the finalizer 
         /// and you should not reference other objects. 
-        /// Only unmanaged resources can be disposed.
+        /// Nothing is released then.
         /// </summary>
         /// <param name="disposing"></param>
         protected virtual void Dispose(bool disposing)
         {
-            // is disposed?
-            if (_kasa == null)
+            // already disposed, finalizing, or null?
+            if (_disposed || !disposing || _kasa == null)
                 return;
+            _disposed = true;
 
             //dispose of the managed and unmanaged resources  
             if (System.Runtime.InteropServices.Marshal.IsComObject(_kasa)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_kasa);

@@ -11,6 +11,7 @@ namespace NetOpenX.Net.NetOpenX
     public class NKasaBakiye : IDisposable
     {
         private readonly NetOpenX50.KasaBakiye _kasaBakiye;
+        private bool _disposed;
         public void DoBeforeToJson(){}
         public void DoAfterToJson(JKasaBakiye jsonObject){}
         public void DoBeforeFromJson(JKasaBakiye jsonObject){}
@@ -148,15 +149,16 @@ namespace NetOpenX.Net.NetOpenX
         }
 
         /// <summary>
-        /// Releases the native object only in the dispose path, not from the finalizer; the field is
-        /// readonly and never cleared, so a second call releases it again.
+        /// Releases the native object only in the dispose path, not from the finalizer, and only
+        /// once.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
-	        if (!disposing || _kasaBakiye == null)
+	        if (_disposed || !disposing || _kasaBakiye == null)
 	        {
 		        return;
 	        }            
+	        _disposed = true;
 	        if (Marshal.IsComObject(_kasaBakiye)) Marshal.ReleaseComObject(_kasaBakiye);
         }
 

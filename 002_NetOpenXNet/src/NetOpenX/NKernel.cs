@@ -568,12 +568,12 @@ namespace NetOpenX.Net.NetOpenX
 
         /// <summary>
         /// Frees the native library before releasing the COM object, because the release would
-        /// leave no reference left to call FreeNetsisLibrary through. Both steps also run from the
+        /// leave no reference left to call FreeNetsisLibrary through. Neither step runs from the
         /// finalizer.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
-	        if (_kernel == null || _disposed)
+	        if (_kernel == null || _disposed || !disposing)
 	        {
 		        return;
 	        }            

@@ -12,6 +12,7 @@ namespace NetOpenX.Net.NetOpenX
     public class NKur : IDisposable
     {
         readonly Kur _kur;
+        bool _disposed;
 
         /// <summary>
         /// Empty hook called before ToJsonObject builds the object; it does nothing as shown, so
@@ -359,13 +360,14 @@ namespace NetOpenX.Net.NetOpenX
         }
 
         /// <summary>
-        /// Releases the COM reference whether or not disposing is true, but _kur is never set to
-        /// null, so a second call releases it again.
+        /// Releases the COM reference only when disposing is true, and only once; the disposed
+        /// flag stops a second release.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
-            if (_kur == null)
+            if (_disposed || !disposing || _kur == null)
                 return;
+            _disposed = true;
             if (System.Runtime.InteropServices.Marshal.IsComObject(_kur)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_kur);
         }
 		

@@ -5,6 +5,7 @@ namespace NetOpenX.Net.NetOpenX
 	{
 		#region Kendi Degiskenlerim
 		private readonly NetOpenX50.MaliGrup _maliGrup;
+		private bool _disposed;
 		#endregion
 		#region Constructors
 		
@@ -900,14 +901,13 @@ namespace NetOpenX.Net.NetOpenX
 		public void Dispose()
 		{
 			Dispose(true);
-			// Stops the finalizer from running after an explicit Dispose. Without this the object
-			// would be released a second time.
+			// Stops the finalizer from running after an explicit Dispose; it would release nothing.
 			System.GC.SuppressFinalize(this);
 		}
 		
 		/// <summary>
-		/// Runs only when Dispose was never called, so the COM reference is still released if the
-		/// caller forgets.
+		/// Runs only when Dispose was never called. It releases nothing, so the COM reference stays
+		/// unreleased if the caller forgets.
 		/// </summary>
 		~NMaliGrup()
 		{
@@ -918,13 +918,14 @@ namespace NetOpenX.Net.NetOpenX
 	    {
 	        // A null field means there is no COM object to release, which only happens when null
 	        // was passed to the internal constructor.
-	        if (_maliGrup == null)
+	        if (_disposed || !disposing || _maliGrup == null)
 	        {
 	            return;
 	        }
+	        _disposed = true;
 	        // Releases the wrapped COM object itself, so any other NMaliGrup sharing the same
-	        // instance through the internal constructor loses it too. Nothing here clears the
-	        // field, so a second Dispose call releases the object again.
+	        // instance through the internal constructor loses it too. The disposed flag stops a
+	        // second release.
 	        if (System.Runtime.InteropServices.Marshal.IsComObject(_maliGrup)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_maliGrup);
 	    }
 	}

@@ -14,6 +14,7 @@ namespace NetOpenX.Net.NetOpenX
     public class NMrpGereksinimPlanOlusturPrm : IDisposable
     {
         private readonly NOX50.MrpGereksinimPlanOlusturPrm _mrpGereksinimPlanOlusturPrm;
+        private bool _disposed;
 
         public void DoBeforeToJson()
         {
@@ -307,14 +308,14 @@ namespace NetOpenX.Net.NetOpenX
         }
 
         /// <summary>
-        /// The disposing flag is ignored, so the finalizer and Dispose do the same release. The
-        /// field is never set to null here, so the null check does not stop a second call from
-        /// releasing the object again.
+        /// Only an explicit Dispose releases the object; the finalizer releases nothing. The
+        /// disposed flag stops a second call from releasing the object again.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
-            if (this._mrpGereksinimPlanOlusturPrm == null)
+            if (this._disposed || !disposing || this._mrpGereksinimPlanOlusturPrm == null)
 				return;
+            this._disposed = true;
 
             // ReleaseComObject lowers the reference count of the runtime wrapper; other managed
             // references to the same COM object stop working once it reaches zero.

@@ -15,6 +15,7 @@ namespace NetOpenX.Net.NetOpenX
         /// copy of the values.
         /// </summary>
         private readonly global::NetOpenX50.MuplanEkBilgi _muplanEkBilgi;
+        private bool _disposed;
         /// <summary>
         /// Empty hook called before ToJsonObject copies fields when doBefore is true.
         /// </summary>
@@ -755,18 +756,18 @@ namespace NetOpenX.Net.NetOpenX
         #region IDisposable Members
 
         /// <summary>
-        /// Releases the COM object at once instead of waiting for finalization.
+        /// Releases the COM object at once; finalization never releases it.
         /// </summary>
         public void Dispose()
         {
             Dispose(true);
-            // The finalizer would only repeat the release, so it is skipped once Dispose has run.
+            // The finalizer releases nothing, so it is skipped once Dispose has run.
             GC.SuppressFinalize(this);
         }
 
         /// <summary>
-        /// Runs only when Dispose was never called, so the COM reference is still released when the
-        /// wrapper is collected.
+        /// Runs only when Dispose was never called. It releases nothing; only Dispose releases the
+        /// COM reference.
         /// </summary>
         ~NMuplanEkBilgi()
         {
@@ -775,11 +776,12 @@ namespace NetOpenX.Net.NetOpenX
 
         protected virtual void Dispose(bool disposing)
         {
-            // Returns early when no COM object is held; otherwise the runtime callable wrapper is
-            // released here on both the Dispose and finalizer paths, so the wrapper must not be
-            // used after Dispose.
-            if (_muplanEkBilgi == null)
+            // Returns early when already disposed, on the finalizer path, or when no COM object is
+            // held; otherwise the runtime callable wrapper is released here once, so the wrapper
+            // must not be used after Dispose.
+            if (_disposed || !disposing || _muplanEkBilgi == null)
                 return;
+            _disposed = true;
             // release unmanaged object
             if (System.Runtime.InteropServices.Marshal.IsComObject(_muplanEkBilgi)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_muplanEkBilgi);
         }

@@ -17,6 +17,7 @@ namespace NetOpenX.Net.NetOpenX
         /// releases it, any further member call on this wrapper goes to a released object.
         /// </summary>
         private readonly NetOpenX50.MuplanTemelBilgi _muplanTemelBilgi;
+        private bool _disposed;
 
         // Before and After Methods
         public void DoBeforeToJson() { }
@@ -726,8 +727,8 @@ namespace NetOpenX.Net.NetOpenX
         #region Dispose
         
         /// <summary>
-        /// Releases the object once, deterministically, and suppresses the finalizer so it will not
-        /// try to release it a second time.
+        /// Releases the object once, deterministically, and suppresses the finalizer, which
+        /// releases nothing.
         /// </summary>
         public void Dispose()
         {
@@ -736,7 +737,7 @@ namespace NetOpenX.Net.NetOpenX
         }
         
         /// <summary>
-        /// Runs only if Dispose was never called. It releases the object from the finalizer thread.
+        /// Runs only if Dispose was never called. It releases nothing; only Dispose does.
         /// </summary>
         ~NMuplanTemelBilgi()
         {
@@ -744,14 +745,14 @@ namespace NetOpenX.Net.NetOpenX
         }
         
         /// <summary>
-        /// The disposing flag is ignored, so both paths do the same release. Nothing records that
-        /// release has happened, so a second explicit Dispose calls ReleaseComObject again on the
-        /// same object.
+        /// Only an explicit Dispose releases; the finalizer path does nothing. The disposed flag
+        /// stops a second explicit Dispose from calling ReleaseComObject again on the same object.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
-            if (_muplanTemelBilgi == null)
+            if (_disposed || !disposing || _muplanTemelBilgi == null)
                 return;
+            _disposed = true;
             if (Marshal.IsComObject(_muplanTemelBilgi)) Marshal.ReleaseComObject(_muplanTemelBilgi);
         }
         

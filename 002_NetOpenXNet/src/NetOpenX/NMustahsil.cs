@@ -13,6 +13,7 @@ namespace NetOpenX.Net.NetOpenX
     public class NMustahsil : IDisposable
     {
         private readonly NetOpenX50.Mustahsil _mustahsil;
+        private bool _disposed;
 
         // Before and After Methods
         public void DoBeforeToJson() { }
@@ -320,13 +321,14 @@ namespace NetOpenX.Net.NetOpenX
         }
         
         /// <summary>
-        /// As in NMuplanTemelBilgi, the disposing flag is ignored, and a repeated Dispose calls
-        /// ReleaseComObject again.
+        /// As in NMuplanTemelBilgi, only an explicit Dispose releases, and a repeated Dispose
+        /// does not call ReleaseComObject again.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
-            if (_mustahsil == null)
+            if (_disposed || !disposing || _mustahsil == null)
                 return;
+            _disposed = true;
             if (Marshal.IsComObject(_mustahsil)) Marshal.ReleaseComObject(_mustahsil);
         }
         

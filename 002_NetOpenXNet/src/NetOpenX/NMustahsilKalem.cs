@@ -6,6 +6,7 @@ namespace NetOpenX.Net.NetOpenX
     public class NMustahsilKalem : IDisposable
     {
         private readonly NetOpenX50.MustahsilKalem _mustahsilKalem;
+        private bool _disposed;
         /// <summary>
         /// These hooks are empty and are invoked around the JSON conversions; ToJsonObject and
         /// FromJsonObject let callers skip them through the doBefore and doAfter flags.
@@ -395,8 +396,8 @@ namespace NetOpenX.Net.NetOpenX
         public void Dispose()
         {
             Dispose(true);
-            // Suppressing finalization after an explicit Dispose keeps the finalizer from calling
-            // ReleaseComObject a second time on the same wrapper.
+            // Suppressing finalization after an explicit Dispose skips the finalizer, which
+            // releases nothing anyway.
             GC.SuppressFinalize(this);
         }
 
@@ -406,12 +407,13 @@ namespace NetOpenX.Net.NetOpenX
         }
 
         /// <summary>
-        /// Releases the COM reference whether called from Dispose or from the finalizer. Nothing
-        /// records that the release has happened, so a Dispose call and a later finalizer run are
-        /// kept apart only by SuppressFinalize.
+        /// Releases the COM reference only when called from Dispose, and only once; the finalizer
+        /// releases nothing.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
+            if (_disposed || !disposing) return;
+            _disposed = true;
             if (_mustahsilKalem != null)
                 if (System.Runtime.InteropServices.Marshal.IsComObject(_mustahsilKalem)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_mustahsilKalem);
         }

@@ -9,6 +9,7 @@ namespace NetOpenX.Net.NetOpenX
 	public class NMustahsilUst : IDisposable
 	{
 		private readonly NetOpenX50.MustahsilUst _mustahsilUst;
+		private bool _disposed;
 
 		public void DoBeforeToJson()
 		{
@@ -736,8 +737,9 @@ namespace NetOpenX.Net.NetOpenX
 		#region IDisposable Pattern
 		protected virtual void Dispose(bool disposing)
 		{
-			if(_mustahsilUst == null)
+			if(_disposed || !disposing || _mustahsilUst == null)
 				return;
+			_disposed = true;
 			if (System.Runtime.InteropServices.Marshal.IsComObject(_mustahsilUst)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_mustahsilUst);
 		}
 

@@ -12,6 +12,7 @@ namespace NetOpenX.Net.NetOpenX;
 public class NNetGuvenlik : IDisposable
 {
     private readonly NetOpenX50.NetGuvenlik _netGuvenlik;
+    private bool _disposed;
 
     public void DoBeforeToJson() { }
     public void DoAfterToJson(JNetGuvenlik jsonObject) { }
@@ -89,8 +90,9 @@ public class NNetGuvenlik : IDisposable
     ~NNetGuvenlik() => Dispose(false);
     protected virtual void Dispose(bool disposing)
     {
-        if (_netGuvenlik == default)
+        if (_disposed || !disposing || _netGuvenlik == default)
             return;
+        _disposed = true;
         if (System.Runtime.InteropServices.Marshal.IsComObject(_netGuvenlik)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_netGuvenlik);
     }
 }

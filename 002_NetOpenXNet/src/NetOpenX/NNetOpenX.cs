@@ -8,6 +8,7 @@ namespace NetOpenX.Net.NetOpenX
     public class NMaliyetMuhasebesi : IDisposable
     {
         readonly MaliyetMuhasebesi _maliyetMuhasebesi;
+        bool _disposed;
         #region To/From Json Methods
         /// <summary>
         /// These hooks are empty extension points that ToJsonObject and FromJsonObject call by
@@ -410,22 +411,23 @@ namespace NetOpenX.Net.NetOpenX
         }
 
         /// <summary>
-        /// Releases the COM reference whether called from Dispose or from the finalizer, because
-        /// the disposing flag is not consulted. The field is readonly and never cleared, so a
-        /// second Dispose call releases the same reference again.
+        /// Releases the COM reference only on an explicit Dispose, and only once; the finalizer
+        /// releases nothing. The disposed flag stops a second Dispose call releasing it again.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
             // The internal constructor can be given null, so this check keeps
             // Marshal.ReleaseComObject from being called with a null argument.
-            if (_maliyetMuhasebesi == null)
+            if (_disposed || !disposing || _maliyetMuhasebesi == null)
                 return;
+            _disposed = true;
             if (Marshal.IsComObject(_maliyetMuhasebesi)) Marshal.ReleaseComObject(_maliyetMuhasebesi);
         }
     }
     public class NMerkez : IDisposable
     {
         readonly Merkez _merkez;
+        bool _disposed;
         #region To/From Json Methods
         public void DoBeforeToJson()
         {
@@ -543,14 +545,16 @@ namespace NetOpenX.Net.NetOpenX
         {
             // Skips the release for instances built with the parameterless constructor, which
             // never hold a COM object.
-            if (_merkez == null)
+            if (_disposed || !disposing || _merkez == null)
                 return;
+            _disposed = true;
             if (Marshal.IsComObject(_merkez)) Marshal.ReleaseComObject(_merkez);
         }
     }
     public class NMrp : IDisposable
     {
         readonly Mrp _mrp;
+        bool _disposed;
         #region To/From Json Methods
         public void DoBeforeToJson()
         {
@@ -985,13 +989,14 @@ namespace NetOpenX.Net.NetOpenX
         }
 
         /// <summary>
-        /// Same release pattern as the other wrappers: a single ReleaseComObject call for both the
-        /// explicit-dispose path and the finalizer path.
+        /// Same release pattern as the other wrappers: a single ReleaseComObject call on the first
+        /// explicit Dispose; the finalizer path releases nothing.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
-            if (_mrp == null)
+            if (_disposed || !disposing || _mrp == null)
                 return;
+            _disposed = true;
             if (Marshal.IsComObject(_mrp)) Marshal.ReleaseComObject(_mrp);
         }
     }

@@ -7,6 +7,7 @@ namespace NetOpenX.Net.NetOpenX
     public class NNetRS : System.IDisposable
     {
         private readonly NetOpenX50.NetRS _netRS;
+        private bool _disposed;
 
         /// <summary>
         /// Bu metot ToJsonObject tarafindan cagirilir. ToJsonObject'in kendisi degistirilirse ozel yapilan isler kaybolmaz
@@ -294,11 +295,13 @@ namespace NetOpenX.Net.NetOpenX
         }
 
         /// <summary>
-        /// Shared by Dispose and the finalizer; the field is never cleared, so a second Dispose
-        /// releases the COM object again.
+        /// Releases the COM object only on an explicit Dispose, and only once; the finalizer
+        /// releases nothing.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
+            if (_disposed || !disposing) return;
+            _disposed = true;
             if (_netRS != null)
                 if (System.Runtime.InteropServices.Marshal.IsComObject(_netRS)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_netRS);
         }

@@ -1,12 +1,13 @@
 namespace NetOpenX.Net.NetOpenX
 {
     /// <summary>
-    /// Wraps one NetResim COM object and releases it on Dispose or finalization; every member
+    /// Wraps one NetResim COM object and releases it on Dispose; every member
     /// forwards to that object.
     /// </summary>
     public class NNetResim : System.IDisposable
     {
         private readonly NetOpenX50.NetResim _netResim;
+        private bool _disposed;
 
         /// <summary>
         /// Bu metot ToJsonObject tarafindan cagirilir. ToJsonObject'in kendisi degistirilirse ozel yapilan isler kaybolmaz
@@ -119,11 +120,13 @@ namespace NetOpenX.Net.NetOpenX
         }
 
         /// <summary>
-        /// Runs from both Dispose and the finalizer, and nothing here clears the field, so calling
-        /// Dispose twice releases the same COM object twice.
+        /// Releases the COM object only on an explicit Dispose, and only once; the finalizer
+        /// releases nothing.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
+            if (_disposed || !disposing) return;
+            _disposed = true;
             if (_netResim != null)
                 if (System.Runtime.InteropServices.Marshal.IsComObject(_netResim)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_netResim);
         }

@@ -6,6 +6,7 @@ namespace NetOpenX.Net.NetOpenX
     public class NNetStrList : System.IDisposable
     {
         private readonly NetOpenX50.NetStrList _netStrList;
+        private bool _disposed;
 
         /// <summary>
         /// Bu metot ToJsonObject tarafindan cagirilir. ToJsonObject'in kendisi degistirilirse ozel yapilan isler kaybolmaz
@@ -125,10 +126,12 @@ namespace NetOpenX.Net.NetOpenX
         }
 
         /// <summary>
-        /// Shared by Dispose and the finalizer; the field is not cleared after release.
+        /// Releases only on an explicit Dispose, and only once; the finalizer releases nothing.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
+            if (_disposed || !disposing) return;
+            _disposed = true;
             if (_netStrList != null)
                 if (System.Runtime.InteropServices.Marshal.IsComObject(_netStrList)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_netStrList);
         }

@@ -6,6 +6,7 @@ namespace NetOpenX.Net.NetOpenX
     public class NNetsisHata : System.IDisposable
     {
         private readonly NetOpenX50.NetsisHata _netsisHata;
+        private bool _disposed;
 
         /// <summary>
         /// Bu metot ToJsonObject tarafindan cagirilir. ToJsonObject'in kendisi degistirilirse ozel yapilan isler kaybolmaz
@@ -124,6 +125,8 @@ namespace NetOpenX.Net.NetOpenX
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
+            if (_disposed || !disposing) return;
+            _disposed = true;
             if (_netsisHata != null)
                 if (System.Runtime.InteropServices.Marshal.IsComObject(_netsisHata)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_netsisHata);
         }

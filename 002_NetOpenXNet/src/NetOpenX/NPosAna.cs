@@ -6,6 +6,7 @@ namespace NetOpenX.Net.NetOpenX
     public class NPosAna : System.IDisposable
     {
         private readonly NetOpenX50.PosAna _posAna;
+        private bool _disposed;
 
         /// <summary>
         /// Bu metot ToJsonObject tarafindan cagirilir. ToJsonObject'in kendisi degistirilirse ozel yapilan isler kaybolmaz
@@ -123,11 +124,12 @@ namespace NetOpenX.Net.NetOpenX
         }
 
         /// <summary>
-        /// Shared by Dispose and the finalizer; releasing twice is possible because the field is
-        /// never cleared.
+        /// Releases only on an explicit Dispose, and only once; the finalizer releases nothing.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
+            if (_disposed || !disposing) return;
+            _disposed = true;
             if (_posAna != null)
                 if (System.Runtime.InteropServices.Marshal.IsComObject(_posAna)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_posAna);
         }

@@ -10,6 +10,7 @@ namespace NetOpenX.Net.NetOpenX
 	public class NProje : System.IDisposable
 	{
         private readonly NetOpenX50.Proje _proje;
+        private bool _disposed;
         public void DoBeforeToJson() { }
         public void DoAfterToJson(global::NetOpenX.Json.NetOpenX.JProje jsonObject) { }
         public void DoBeforeFromJson(global::NetOpenX.Json.NetOpenX.JProje jsonObject) { }
@@ -605,15 +606,13 @@ namespace NetOpenX.Net.NetOpenX
         public void Dispose()
         {
             Dispose(true);
-            // After an explicit Dispose the finalizer is suppressed, so the release happens on the
-            // calling thread and is not repeated by the GC.
+            // After an explicit Dispose the finalizer is suppressed; the release happens on the
+            // calling thread.
             System.GC.SuppressFinalize(this);
         }
 
         /// <summary>
-        /// Finalizer path. It runs only if Dispose was never called, and it still releases the COM
-        /// object. It may run on the finalizer thread rather than the thread that created the
-        /// object.
+        /// Finalizer path. It runs only if Dispose was never called, and it releases nothing.
         /// </summary>
         ~NProje()
         {
@@ -624,14 +623,15 @@ namespace NetOpenX.Net.NetOpenX
         {
             // A null reference here is possible only when the internal constructor was given null.
             // The parameterless constructor always creates a ProjeClass.
-            if (_proje == null)
+            if (_disposed || !disposing || _proje == null)
             {
                 return;
             }
+            _disposed = true;
             // Each wrapper releases the same COM reference it holds. A wrapper built from a shared
             // Proje through the internal constructor releases that reference too, so disposing one
-            // wrapper can leave the others holding a released object. The field is readonly and
-            // not cleared, so a second Dispose call releases it again.
+            // wrapper can leave the others holding a released object. The disposed flag stops a
+            // second release.
             if (System.Runtime.InteropServices.Marshal.IsComObject(_proje)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_proje);
         }
     }

@@ -30,6 +30,7 @@ namespace NetOpenX.Net.NetOpenX
         /// is readonly, so one wrapper never switches to another object.
         /// </summary>
         private readonly NetOpenX50.Recete _recete;
+        private bool _disposed;
         /// <summary>
         /// This hook is empty. ToJsonObject calls it before reading any property, unless the caller
         /// passes doBefore as false.
@@ -456,8 +457,8 @@ namespace NetOpenX.Net.NetOpenX
         #region Dispose
 
         /// <summary>
-        /// Call this as soon as the wrapper is no longer needed. The COM reference is otherwise
-        /// held until the finalizer runs on the garbage collector's schedule.
+        /// Call this as soon as the wrapper is no longer needed. The finalizer does not release
+        /// the COM reference.
         /// </summary>
         public void Dispose()
         {
@@ -481,9 +482,10 @@ namespace NetOpenX.Net.NetOpenX
         // The bulk of the clean-up code is implemented in Dispose(bool) 
         protected virtual void Dispose(bool disposing)
         {
-            // The disposing flag is not checked, so the COM reference is released on both the
-            // Dispose path and the finalizer path.
-            if (_recete == null) return;
+            // The COM reference is released only on an explicit Dispose, and only once; the
+            // finalizer path releases nothing.
+            if (_disposed || !disposing || _recete == null) return;
+            _disposed = true;
             // This decrements the runtime callable wrapper's reference count. Once it reaches
             // zero, any other holder of the same object, such as a caller of GetNetOpenXValue, can
             // no longer use it.

@@ -8,7 +8,7 @@ namespace NetOpenX.Net.NetOpenX
 {
     /// <summary>
     /// Wraps one NetOpenX SerbestUSK COM object and owns it. Every member forwards straight to that
-    /// object, so reads and writes hit the live receipt. Dispose or the finalizer releases it with
+    /// object, so reads and writes hit the live receipt. Dispose releases it with
     /// Marshal.ReleaseComObject.
     /// </summary>
     public class NSerbestUSK : System.IDisposable
@@ -18,6 +18,7 @@ namespace NetOpenX.Net.NetOpenX
         /// this same instance.
         /// </summary>
         private readonly NOX.SerbestUSK _serbestUSK;
+        private bool _disposed;
         #region Json
         /// <summary>
         /// This hook runs at the start of ToJsonObject when doBefore is true. It is empty here.
@@ -58,8 +59,8 @@ namespace NetOpenX.Net.NetOpenX
         }
 
         /// <summary>
-        /// The passed object is taken as is and is released when this wrapper is disposed or
-        /// finalized. Do not keep using it through another reference after that.
+        /// The passed object is taken as is and is released when this wrapper is disposed. Do not
+        /// keep using it through another reference after that.
         /// </summary>
         internal NSerbestUSK(NOX.SerbestUSK SerbestUSKObj)
         {
@@ -813,8 +814,7 @@ namespace NetOpenX.Net.NetOpenX
         #endregion
 
         /// <summary>
-        /// Releases the COM object and then suppresses the finalizer, so the release is not
-        /// repeated from the finalizer thread.
+        /// Releases the COM object and then suppresses the finalizer.
         /// </summary>
         public void Dispose()
         {
@@ -823,8 +823,7 @@ namespace NetOpenX.Net.NetOpenX
         }
 
         /// <summary>
-        /// This finalizer runs only when Dispose was never called, and it releases the COM object
-        /// through Dispose(false).
+        /// This finalizer runs only when Dispose was never called, and it releases nothing.
         /// </summary>
         ~NSerbestUSK() // finalizer
         {
@@ -834,10 +833,10 @@ namespace NetOpenX.Net.NetOpenX
         protected virtual void Dispose(bool disposing)
         {
             // If the wrapped object is null, there is nothing to release.
-            if (_serbestUSK == null)
+            if (_disposed || !disposing || _serbestUSK == null)
                 return;
-            // The disposing flag is not consulted, so the COM reference is released on both the
-            // Dispose path and the finalizer path.
+            _disposed = true;
+            // Released only on the first explicit Dispose; the finalizer path releases nothing.
             if (System.Runtime.InteropServices.Marshal.IsComObject(_serbestUSK)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_serbestUSK);
         }
     }

@@ -47,6 +47,7 @@ namespace NetOpenX.Net.NetOpenX
         /// was built around.
         /// </summary>
         private readonly NetOpenX50.SerbestUSKKalem _serbestUSKKalem;
+        private bool _disposed;
 
         /// <summary>
         /// Creates a fresh COM line item that this wrapper owns and releases on disposal.
@@ -310,8 +311,8 @@ namespace NetOpenX.Net.NetOpenX
         }
 
         /// <summary>
-        /// Suppressing finalization prevents a second ReleaseComObject call from the finalizer
-        /// after an explicit Dispose.
+        /// Releases the COM object and suppresses finalization; the finalizer never calls
+        /// ReleaseComObject.
         /// </summary>
         public void Dispose()
         {
@@ -324,12 +325,13 @@ namespace NetOpenX.Net.NetOpenX
             Dispose(false);
         }
         /// <summary>
-        /// Runs on both paths, including from the finalizer thread; there is no disposed flag, so
-        /// calling Dispose twice releases the COM reference twice.
+        /// Releases the COM reference only on an explicit Dispose, and only once; the finalizer
+        /// releases nothing.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
-            if (_serbestUSKKalem == null) return;
+            if (_disposed || !disposing || _serbestUSKKalem == null) return;
+            _disposed = true;
             if (System.Runtime.InteropServices.Marshal.IsComObject(_serbestUSKKalem)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_serbestUSKKalem);
         }
     }

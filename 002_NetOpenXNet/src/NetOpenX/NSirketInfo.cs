@@ -42,6 +42,7 @@ namespace NetOpenX.Net.NetOpenX
 
         #region Fields and Constructors
         private readonly NetOpenX50.SirketInfo _sirketInfo;
+        private bool _disposed;
 
         public NSirketInfo()
         {
@@ -163,7 +164,8 @@ namespace NetOpenX.Net.NetOpenX
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
-            if (_sirketInfo == null) return;
+            if (_disposed || !disposing || _sirketInfo == null) return;
+            _disposed = true;
             if (System.Runtime.InteropServices.Marshal.IsComObject(_sirketInfo)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_sirketInfo);
         }
     }

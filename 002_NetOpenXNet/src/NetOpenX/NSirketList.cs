@@ -42,6 +42,7 @@ namespace NetOpenX.Net.NetOpenX
 
         #region Fields and Constructors
         private readonly NetOpenX50.SirketList _sirketList;
+        private bool _disposed;
 
         public NSirketList()
         {
@@ -126,7 +127,8 @@ namespace NetOpenX.Net.NetOpenX
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
-            if (_sirketList == null) return;
+            if (_disposed || !disposing || _sirketList == null) return;
+            _disposed = true;
             if (System.Runtime.InteropServices.Marshal.IsComObject(_sirketList)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_sirketList);
         }
     }

@@ -11,6 +11,7 @@ namespace NetOpenX.Net.NetOpenX
         /// Dispose(bool).
         /// </summary>
         private readonly NetOpenX50.SirketParametreler _sirketParametreler = null;
+        private bool _disposed;
 
         public void DoBeforeToJson() { }
         public void DoAfterToJson(global::NetOpenX.Json.NetOpenX.JSirketParametreler jsonObject) { }
@@ -144,12 +145,13 @@ namespace NetOpenX.Net.NetOpenX
         }
 
         /// <summary>
-        /// Called from both Dispose and the finalizer, so the release runs whatever the value of
-        /// disposing. A second Dispose call releases the same reference again, because the field is
-        /// readonly and cannot be set to null.
+        /// Releases the reference only when disposing is true, and only once; the finalizer
+        /// releases nothing. The disposed flag stops a second release.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
+            if (_disposed || !disposing) return;
+            _disposed = true;
             if (_sirketParametreler != null)
             {
                 if (Marshal.IsComObject(_sirketParametreler)) Marshal.ReleaseComObject(_sirketParametreler);

@@ -11,6 +11,7 @@ namespace NetOpenX.Net.NetOpenX
         /// Dispose(bool).
         /// </summary>
         private readonly NetOpenX50.StDovEnfCevir _stDovEnfCevir = null;
+        private bool _disposed;
 
         public void DoBeforeToJson() { }
         public void DoAfterToJson(global::NetOpenX.Json.NetOpenX.JStDovEnfCevir jsonObject) { }
@@ -367,11 +368,13 @@ namespace NetOpenX.Net.NetOpenX
         }
 
         /// <summary>
-        /// Called from both Dispose and the finalizer, so the release runs on either path.
-        /// Disposing more than once releases the same reference again.
+        /// Releases the reference only on an explicit Dispose, and only once; the finalizer
+        /// releases nothing.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
+            if (_disposed || !disposing) return;
+            _disposed = true;
             if (_stDovEnfCevir != null)
             {
                 if (Marshal.IsComObject(_stDovEnfCevir)) Marshal.ReleaseComObject(_stDovEnfCevir);

@@ -11,6 +11,7 @@ namespace NetOpenX.Net.NetOpenX
         /// Dispose(bool).
         /// </summary>
         private readonly NetOpenX50.Stok _stok = null;
+        private bool _disposed;
 
         public void DoBeforeToJson() { }
         public void DoAfterToJson(global::NetOpenX.Json.NetOpenX.JStok jsonObject) { }
@@ -232,11 +233,12 @@ namespace NetOpenX.Net.NetOpenX
         }
 
         /// <summary>
-        /// Runs from both Dispose and the finalizer. A repeat Dispose releases the same reference
-        /// again, because the readonly field is never cleared.
+        /// Releases only on an explicit Dispose, and only once; the finalizer releases nothing.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
+            if (_disposed || !disposing) return;
+            _disposed = true;
             if (_stok != null)
             {
                 if (Marshal.IsComObject(_stok)) Marshal.ReleaseComObject(_stok);

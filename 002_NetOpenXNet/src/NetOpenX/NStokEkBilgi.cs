@@ -16,6 +16,7 @@ namespace NetOpenX.Net.NetOpenX
         /// the .NET side.
         /// </summary>
         private readonly StokEkBilgi _stokEkBilgi;
+        private bool _disposed;
         #region Properties
         #region Hook Methods
         /// <summary>
@@ -48,8 +49,7 @@ namespace NetOpenX.Net.NetOpenX
         #endregion Hook Methods
         #region Constructor
         /// <summary>
-        /// Creates a fresh COM record. This wrapper owns it and frees it on Dispose or
-        /// finalization.
+        /// Creates a fresh COM record. This wrapper owns it and frees it on Dispose.
         /// </summary>
         public NStokEkBilgi()
         {
@@ -66,8 +66,7 @@ namespace NetOpenX.Net.NetOpenX
         }
         #region Dispose Implementation
         /// <summary>
-        /// Standard dispose pattern. Suppressing finalization stops the finalizer from releasing
-        /// the COM object a second time after an explicit Dispose.
+        /// Standard dispose pattern: releases the COM object, then suppresses finalization.
         /// </summary>
         public void Dispose()
         {
@@ -77,8 +76,7 @@ namespace NetOpenX.Net.NetOpenX
         #endregion
         #region Destructor
         /// <summary>
-        /// Runs only if Dispose was never called, so a forgotten wrapper still releases its COM
-        /// object.
+        /// Runs only if Dispose was never called; it releases nothing.
         /// </summary>
         ~NStokEkBilgi()
         {
@@ -86,15 +84,16 @@ namespace NetOpenX.Net.NetOpenX
         }
         #endregion
         /// <summary>
-        /// Releases the wrapped COM object both from Dispose and from the finalizer. It runs
-        /// whenever the field is non-null, and the field is never cleared here.
+        /// Releases the wrapped COM object only on an explicit Dispose, and only once; the
+        /// finalizer releases nothing.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
-            if (_stokEkBilgi == null)
+            if (_disposed || !disposing || _stokEkBilgi == null)
             {
                 return;
             }
+            _disposed = true;
             // Drops this runtime wrapper's reference to the COM object. After this, property
             // access on this instance goes to a released object.
             if (Marshal.IsComObject(_stokEkBilgi)) Marshal.ReleaseComObject(_stokEkBilgi);

@@ -45,6 +45,7 @@ namespace NetOpenX.Net.NetOpenX
         /// reference stays set but points at a released object.
         /// </summary>
         private readonly StokMaliyet _stokMaliyet;
+        private bool _disposed;
         
 		public NStokMaliyet()
 		{
@@ -53,8 +54,8 @@ namespace NetOpenX.Net.NetOpenX
 		}
 		
         /// <summary>
-        /// Wraps an object obtained elsewhere. Dispose and the finalizer still release it, which
-        /// drops a reference the original holder may also rely on.
+        /// Wraps an object obtained elsewhere. Dispose still releases it, which drops a reference
+        /// the original holder may also rely on.
         /// </summary>
         internal NStokMaliyet(StokMaliyet StokMaliyetObj)
         {
@@ -62,8 +63,7 @@ namespace NetOpenX.Net.NetOpenX
         }
 		
         /// <summary>
-        /// The finalizer releases the COM reference if Dispose was never called. It runs on the
-        /// finalizer thread.
+        /// The finalizer runs only if Dispose was never called, and it releases nothing.
         /// </summary>
         ~NStokMaliyet()
         {
@@ -71,13 +71,13 @@ namespace NetOpenX.Net.NetOpenX
         }
 
         /// <summary>
-        /// Releases the COM object whether or not disposing is true. The null check only guards the
-        /// wrapped-instance constructor being passed null. A second call releases again, because
-        /// the field is never cleared.
+        /// Releases the COM object only when disposing is true, and only once. The null check only
+        /// guards the wrapped-instance constructor being passed null.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
-            if (_stokMaliyet == null) return;
+            if (_disposed || !disposing || _stokMaliyet == null) return;
+            _disposed = true;
             if (System.Runtime.InteropServices.Marshal.IsComObject(_stokMaliyet)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_stokMaliyet);
         }
         #endregion
@@ -495,8 +495,7 @@ namespace NetOpenX.Net.NetOpenX
         #endregion
 		#region IDisposable and ObjectRelease
 		/// <summary>
-		/// Suppresses finalization after releasing, so the COM object is not released a second time
-		/// by the finalizer.
+		/// Releases the COM object, then suppresses finalization.
 		/// </summary>
 		public void Dispose()
         {

@@ -44,15 +44,16 @@ namespace NetOpenX.Net.NetOpenX
         /// cleared on Dispose.
         /// </summary>
         private readonly StokPH _stokPH;
+        private bool _disposed;
         
 		public NStokPH()
 		{
-			// Creates and owns a new COM instance, which is released by Dispose or the finalizer.
+			// Creates and owns a new COM instance, which is released by Dispose.
 			_stokPH = new StokPHClass();
 		}
 		
         /// <summary>
-        /// Takes an existing COM object. This wrapper's Dispose or finalizer will still release it.
+        /// Takes an existing COM object. This wrapper's Dispose will still release it.
         /// </summary>
         internal NStokPH(StokPH StokPHObj)
         {
@@ -60,7 +61,7 @@ namespace NetOpenX.Net.NetOpenX
         }
 		
         /// <summary>
-        /// The finalizer is a fallback release when Dispose was skipped.
+        /// The finalizer runs when Dispose was skipped and releases nothing.
         /// </summary>
         ~NStokPH()
         {
@@ -68,12 +69,13 @@ namespace NetOpenX.Net.NetOpenX
         }
 
         /// <summary>
-        /// Releases regardless of disposing. Calling it twice releases twice, since the field stays
-        /// non-null.
+        /// Releases only when disposing is true, and only once; the disposed flag stops a second
+        /// release.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
-            if (_stokPH == null) return;
+            if (_disposed || !disposing || _stokPH == null) return;
+            _disposed = true;
             if (System.Runtime.InteropServices.Marshal.IsComObject(_stokPH)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_stokPH);
         }
         #endregion
@@ -450,7 +452,7 @@ namespace NetOpenX.Net.NetOpenX
         #endregion
 		#region IDisposable and ObjectRelease
 		/// <summary>
-		/// Releases the COM object and suppresses the finalizer so no second release happens there.
+		/// Releases the COM object and suppresses the finalizer.
 		/// </summary>
 		public void Dispose()
         {

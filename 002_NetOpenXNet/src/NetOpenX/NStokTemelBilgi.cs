@@ -15,6 +15,7 @@ namespace NetOpenX.Net.NetOpenX
         /// local cache. The object is released on Dispose.
         /// </summary>
         private readonly NetOpenX50.StokTemelBilgi _stokTemelBilgi;
+        private bool _disposed;
         /// <summary>
         /// The four hooks are empty. They run only when the doBefore and doAfter flags of the
         /// conversion methods are true.
@@ -906,25 +907,25 @@ namespace NetOpenX.Net.NetOpenX
         public void Dispose()
         {
             Dispose(true);
-            // Stops the finalizer from running after an explicit Dispose, so the release above
-            // happens once per disposal rather than again during garbage collection.
+            // Stops the finalizer from running after an explicit Dispose.
             GC.SuppressFinalize(this);
         }
 
         ~NStokTemelBilgi()
         {
-            // Runs only when Dispose was never called. It takes the same release path with
-            // disposing set to false.
+            // Runs only when Dispose was never called. With disposing set to false, nothing is
+            // released.
             Dispose(false);
         }
 
         protected virtual void Dispose(bool disposing)
         {
-            // Both the explicit Dispose call and the finalizer come through here, and both paths
-            // release the wrapped COM object. That includes an object handed to the internal
+            // Only the first explicit Dispose call releases the wrapped COM object; the finalizer
+            // releases nothing. That includes an object handed to the internal
             // constructor, so the caller that supplied it should not keep using it after this
             // wrapper is disposed.
-            if (_stokTemelBilgi == null) return;
+            if (_disposed || !disposing || _stokTemelBilgi == null) return;
+            _disposed = true;
             if (System.Runtime.InteropServices.Marshal.IsComObject(_stokTemelBilgi)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_stokTemelBilgi);
         }
         #endregion

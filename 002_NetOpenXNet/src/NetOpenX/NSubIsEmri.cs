@@ -12,6 +12,7 @@ namespace NetOpenX.Net.NetOpenX
 	public class NSubIsEmri : IDisposable
 	{
 		private readonly NetOpenX50.SubIsEmri _subIsEmri;
+		private bool _disposed;
 		public void DoBeforeToJson()
 		{
 		}
@@ -382,11 +383,12 @@ namespace NetOpenX.Net.NetOpenX
 			Dispose(false);
 		}
 		/// <summary>
-		/// Called by both Dispose and the finalizer; a repeated Dispose releases the reference
-		/// again since nothing records it.
+		/// Releases only on an explicit Dispose, and only once; the finalizer releases nothing.
 		/// </summary>
 		protected virtual void Dispose(bool disposing)
 		{
+			if (_disposed || !disposing) return;
+			_disposed = true;
 			if (_subIsEmri != null)
 			{
 				if (Marshal.IsComObject(_subIsEmri)) Marshal.ReleaseComObject(_subIsEmri);

@@ -10,6 +10,7 @@ namespace NetOpenX.Net.NetOpenX
 	public class NSubIsEmriAna : IDisposable
 	{
 		private readonly NetOpenX50.SubIsEmriAna _subIsEmriAna;
+		private bool _disposed;
 		public void DoBeforeToJson()
 		{
 		}
@@ -121,6 +122,8 @@ namespace NetOpenX.Net.NetOpenX
 		}
 		protected virtual void Dispose(bool disposing)
 		{
+			if (_disposed || !disposing) return;
+			_disposed = true;
 			if (_subIsEmriAna != null)
 			{
 				if (Marshal.IsComObject(_subIsEmriAna)) Marshal.ReleaseComObject(_subIsEmriAna);

@@ -14,6 +14,7 @@ namespace NetOpenX.Net.NetOpenX
     public class NSubIsEmriKaynak : System.IDisposable
     {
         private readonly NetOpenX50.SubIsEmriKaynak _subIsEmriKaynak;
+        private bool _disposed;
 
         public void DoBeforeToJson()
         {
@@ -134,12 +135,13 @@ namespace NetOpenX.Net.NetOpenX
 		}
 
 		/// <summary>
-		/// Releases the COM reference from both Dispose and the finalizer; the disposing flag makes
-		/// no difference here.
+		/// Releases the COM reference only on an explicit Dispose, and only once; the finalizer
+		/// releases nothing.
 		/// </summary>
 		protected virtual void Dispose(bool disposing)
 		{
-			if (_subIsEmriKaynak == null) return;
+			if (_disposed || !disposing || _subIsEmriKaynak == null) return;
+			_disposed = true;
 			if (System.Runtime.InteropServices.Marshal.IsComObject(_subIsEmriKaynak)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_subIsEmriKaynak);
 		}
 		#endregion

@@ -10,6 +10,7 @@ namespace NetOpenX.Net.NetOpenX
 	public class NSubeInfo : IDisposable
 	{
 		private readonly NetOpenX50.SubeInfo _subeInfo;
+		private bool _disposed;
 		public void DoBeforeToJson()
 		{
 		}
@@ -99,11 +100,13 @@ namespace NetOpenX.Net.NetOpenX
 			Dispose(false);
 		}
 		/// <summary>
-		/// Runs from both Dispose and the finalizer; nothing marks the object as released, so a
-		/// second Dispose call releases the same reference again.
+		/// Releases only on an explicit Dispose; the disposed flag stops a second release, and the
+		/// finalizer releases nothing.
 		/// </summary>
 		protected virtual void Dispose(bool disposing)
 		{
+			if (_disposed || !disposing) return;
+			_disposed = true;
 			if (_subeInfo != null)
 			{
 				if (Marshal.IsComObject(_subeInfo)) Marshal.ReleaseComObject(_subeInfo);

@@ -14,6 +14,7 @@ namespace NetOpenX.Net.NetOpenX
     public class NTRHarita : System.IDisposable
     {
         private readonly NetOpenX50.TRHarita _tRHarita;
+        private bool _disposed;
 
         public void DoBeforeToJson()
         {
@@ -113,11 +114,12 @@ namespace NetOpenX.Net.NetOpenX
 		}
 
 		/// <summary>
-		/// Releases the COM reference whether it is called from Dispose or from the finalizer.
+		/// Releases the COM reference only on an explicit Dispose, and only once.
 		/// </summary>
 		protected virtual void Dispose(bool disposing)
 		{
-			if (_tRHarita == null) return;
+			if (_disposed || !disposing || _tRHarita == null) return;
+			_disposed = true;
 			if (System.Runtime.InteropServices.Marshal.IsComObject(_tRHarita)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_tRHarita);
 		}
 		#endregion

@@ -15,6 +15,7 @@ namespace NetOpenX.Net.NetOpenX
     public class NTopluFatura : System.IDisposable
     {
         private readonly NetOpenX50.TopluFatura _topluFatura;
+        private bool _disposed;
 
         public void DoBeforeToJson()
         {
@@ -646,12 +647,13 @@ namespace NetOpenX.Net.NetOpenX
 		}
 
 		/// <summary>
-		/// The null check only guards the release, and no flag records that it ran, so calling
-		/// Dispose twice releases the COM object twice.
+		/// Releases the COM object only on an explicit Dispose; the disposed flag stops a second
+		/// release.
 		/// </summary>
 		protected virtual void Dispose(bool disposing)
 		{
-			if (_topluFatura == null) return;
+			if (_disposed || !disposing || _topluFatura == null) return;
+			_disposed = true;
 			if (System.Runtime.InteropServices.Marshal.IsComObject(_topluFatura)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_topluFatura);
 		}
 		#endregion

@@ -16,6 +16,7 @@ namespace NetOpenX.Net.NetOpenX
         /// for its whole life.
         /// </summary>
         readonly UAK _uAK;
+        bool _disposed;
         /// <summary>
         /// Empty hook methods called around JSON conversion; the doBefore and doAfter flags let
         /// callers skip them.
@@ -257,15 +258,16 @@ namespace NetOpenX.Net.NetOpenX
             Dispose(false);
         }
         /// <summary>
-        /// Releases the COM reference whether called from Dispose or the finalizer. The field is
-        /// not cleared, so a second Dispose calls ReleaseComObject again on the same object.
+        /// Releases the COM reference only on an explicit Dispose; the finalizer releases nothing.
+        /// The disposed flag stops a second ReleaseComObject call on the same object.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
-            if (_uAK == null)
+            if (_disposed || !disposing || _uAK == null)
             {
                 return;
             }
+            _disposed = true;
             if (Marshal.IsComObject(_uAK)) Marshal.ReleaseComObject(_uAK);
         }
     }

@@ -12,6 +12,7 @@ namespace NetOpenX.Net.NetOpenX
     public class NUAKKaynak : IDisposable
     {
         readonly UAKKaynak _uAKKaynak;
+        bool _disposed;
         public void DoBeforeToJson() { }
         public void DoAfterToJson(JUAKKaynak jsonObject) { }
         public void DoBeforeFromJson(JUAKKaynak jsonObject) { }
@@ -68,15 +69,16 @@ namespace NetOpenX.Net.NetOpenX
             Dispose(false);
         }
         /// <summary>
-        /// Runs from Dispose or the finalizer; the field is never cleared, so each call releases
-        /// the COM reference again.
+        /// Releases the COM reference only on an explicit Dispose, and only once; the finalizer
+        /// releases nothing.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
-            if (_uAKKaynak == null)
+            if (_disposed || !disposing || _uAKKaynak == null)
             {
                 return;
             }
+            _disposed = true;
             if (Marshal.IsComObject(_uAKKaynak)) Marshal.ReleaseComObject(_uAKKaynak);
         }
     }

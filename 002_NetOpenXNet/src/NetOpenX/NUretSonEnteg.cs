@@ -11,6 +11,7 @@ namespace NetOpenX.Net.NetOpenX;
 public class NUretSonEnteg : IDisposable
 {
     private readonly NetOpenX50.UretSonEnteg _uretSonEnteg;
+    private bool _disposed;
 
     /// <summary>
     /// These hooks are empty and are called only when the matching doBefore or doAfter flag is
@@ -141,14 +142,15 @@ public class NUretSonEnteg : IDisposable
     }
     ~NUretSonEnteg() => Dispose(false);
     /// <summary>
-    /// The COM object is released on both paths, including from the finalizer; disposing flag is
-    /// not consulted.
+    /// The COM object is released only on an explicit Dispose, and only once; the finalizer
+    /// releases nothing.
     /// </summary>
     protected virtual void Dispose(bool disposing)
     {
         // Guards a wrapper built from a null COM object, so release is never called on null.
-        if (_uretSonEnteg == default)
+        if (_disposed || !disposing || _uretSonEnteg == default)
             return;
+        _disposed = true;
         if (System.Runtime.InteropServices.Marshal.IsComObject(_uretSonEnteg)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_uretSonEnteg);
     }
 }

@@ -5,6 +5,7 @@ namespace NetOpenX.Net.NetOpenX
     public class NUretim : System.IDisposable
     {
         private readonly NetOpenX50.Uretim _uretim;
+        private bool _disposed;
 
         /// <summary>
         /// The hook methods are empty extension points that the conversion methods call around the
@@ -844,14 +845,12 @@ namespace NetOpenX.Net.NetOpenX
         public void Dispose()
         {
             this.Dispose(true);
-            // SuppressFinalize keeps the finalizer from calling ReleaseComObject a second time
-            // after an explicit Dispose.
+            // SuppressFinalize keeps the finalizer from running after an explicit Dispose.
             System.GC.SuppressFinalize(this);
         }
 
         /// <summary>
-        /// The finalizer releases the COM object when a caller never calls Dispose. It runs on the
-        /// finalizer thread, so the release happens at an unpredictable time.
+        /// The finalizer runs when a caller never calls Dispose, and it releases nothing.
         /// </summary>
         ~NUretim() { this.Dispose(false); }
 
@@ -859,11 +858,11 @@ namespace NetOpenX.Net.NetOpenX
         {
             // The null check only guards against a missing object. Both constructors assign
             // _uretim and it is never cleared.
-            if (_uretim == null) return;
-            // Dispose(bool) ignores disposing and never nulls _uretim, so calling Dispose twice,
-            // or Dispose and then the finalizer path, releases the same runtime callable wrapper
-            // again. Dispose suppresses finalization, so one explicit call is the expected
-            // pattern. The wrapper for the internal constructor's object is shared with whoever
+            if (_disposed || !disposing || _uretim == null) return;
+            _disposed = true;
+            // Only the first explicit Dispose releases the runtime callable wrapper; a second
+            // call or the finalizer path releases nothing. The disposed flag records the release.
+            // The wrapper for the internal constructor's object is shared with whoever
             // passed it in.
             if (System.Runtime.InteropServices.Marshal.IsComObject(_uretim)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_uretim);
         }

@@ -12,6 +12,7 @@ namespace NetOpenX.Net.NetOpenX;
 public class NVTGuvenlik : IDisposable
 {
     private readonly NetOpenX50.VTGuvenlik _vTGuvenlik;
+    private bool _disposed;
 
     public void DoBeforeToJson() { }
     public void DoAfterToJson(JVTGuvenlik jsonObject) { }
@@ -131,13 +132,13 @@ public class NVTGuvenlik : IDisposable
     }
     ~NVTGuvenlik() => Dispose(false);
     /// <summary>
-    /// Release runs whether called from Dispose or the finalizer; a second Dispose call would
-    /// release the same object again.
+    /// Release runs only on an explicit Dispose, and only once; the finalizer releases nothing.
     /// </summary>
     protected virtual void Dispose(bool disposing)
     {
-        if (_vTGuvenlik == default)
+        if (_disposed || !disposing || _vTGuvenlik == default)
             return;
+        _disposed = true;
         if (System.Runtime.InteropServices.Marshal.IsComObject(_vTGuvenlik)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_vTGuvenlik);
     }
 }

@@ -13,6 +13,7 @@ namespace NetOpenX.Net.NetOpenX;
 public class NWFTObject : IDisposable
 {
     private readonly NetOpenX50.WFTObject _wFTObject;
+    private bool _disposed;
 
     public void DoBeforeToJson() { }
     public void DoAfterToJson(JWFTObject jsonObject) { }
@@ -306,13 +307,14 @@ public class NWFTObject : IDisposable
     }
     ~NWFTObject() => Dispose(false);
     /// <summary>
-    /// Releases the COM reference from both Dispose and the finalizer; wrappers returned by Kernel
-    /// and Sirket are released separately.
+    /// Releases the COM reference only on an explicit Dispose, and only once; wrappers returned by
+    /// Kernel and Sirket are released separately.
     /// </summary>
     protected virtual void Dispose(bool disposing)
     {
-        if (_wFTObject == default)
+        if (_disposed || !disposing || _wFTObject == default)
             return;
+        _disposed = true;
         if (System.Runtime.InteropServices.Marshal.IsComObject(_wFTObject)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_wFTObject);
     }
 }

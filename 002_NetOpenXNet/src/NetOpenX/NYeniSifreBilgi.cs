@@ -18,6 +18,7 @@ public class NYeniSifreBilgi: IDisposable
 	public void DoBeforeFromJson(JNYeniSifreBilgiJson jsonObject) { }
 	public void DoAfterFromJson(JNYeniSifreBilgiJson jsonObject) { }
 	private readonly NetOpenX50.YeniSifreBilgi _yeniSifreBilgi;
+	private bool _disposed;
 	public NYeniSifreBilgi()
 	{
 		// The public constructor creates its own COM instance, which this wrapper then releases
@@ -146,8 +147,9 @@ public class NYeniSifreBilgi: IDisposable
 
 	protected virtual void Dispose(bool disposing)
 	{
-		// The disposing flag is ignored, so the finalizer releases the COM object just as Dispose
-		// does.
+		if (_disposed || !disposing) return;
+		_disposed = true;
+		// Only an explicit Dispose releases the COM object, and only once; the finalizer does not.
 		if (_yeniSifreBilgi != null && Marshal.IsComObject(_yeniSifreBilgi)) Marshal.ReleaseComObject(_yeniSifreBilgi);
 	}
 }

@@ -15,6 +15,7 @@ namespace NetOpenX.Net.NetOpenX
 	public class NDagitimZiyaretBilgi : IDisposable
 	{
 		readonly DagitimZiyaretBilgi _dagitimZiyaretBilgi;
+		bool _disposed;
 		public void DoBeforeToJson() {}
 		public void DoAfterToJson(JDagitimZiyaretBilgi jsonObject) {}
 		public void DoBeforeFromJson(JDagitimZiyaretBilgi jsonObject) {}
@@ -158,16 +159,15 @@ namespace NetOpenX.Net.NetOpenX
 		}
 
 		/// <summary>
-		/// The disposing flag is ignored: explicit disposal and finalization both release the
-		/// wrapped COM object the same way.
+		/// Only explicit disposal releases the wrapped COM object; finalization releases nothing.
 		/// </summary>
 		protected virtual void Dispose(bool disposing)
 		{
-			if (_dagitimZiyaretBilgi == null)
+			if (_disposed || !disposing || _dagitimZiyaretBilgi == null)
 				return;
-			// Dispose never nulls the readonly field, so a second Dispose call, or the finalizer
-			// after a missed Dispose, calls ReleaseComObject again on the same object; release
-			// after disposal is guarded only by the null check.
+			_disposed = true;
+			// The disposed flag keeps a second Dispose call from calling ReleaseComObject again
+			// on the same object.
 			if (Marshal.IsComObject(_dagitimZiyaretBilgi)) Marshal.ReleaseComObject(_dagitimZiyaretBilgi);
 		}
 		#endregion
@@ -179,6 +179,7 @@ namespace NetOpenX.Net.NetOpenX
 	public class NData : IDisposable
 	{
 		readonly Data _data;
+		bool _disposed;
 		public void DoBeforeToJson() {}
 		public void DoAfterToJson(JData jsonObject) {}
 		public void DoBeforeFromJson(JData jsonObject) {}
@@ -319,8 +320,9 @@ namespace NetOpenX.Net.NetOpenX
 
 		protected virtual void Dispose(bool disposing)
 		{
-			if (_data == null)
+			if (_disposed || !disposing || _data == null)
 				return;
+			_disposed = true;
 			if (Marshal.IsComObject(_data)) Marshal.ReleaseComObject(_data);
 		}
 		#endregion
@@ -332,6 +334,7 @@ namespace NetOpenX.Net.NetOpenX
 	public class NData2 : IDisposable
 	{
 		readonly Data2 _data2;
+		bool _disposed;
 		public void DoBeforeToJson() {}
 		public void DoAfterToJson(JData2 jsonObject) {}
 		public void DoBeforeFromJson(JData2 jsonObject) {}
@@ -479,8 +482,9 @@ namespace NetOpenX.Net.NetOpenX
 
 		protected virtual void Dispose(bool disposing)
 		{
-			if (_data2 == null)
+			if (_disposed || !disposing || _data2 == null)
 				return;
+			_disposed = true;
 			if (Marshal.IsComObject(_data2)) Marshal.ReleaseComObject(_data2);
 		}
 		#endregion

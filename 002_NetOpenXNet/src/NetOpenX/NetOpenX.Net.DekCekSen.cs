@@ -448,14 +448,12 @@ namespace NetOpenX.Net.NetOpenX
 		protected virtual void Dispose(bool disposing)
 		{
 			// The null check and the disposed flag ensure the wrapped COM object is released
-			// at most once.
-			if (_dekCekSen == null || _disposed)
+			// at most once, and only on an explicit Dispose.
+			if (_dekCekSen == null || _disposed || !disposing)
 				return;
 			_disposed = true;
 						
-			// This runs for both explicit disposal and finalization, so the disposing flag does
-			// not change what is released. After this, any member call on the wrapped object
-			// fails.
+			// After this, any member call on the wrapped object fails.
 			if (System.Runtime.InteropServices.Marshal.IsComObject(_dekCekSen)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_dekCekSen);
 		}
 		

@@ -12,6 +12,7 @@ namespace NetOpenX.Net.NetOpenX
     public class NAmbarFisMuh : System.IDisposable
     {
         private readonly N.AmbarFisMuh _ambarFisMuh;
+        private bool _disposed;
         
         /// <summary>
         /// The hook methods are empty extension points. ToJsonObject and FromJsonObject call them
@@ -28,7 +29,7 @@ namespace NetOpenX.Net.NetOpenX
         public NAmbarFisMuh()
         {
             // Creates a fresh COM instance. This wrapper takes care of releasing it through
-            // Dispose or the finalizer.
+            // Dispose.
             _ambarFisMuh = new N.AmbarFisMuhClass();
         }
 
@@ -386,13 +387,13 @@ namespace NetOpenX.Net.NetOpenX
         }
 
         /// <summary>
-        /// The disposing flag is ignored, so the explicit path and the finalizer path do the same
-        /// thing: release the runtime callable wrapper. The field is readonly and is never set to
-        /// null, so calling Dispose a second time calls ReleaseComObject again on an object that
-        /// has already been released.
+        /// Only the explicit path releases the runtime callable wrapper; the finalizer path
+        /// releases nothing. The disposed flag keeps a second Dispose call from calling
+        /// ReleaseComObject again on an object that has already been released.
         /// </summary>
         protected virtual void Dispose(bool disposing) {
-            if (_ambarFisMuh == null) return;
+            if (_disposed || !disposing || _ambarFisMuh == null) return;
+            _disposed = true;
             if (Marshal.IsComObject(_ambarFisMuh)) Marshal.ReleaseComObject(_ambarFisMuh);
         }
 
@@ -406,6 +407,7 @@ namespace NetOpenX.Net.NetOpenX
     public class NBaglanti : System.IDisposable
     {
         private readonly N.Baglanti _baglanti;
+        private bool _disposed;
         
         public void DoBeforeToJson() {}
         
@@ -632,7 +634,8 @@ namespace NetOpenX.Net.NetOpenX
         }
 
         protected virtual void Dispose(bool disposing) {
-            if (_baglanti == null) return;
+            if (_disposed || !disposing || _baglanti == null) return;
+            _disposed = true;
             if (Marshal.IsComObject(_baglanti)) Marshal.ReleaseComObject(_baglanti);
         }
 
@@ -645,6 +648,7 @@ namespace NetOpenX.Net.NetOpenX
     public class NBaglantiAna : System.IDisposable
     {
         private readonly N.BaglantiAna _baglantiAna;
+        private bool _disposed;
         
         public void DoBeforeToJson() {}
         
@@ -880,7 +884,8 @@ namespace NetOpenX.Net.NetOpenX
         }
 
         protected virtual void Dispose(bool disposing) {
-            if (_baglantiAna == null) return;
+            if (_disposed || !disposing || _baglantiAna == null) return;
+            _disposed = true;
             if (Marshal.IsComObject(_baglantiAna)) Marshal.ReleaseComObject(_baglantiAna);
         }
 

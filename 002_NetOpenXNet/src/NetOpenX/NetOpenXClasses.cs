@@ -17,6 +17,7 @@ namespace NetOpenX.Net.NetOpenX
         }
 
         readonly NetOpenX50.AccountIntegration _accountIntegration;
+        bool _disposed;
         public int Handle => _accountIntegration.Handle;
         public string Name { get => _accountIntegration.Name; set => _accountIntegration.Name= value; }
         /// <summary>
@@ -136,10 +137,11 @@ namespace NetOpenX.Net.NetOpenX
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
-            if (this._accountIntegration == null)
+            if (this._disposed || !disposing || this._accountIntegration == null)
             {
                 return;
             }
+            this._disposed = true;
 
             if (System.Runtime.InteropServices.Marshal.IsComObject(this._accountIntegration)) System.Runtime.InteropServices.Marshal.ReleaseComObject(this._accountIntegration); ;
         }
@@ -163,6 +165,7 @@ namespace NetOpenX.Net.NetOpenX
         }
 
         readonly NetOpenX50.AccountRecord _accountRecord;
+        bool _disposed;
         public int BranchCode { get => _accountRecord.BranchCode; set => _accountRecord.BranchCode = value; }
         public string OperationCode { get => _accountRecord.OperationCode; set => _accountRecord.OperationCode = value; }
         public string CashCode { get => _accountRecord.CashCode; set => _accountRecord.CashCode = value; }
@@ -308,14 +311,15 @@ namespace NetOpenX.Net.NetOpenX
 
         /// <summary>
         /// Unlike the other wrappers this reads the field without this., but the rule is the same:
-        /// release on Dispose and on finalize, with nothing to stop a second release.
+        /// release only on an explicit Dispose, and only once; finalize releases nothing.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
-            if (_accountRecord == null)
+            if (_disposed || !disposing || _accountRecord == null)
             {
                 return;
             }
+            _disposed = true;
 
             if (System.Runtime.InteropServices.Marshal.IsComObject(this._accountRecord)) System.Runtime.InteropServices.Marshal.ReleaseComObject(this._accountRecord); ;
         }

@@ -18,6 +18,7 @@ namespace NetOpenX.Net.NetOpenX
   public class NDepTransMuh : IDisposable
   {
   private readonly DepTransMuh _depTransMuh;
+  private bool _disposed;
 
   public void DoBeforeToJson() { }
   public void DoAfterToJson(JDepTransMuh jsonObject) { }
@@ -267,11 +268,11 @@ namespace NetOpenX.Net.NetOpenX
 
   protected virtual void Dispose(bool disposing)
   {
-    if (_depTransMuh == null)
+    if (_disposed || !disposing || _depTransMuh == null)
       return;
+    _disposed = true;
 
-    // The disposing flag is ignored, so this also runs on the finalizer thread. A second call
-    // releases the object again.
+    // Releases only on an explicit Dispose, and only once; the finalizer releases nothing.
     if (System.Runtime.InteropServices.Marshal.IsComObject(_depTransMuh)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_depTransMuh);
   }
 

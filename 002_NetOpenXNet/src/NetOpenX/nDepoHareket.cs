@@ -14,6 +14,7 @@ namespace NetOpenX.Net.NetOpenX
   public class NDepoHareket : IDisposable
   {
   private readonly DepoHareket _depoHareket;
+  private bool _disposed;
 
   public void DoBeforeToJson() { }
   public void DoAfterToJson(JDepoHareket jsonObject) { }
@@ -159,12 +160,12 @@ namespace NetOpenX.Net.NetOpenX
 
   protected virtual void Dispose(bool disposing)
   {
-    if (_depoHareket == null)
+    if (_disposed || !disposing || _depoHareket == null)
       return;
+    _disposed = true;
 
-    // Releases the COM object even when called from the finalizer, because the disposing flag is
-    // not checked. Any other wrapper holding the same object, such as the one passed to the
-    // internal constructor, loses it too.
+    // Releases the COM object only on an explicit Dispose, and only once. Any other wrapper
+    // holding the same object, such as the one passed to the internal constructor, loses it too.
     if (System.Runtime.InteropServices.Marshal.IsComObject(_depoHareket)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_depoHareket);
   }
 

@@ -18,6 +18,7 @@ namespace NetOpenX.Net.NetOpenX
   public class NDinamikDepo : IDisposable
   {
   private readonly DinamikDepo _dinamikDepo;
+  private bool _disposed;
 
   public void DoBeforeToJson() { }
   public void DoAfterToJson(JDinamikDepo jsonObject) { }
@@ -139,12 +140,13 @@ namespace NetOpenX.Net.NetOpenX
   }
 
   /// <summary>
-  /// Runs from the finalizer as well, since the disposing flag is never checked.
+  /// Releases only on an explicit Dispose, and only once; the finalizer releases nothing.
   /// </summary>
   protected virtual void Dispose(bool disposing)
   {
-    if (_dinamikDepo == null)
+    if (_disposed || !disposing || _dinamikDepo == null)
       return;
+    _disposed = true;
 
     if (System.Runtime.InteropServices.Marshal.IsComObject(_dinamikDepo)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_dinamikDepo);
   }

@@ -18,6 +18,7 @@ namespace NetOpenX.Net.NetOpenX
   public class NDoviz : IDisposable
   {
   private readonly Doviz _doviz;
+  private bool _disposed;
 
   public void DoBeforeToJson() { }
   public void DoAfterToJson(JDoviz jsonObject) { }
@@ -238,11 +239,11 @@ namespace NetOpenX.Net.NetOpenX
 
   protected virtual void Dispose(bool disposing)
   {
-    if (_doviz == null)
+    if (_disposed || !disposing || _doviz == null)
       return;
+    _disposed = true;
 
-    // Called from the finalizer too, because disposing is not checked. Repeated calls release the
-    // object again.
+    // Releases only on an explicit Dispose, and only once; the finalizer releases nothing.
     if (System.Runtime.InteropServices.Marshal.IsComObject(_doviz)) System.Runtime.InteropServices.Marshal.ReleaseComObject(_doviz);
   }
 

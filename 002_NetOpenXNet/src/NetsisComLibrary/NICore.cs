@@ -19,6 +19,7 @@ public class NICore: IDisposable
 	public void DoBeforeFromJson(JNICoreJson jsonObject) { }
 	public void DoAfterFromJson(JNICoreJson jsonObject) { }
 	private readonly NetsisCOMLibrary50.ICore _iCore;
+	private bool _disposed;
 	public NICore()
 	{
 		// With the parameterless constructor the wrapped object stays null, so every NetLib call
@@ -123,6 +124,8 @@ public class NICore: IDisposable
 
 	protected virtual void Dispose(bool disposing)
 	{
+		if (_disposed || !disposing) return;
+		_disposed = true;
 		// Releases only this object's reference; service wrappers that were handed out keep their
 		// own references and must be disposed separately.
 		if (_iCore != null && Marshal.IsComObject(_iCore)) Marshal.ReleaseComObject(_iCore);

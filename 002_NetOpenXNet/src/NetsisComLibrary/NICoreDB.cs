@@ -19,6 +19,7 @@ public class NICoreDB: IDisposable
 	public void DoBeforeFromJson(JNICoreDBJson jsonObject) { }
 	public void DoAfterFromJson(JNICoreDBJson jsonObject) { }
 	private readonly NetsisCOMLibrary50.ICoreDB _iCoreDB;
+	private bool _disposed;
 	public NICoreDB()
 	{
 		// Without a COM object, every helper call throws NullReferenceException.
@@ -111,8 +112,9 @@ public class NICoreDB: IDisposable
 
 	protected virtual void Dispose(bool disposing)
 	{
-		// Releases the COM object even when called from the finalizer, because the disposing flag
-		// is not checked.
+		if (_disposed || !disposing) return;
+		_disposed = true;
+		// Releases only on an explicit Dispose, and only once; the finalizer releases nothing.
 		if (_iCoreDB != null && Marshal.IsComObject(_iCoreDB)) Marshal.ReleaseComObject(_iCoreDB);
 	}
 }

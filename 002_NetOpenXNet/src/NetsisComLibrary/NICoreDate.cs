@@ -18,6 +18,7 @@ public class NICoreDate: IDisposable
 	public void DoBeforeFromJson(JNICoreDateJson jsonObject) { }
 	public void DoAfterFromJson(JNICoreDateJson jsonObject) { }
 	private readonly NetsisCOMLibrary50.ICoreDate _iCoreDate;
+	private bool _disposed;
 	public NICoreDate()
 	{
 		// A wrapper built this way has no COM object, so every date call throws
@@ -116,6 +117,8 @@ public class NICoreDate: IDisposable
 
 	protected virtual void Dispose(bool disposing)
 	{
+		if (_disposed || !disposing) return;
+		_disposed = true;
 		// The null check lets a wrapper from the parameterless constructor be disposed or
 		// finalized without error.
 		if (_iCoreDate != null && Marshal.IsComObject(_iCoreDate)) Marshal.ReleaseComObject(_iCoreDate);

@@ -18,6 +18,7 @@ public class NICoreEMail: IDisposable
 	public void DoBeforeFromJson(JNICoreEMailJson jsonObject) { }
 	public void DoAfterFromJson(JNICoreEMailJson jsonObject) { }
 	private readonly NetsisCOMLibrary50.ICoreEMail _iCoreEMail;
+	private bool _disposed;
 	public NICoreEMail()
 	{
 		// With no COM object, every mail call throws NullReferenceException.
@@ -85,6 +86,8 @@ public class NICoreEMail: IDisposable
 
 	protected virtual void Dispose(bool disposing)
 	{
+		if (_disposed || !disposing) return;
+		_disposed = true;
 		// Disposing does not close a bulk-mail session that is still open.
 		if (_iCoreEMail != null && Marshal.IsComObject(_iCoreEMail)) Marshal.ReleaseComObject(_iCoreEMail);
 	}

@@ -19,6 +19,7 @@ public class NICoreLocalizationConvert: IDisposable
 	public void DoBeforeFromJson(JNICoreLocalizationConvertJson jsonObject) { }
 	public void DoAfterFromJson(JNICoreLocalizationConvertJson jsonObject) { }
 	private readonly NetsisCOMLibrary50.ICoreLocalizationConvert _iCoreLocalizationConvert;
+	private bool _disposed;
 	public NICoreLocalizationConvert()
 	{
 		// A wrapper made with this constructor has no COM object, so every conversion throws
@@ -119,7 +120,9 @@ public class NICoreLocalizationConvert: IDisposable
 
 	protected virtual void Dispose(bool disposing)
 	{
-		// Release runs on both the Dispose and the finalizer path.
+		if (_disposed || !disposing) return;
+		_disposed = true;
+		// Release runs only on an explicit Dispose, and only once.
 		if (_iCoreLocalizationConvert != null && Marshal.IsComObject(_iCoreLocalizationConvert)) Marshal.ReleaseComObject(_iCoreLocalizationConvert);
 	}
 }

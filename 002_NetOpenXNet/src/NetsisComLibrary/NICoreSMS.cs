@@ -14,6 +14,7 @@ namespace NetOpenX.Net.NetsisComLibrary
     {
 
         private readonly NetsisCOMLibrary50.ICoreSMS _iCoreSMS;
+        private bool _disposed;
 
         public void DoBeforeToJson() {}
         public void DoAfterToJson(JICoreSMS jsonObject) {}
@@ -96,7 +97,7 @@ namespace NetOpenX.Net.NetsisComLibrary
 		}
 
 		/// <summary>
-		/// Releases allocated resources.
+		/// Does not release the COM object.
 		/// </summary>
 		~NICoreSMS()
 		{
@@ -110,11 +111,11 @@ namespace NetOpenX.Net.NetsisComLibrary
 		protected virtual void Dispose(bool disposing)
 		{
 			// Release unmanaged resources
-			if (_iCoreSMS == null)
+			if (_disposed || !disposing || _iCoreSMS == null)
 				return;
+			_disposed = true;
 
-			// Called from both Dispose and the finalizer; the field is not cleared, so a repeated
-			// Dispose releases again.
+			// Releases only on an explicit Dispose, and only once; the finalizer releases nothing.
 			if (Marshal.IsComObject(_iCoreSMS)) Marshal.ReleaseComObject(_iCoreSMS);
 		}
 	}

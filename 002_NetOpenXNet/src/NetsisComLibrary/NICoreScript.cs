@@ -19,6 +19,7 @@ public class NICoreScript: IDisposable
 	public void DoBeforeFromJson(JNICoreScriptJson jsonObject) { }
 	public void DoAfterFromJson(JNICoreScriptJson jsonObject) { }
 	private readonly NetsisCOMLibrary50.ICoreScript _iCoreScript;
+	private bool _disposed;
 	public NICoreScript()
 	{
 		// Without a COM object, the properties, the script calls and ToJsonObject all throw
@@ -137,6 +138,8 @@ public class NICoreScript: IDisposable
 
 	protected virtual void Dispose(bool disposing)
 	{
+		if (_disposed || !disposing) return;
+		_disposed = true;
 		// Releasing the host invalidates any objects that Eval or CodeObject returned from it.
 		if (_iCoreScript != null && Marshal.IsComObject(_iCoreScript)) Marshal.ReleaseComObject(_iCoreScript);
 	}

@@ -14,6 +14,7 @@ namespace NetOpenX.Net.NetsisComLibrary
     {
 
         private readonly NetsisCOMLibrary50.ICoreSession _iCoreSession;
+        private bool _disposed;
 
         public void DoBeforeToJson() {}
         public void DoAfterToJson(JICoreSession jsonObject) {}
@@ -379,7 +380,7 @@ namespace NetOpenX.Net.NetsisComLibrary
 		}
 
 		/// <summary>
-		/// Releases allocated resources.
+		/// Does not release the COM object.
 		/// </summary>
 		~NICoreSession()
 		{
@@ -393,11 +394,11 @@ namespace NetOpenX.Net.NetsisComLibrary
 		protected virtual void Dispose(bool disposing)
 		{
 			// Release unmanaged resources
-			if (_iCoreSession == null)
+			if (_disposed || !disposing || _iCoreSession == null)
 				return;
+			_disposed = true;
 
-			// Runs from both Dispose and the finalizer, and the field is never cleared, so a later
-			// Dispose after an explicit one releases the COM object a second time.
+			// Releases only on an explicit Dispose, and only once; the finalizer releases nothing.
 			if (Marshal.IsComObject(_iCoreSession)) Marshal.ReleaseComObject(_iCoreSession);
 		}
 	}

@@ -15,6 +15,7 @@ namespace NetOpenX.Net.NetsisComLibrary
     {
 
         private readonly NetsisCOMLibrary50.ICoreWin32 _iCoreWin32;
+        private bool _disposed;
 
         public void DoBeforeToJson() {}
         public void DoAfterToJson(JICoreWin32 jsonObject) {}
@@ -181,7 +182,7 @@ namespace NetOpenX.Net.NetsisComLibrary
 		}
 
 		/// <summary>
-		/// Releases allocated resources.
+		/// Does not release the COM object.
 		/// </summary>
 		~NICoreWin32()
 		{
@@ -195,11 +196,11 @@ namespace NetOpenX.Net.NetsisComLibrary
 		protected virtual void Dispose(bool disposing)
 		{
 			// Release unmanaged resources
-			if (_iCoreWin32 == null)
+			if (_disposed || !disposing || _iCoreWin32 == null)
 				return;
+			_disposed = true;
 
-			// Called from both Dispose and the finalizer; the field is not cleared, so a repeated
-			// Dispose releases again.
+			// Releases only on an explicit Dispose, and only once; the finalizer releases nothing.
 			if (Marshal.IsComObject(_iCoreWin32)) Marshal.ReleaseComObject(_iCoreWin32);
 		}
 	}

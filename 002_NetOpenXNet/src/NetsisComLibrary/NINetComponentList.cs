@@ -14,6 +14,7 @@ namespace NetOpenX.Net.NetsisComLibrary
     {
 
         private readonly NetsisCOMLibrary50.INetComponentList _iNetComponentList;
+        private bool _disposed;
 
         public void DoBeforeToJson() {}
         public void DoAfterToJson(JINetComponentList jsonObject) {}
@@ -86,7 +87,7 @@ namespace NetOpenX.Net.NetsisComLibrary
 		}
 
 		/// <summary>
-		/// Releases allocated resources.
+		/// Does not release the COM object.
 		/// </summary>
 		~NINetComponentList()
 		{
@@ -100,11 +101,11 @@ namespace NetOpenX.Net.NetsisComLibrary
 		protected virtual void Dispose(bool disposing)
 		{
 			// Release unmanaged resources
-			if (_iNetComponentList == null)
+			if (_disposed || !disposing || _iNetComponentList == null)
 				return;
+			_disposed = true;
 
-			// Called from both Dispose and the finalizer; the field is not cleared, so a repeated
-			// Dispose releases again.
+			// Releases only on an explicit Dispose, and only once; the finalizer releases nothing.
 			if (Marshal.IsComObject(_iNetComponentList)) Marshal.ReleaseComObject(_iNetComponentList);
 		}
 	}

@@ -14,6 +14,7 @@ namespace NetOpenX.Net.NetsisComLibrary
     {
 
         private readonly NetsisCOMLibrary50.INetInterOp _iNetInterOp;
+        private bool _disposed;
 
         public void DoBeforeToJson() {}
         public void DoAfterToJson(JINetInterOp jsonObject) {}
@@ -74,7 +75,7 @@ namespace NetOpenX.Net.NetsisComLibrary
 		}
 
 		/// <summary>
-		/// Releases allocated resources.
+		/// Does not release the COM object.
 		/// </summary>
 		~NINetInterOp()
 		{
@@ -88,11 +89,11 @@ namespace NetOpenX.Net.NetsisComLibrary
 		protected virtual void Dispose(bool disposing)
 		{
 			// Release unmanaged resources
-			if (_iNetInterOp == null)
+			if (_disposed || !disposing || _iNetInterOp == null)
 				return;
+			_disposed = true;
 
-			// Called from both Dispose and the finalizer; the field is not cleared, so a repeated
-			// Dispose releases again.
+			// Releases only on an explicit Dispose, and only once; the finalizer releases nothing.
 			if (Marshal.IsComObject(_iNetInterOp)) Marshal.ReleaseComObject(_iNetInterOp);
 		}
 	}

@@ -14,6 +14,7 @@ namespace NetOpenX.Net.NetsisComLibrary
     {
 
         private readonly NetsisCOMLibrary50.INetRegistry _iNetRegistry;
+        private bool _disposed;
 
         public void DoBeforeToJson() {}
         public void DoAfterToJson(JINetRegistry jsonObject) {}
@@ -136,7 +137,7 @@ namespace NetOpenX.Net.NetsisComLibrary
 		}
 
 		/// <summary>
-		/// Releases allocated resources.
+		/// Does not release the COM object.
 		/// </summary>
 		~NINetRegistry()
 		{
@@ -150,11 +151,12 @@ namespace NetOpenX.Net.NetsisComLibrary
 		protected virtual void Dispose(bool disposing)
 		{
 			// Release unmanaged resources
-			if (_iNetRegistry == null)
+			if (_disposed || !disposing || _iNetRegistry == null)
 				return;
+			_disposed = true;
 
-			// Called from both Dispose and the finalizer; the field is not cleared, so a repeated
-			// Dispose releases again. Disposing does not call CloseKey first.
+			// Releases only on an explicit Dispose, and only once; the finalizer releases nothing.
+			// Disposing does not call CloseKey first.
 			if (Marshal.IsComObject(_iNetRegistry)) Marshal.ReleaseComObject(_iNetRegistry);
 		}
 	}

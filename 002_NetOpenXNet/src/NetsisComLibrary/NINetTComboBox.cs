@@ -17,6 +17,7 @@ namespace NetOpenX.Net.NetsisComLibrary
 		/// own beyond this reference and reads always reflect the live screen element.
 		/// </summary>
 		private readonly NetsisCOMLibrary50.INetTComboBox _iNetTComboBox;
+		private bool _disposed;
 		/// <summary>
 		/// The four Do* hooks are empty and non-virtual, so a subclass can only hide them with new;
 		/// ToJsonObject and FromJsonObject will still call these empty versions.
@@ -500,8 +501,7 @@ bool doBefore = true, bool doAfter = true) {
 			if (doAfter) { DoAfterFromJson(jsonObject); }
  }
 		/// <summary>
-		/// Calling Dispose more than once releases the COM reference again, because the field is
-		/// readonly and is never cleared after release.
+		/// Releases the COM reference once; later calls do nothing.
 		/// </summary>
 		public void Dispose() {
 			Dispose(true);
@@ -511,11 +511,11 @@ bool doBefore = true, bool doAfter = true) {
 			Dispose(false);
 		}
 		/// <summary>
-		/// The disposing flag is not checked, so the same release runs from the finalizer thread
-		/// when Dispose was never called.
+		/// Releases only on an explicit Dispose, and only once; the finalizer releases nothing.
 		/// </summary>
 		protected virtual void Dispose(bool disposing) {
-			if (_iNetTComboBox == null) return;
+			if (_disposed || !disposing || _iNetTComboBox == null) return;
+			_disposed = true;
 			if (OORuntime.IsComObject(_iNetTComboBox)) OORuntime.ReleaseComObject(_iNetTComboBox);
 		}
 	}

@@ -17,6 +17,7 @@ namespace NetOpenX.Net.NetsisComLibrary
 		/// of the live component.
 		/// </summary>
 		private readonly NetsisCOMLibrary50.INetTComponent _iNetTComponent;
+		private bool _disposed;
 		public void DoBeforeToJson() { }
 		public void DoAfterToJson(JINetTComponent jsonObject) { }
 		public void DoBeforeFromJson(JINetTComponent jsonObject) { }
@@ -185,11 +186,11 @@ bool doBefore = true, bool doAfter = true) {
 			Dispose(false);
 		}
 		/// <summary>
-		/// The disposing flag is not checked, so the same release also runs from the finalizer
-		/// thread when Dispose was never called.
+		/// Releases only on an explicit Dispose, and only once; the finalizer releases nothing.
 		/// </summary>
 		protected virtual void Dispose(bool disposing) {
-			if (_iNetTComponent == null) return;
+			if (_disposed || !disposing || _iNetTComponent == null) return;
+			_disposed = true;
 			if (OORuntime.IsComObject(_iNetTComponent)) OORuntime.ReleaseComObject(_iNetTComponent);
 		}
 	}

@@ -17,6 +17,7 @@ namespace NetOpenX.Net.NetsisComLibrary
 		/// by the wrapper.
 		/// </summary>
 		private readonly NetsisCOMLibrary50.INetTControl _iNetTControl;
+		private bool _disposed;
 		public void DoBeforeToJson() { }
 		public void DoAfterToJson(JINetTControl jsonObject) { }
 		public void DoBeforeFromJson(JINetTControl jsonObject) { }
@@ -339,11 +340,11 @@ bool doBefore = true, bool doAfter = true) {
 			Dispose(false);
 		}
 		/// <summary>
-		/// There is no disposed flag, so a second Dispose repeats the release; the finalizer runs
-		/// the same release whenever Dispose was skipped.
+		/// The disposed flag stops a second release; the finalizer releases nothing.
 		/// </summary>
 		protected virtual void Dispose(bool disposing) {
-			if (_iNetTControl == null) return;
+			if (_disposed || !disposing || _iNetTControl == null) return;
+			_disposed = true;
 			if (OORuntime.IsComObject(_iNetTControl)) OORuntime.ReleaseComObject(_iNetTControl);
 		}
 	}

@@ -17,6 +17,7 @@ namespace NetOpenX.Net.NetsisComLibrary
         /// a constructor, so one wrapper never points at another control.
         /// </summary>
         private readonly INetTCustomEdit _iNetTCustomEdit;
+        private bool _disposed;
 
         /// <summary>
         /// <c>ToJsonObject</c> metodu öncesinde çağrılan metot.
@@ -562,10 +563,10 @@ namespace NetOpenX.Net.NetsisComLibrary
             GC.SuppressFinalize(this);
         }
 
-        // Sonlandırıcı. (Dispose'u düzgün kullanmarsanız, kaynakları ayırın)
+        // Sonlandırıcı. (Kaynakları serbest bırakmaz; yalnızca Dispose bırakır)
         ~NINetTCustomEdit()
         {
-            // This also releases the COM reference when a wrapper is never disposed.
+            // Releases nothing, even when the wrapper was never disposed.
             Dispose(false);
         }
 
@@ -573,8 +574,10 @@ namespace NetOpenX.Net.NetsisComLibrary
         // Dispose(bool) metodu
         protected virtual void Dispose(bool disposing)
         {
-            // A wrapper made with the parameterless constructor has nothing to release. The field
-            // is never cleared after release.
+            if (_disposed || !disposing) return;
+            _disposed = true;
+            // A wrapper made with the parameterless constructor has nothing to release. The
+            // disposed flag stops a second release.
             if (_iNetTCustomEdit != null)
                 if (Marshal.IsComObject(_iNetTCustomEdit)) Marshal.ReleaseComObject(_iNetTCustomEdit);
         }

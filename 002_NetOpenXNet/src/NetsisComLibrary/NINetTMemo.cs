@@ -701,7 +701,7 @@ namespace NetOpenX.Net.NetsisComLibrary
 		protected virtual void Dispose(bool disposing)
 		{
 			// Nothing to release for a wrapper built with the parameterless constructor.
-			if (this._iNetTMemo == null || this._disposed)
+			if (this._iNetTMemo == null || this._disposed || !disposing)
 			{
 				return;
 			}

@@ -15,6 +15,7 @@ namespace NetOpenX.Net.NetsisComLibrary
 		/// NullReferenceException.
 		/// </summary>
 		private readonly INetTObject _iNetTObject;
+		private bool _disposed;
 		#endregion
 		/// <summary>
 		/// Empty, non-virtual hook run first in ToJsonObject when doBefore is true.
@@ -131,7 +132,7 @@ namespace NetOpenX.Net.NetsisComLibrary
 		/// </summary>
 		public void Dispose()
 		{
-			// Releases the COM reference and suppresses the finalizer so it is not released twice.
+			// Releases the COM reference, at most once, and suppresses the finalizer.
 			this.Dispose(true);
 			GC.SuppressFinalize(this);
 		}
@@ -156,10 +157,11 @@ namespace NetOpenX.Net.NetsisComLibrary
 		protected virtual void Dispose(bool disposing)
 		{
 			// An empty wrapper has nothing to release.
-			if (this._iNetTObject == null)
+			if (this._disposed || !disposing || this._iNetTObject == null)
 			{
 				return;
 			}
+			this._disposed = true;
 
 			// Decrements the reference count of the runtime callable wrapper shared within the
 			// process.

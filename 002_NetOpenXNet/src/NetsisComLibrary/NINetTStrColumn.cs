@@ -14,6 +14,7 @@ namespace NetOpenX.Net.NetsisComLibrary
     public class NINetTStrColumn : IDisposable
     {
         private readonly INetTStrColumn _iNetTStrColumn;
+        private bool _disposed;
 
         //netsis için tanımlanmış fonksiyonlar
         /// <summary>
@@ -406,12 +407,12 @@ namespace NetOpenX.Net.NetsisComLibrary
         protected virtual void Dispose(bool disposing)
         {
             // Guards the parameterless-constructor case, where there is nothing to release.
-            if (_iNetTStrColumn == null)
+            if (_disposed || !disposing || _iNetTStrColumn == null)
             {
                 return;
             }
-            // Runs from both Dispose and the finalizer with no flag, so calling Dispose twice
-            // reaches ReleaseComObject twice on the same object.
+            _disposed = true;
+            // Releases only on an explicit Dispose, and only once; the finalizer releases nothing.
             if (Marshal.IsComObject(_iNetTStrColumn)) Marshal.ReleaseComObject(_iNetTStrColumn);
         }
 

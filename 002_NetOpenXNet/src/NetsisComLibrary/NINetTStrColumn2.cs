@@ -13,6 +13,7 @@ namespace NetOpenX.Net.NetsisComLibrary
     public class NINetTStrColumn2 : IDisposable
     {
         private readonly INetTStrColumn2 _iNetTStrColumn2;
+        private bool _disposed;
 
         //netsis için tanımlanmış fonksiyonlar
         /// <summary>
@@ -403,12 +404,12 @@ namespace NetOpenX.Net.NetsisComLibrary
         protected virtual void Dispose(bool disposing)
         {
             // Guards the parameterless-constructor case, where there is nothing to release.
-            if (_iNetTStrColumn2 == null)
+            if (_disposed || !disposing || _iNetTStrColumn2 == null)
             {
                 return;
             }
-            // Runs from both Dispose and the finalizer with no flag, so calling Dispose twice
-            // reaches ReleaseComObject twice on the same object.
+            _disposed = true;
+            // Releases only on an explicit Dispose, and only once; the finalizer releases nothing.
             if (Marshal.IsComObject(_iNetTStrColumn2)) Marshal.ReleaseComObject(_iNetTStrColumn2);
         }
 

@@ -14,6 +14,7 @@ namespace NetOpenX.Net.NetsisComLibrary
     public class NINetTStrGrid : IDisposable
     {
         private readonly INetTStrGrid _iNetTStrGrid;
+        private bool _disposed;
 
         //netsis için tanımlanmış fonksiyonlar
         /// <summary>
@@ -962,10 +963,11 @@ namespace NetOpenX.Net.NetsisComLibrary
         protected virtual void Dispose(bool disposing)
         {
             // Guards the parameterless-constructor case, where there is nothing to release.
-            if (_iNetTStrGrid == null)
+            if (_disposed || !disposing || _iNetTStrGrid == null)
             {
                 return;
             }
+            _disposed = true;
             // Only the grid object itself is released; wrappers returned by Components, StrColumn,
             // Controls, Owner and ClientRect hold their own references and need separate disposal.
             if (Marshal.IsComObject(_iNetTStrGrid)) Marshal.ReleaseComObject(_iNetTStrGrid);

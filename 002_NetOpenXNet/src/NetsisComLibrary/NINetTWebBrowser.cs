@@ -13,6 +13,7 @@ namespace NetOpenX.Net.NetsisComLibrary
 	/// from or writes to it directly.
 	/// </summary>
 	private readonly NetsisCOMLibrary50.INetTWebBrowser _iNetTWebBrowser; //INetTWebBrowser member data.
+	private bool _disposed;
 
 	//This methods will be called before a NINetTWebBrowser object is serialized to a JINetTWebBrowser object.
 	public void DoBeforeToJson() { }
@@ -656,8 +657,7 @@ namespace NetOpenX.Net.NetsisComLibrary
 
 	~NINetTWebBrowser()
 	{
-	    // Dispose(false) takes the same release path as Dispose(true), because the disposing flag
-	    // is not read.
+	    // Dispose(false) releases nothing; only an explicit Dispose releases the COM object.
 	    Dispose(false);
 	}
 
@@ -666,6 +666,8 @@ namespace NetOpenX.Net.NetsisComLibrary
 	/// </summary>
 	protected virtual void Dispose(bool disposing)
 	{
+	    if (_disposed || !disposing) return;
+	    _disposed = true;
 	    // A wrapper made with the parameterless constructor holds null, and for that case nothing
 	    // is released.
 	    if (_iNetTWebBrowser != null)

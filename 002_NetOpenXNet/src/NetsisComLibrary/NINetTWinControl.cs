@@ -13,6 +13,7 @@ namespace NetOpenX.Net.NetsisComLibrary
         /// without null checks by every property and method below.
         /// </summary>
         private readonly NetsisCOMLibrary50.INetTWinControl _iNetTWinControl; //NetsisCOMLibrary50.INetTWinControl member data.
+        private bool _disposed;
 
         //This methods will be called before a NINetTWinControl object is serialized to a JINetTWinControl object.
         public void DoBeforeToJson() { }
@@ -633,8 +634,7 @@ namespace NetOpenX.Net.NetsisComLibrary
 
         ~NINetTWinControl()
         {
-            // The finalizer reaches the same release as Dispose, because Dispose(bool) ignores its
-            // flag.
+            // Dispose(false) releases nothing; only an explicit Dispose releases the COM object.
             Dispose(false);
         }
 
@@ -643,6 +643,8 @@ namespace NetOpenX.Net.NetsisComLibrary
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
+            if (_disposed || !disposing) return;
+            _disposed = true;
             // An instance made with the parameterless constructor holds null, and nothing is
             // released for it.
             if (_iNetTWinControl != null)

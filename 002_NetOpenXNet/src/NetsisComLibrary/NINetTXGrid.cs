@@ -9,7 +9,7 @@ namespace NetOpenX.Net.NetsisComLibrary
 {
     /// <summary>
     /// Wraps one grid COM object and forwards every member to it unchanged. The wrapper owns that
-    /// reference and releases it when disposed or finalized, so the same COM object should not be
+    /// reference and releases it when disposed, so the same COM object should not be
     /// handed to a second wrapper that also releases it.
     /// </summary>
     public class NINetTXGrid : IDisposable
@@ -19,6 +19,7 @@ namespace NetOpenX.Net.NetsisComLibrary
         /// the parameterless constructor was used.
         /// </summary>
         private readonly NetsisCOMLibrary50.INetTXGrid _iNetTXGrid;
+        private bool _disposed;
 
         /// <summary>
         /// The four Do* hooks are empty. ToJsonObject and FromJsonObject call them around the copy
@@ -551,8 +552,7 @@ namespace NetOpenX.Net.NetsisComLibrary
 
         #region IDisposable Support
         /// <summary>
-        /// Standard dispose pattern: releases the COM reference once and stops the finalizer from
-        /// running it again.
+        /// Standard dispose pattern: releases the COM reference once and suppresses the finalizer.
         /// </summary>
         public void Dispose()
         {
@@ -569,12 +569,12 @@ namespace NetOpenX.Net.NetsisComLibrary
         }
 
         /// <summary>
-        /// The disposing flag is not consulted. Both paths release the COM object whenever it is
-        /// non-null.
+        /// Releases only on an explicit Dispose, and only once; the finalizer releases nothing.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
-            if (this._iNetTXGrid == null) return;
+            if (this._disposed || !disposing || this._iNetTXGrid == null) return;
+            this._disposed = true;
             if (Marshal.IsComObject(this._iNetTXGrid)) Marshal.ReleaseComObject(this._iNetTXGrid);
         }
         #endregion

@@ -17,6 +17,7 @@ namespace NetOpenX.Net.NetsisComLibrary
         /// only by a constructor.
         /// </summary>
         private readonly INetTcxStrGrid _iNetTcxStrGrid;
+        private bool _disposed;
 
         /// <summary>
         /// <c>ToJsonObject</c> metodu öncesinde çağrılan metot.
@@ -563,10 +564,10 @@ namespace NetOpenX.Net.NetsisComLibrary
             GC.SuppressFinalize(this);
         }
 
-        // Sonlandırıcı. (Dispose'u düzgün kullanmarsanız, kaynakları ayırın)
+        // Sonlandırıcı. (Kaynakları serbest bırakmaz; yalnızca Dispose bırakır)
         ~NINetTcxStrGrid()
         {
-            // This still releases the COM reference when a wrapper is never disposed.
+            // Releases nothing, even when the wrapper was never disposed.
             Dispose(false);
         }
 
@@ -574,8 +575,10 @@ namespace NetOpenX.Net.NetsisComLibrary
         // Dispose(bool) metodu
         protected virtual void Dispose(bool disposing)
         {
-            // A wrapper made with the parameterless constructor has nothing to release. The field
-            // is never cleared after release.
+            if (_disposed || !disposing) return;
+            _disposed = true;
+            // A wrapper made with the parameterless constructor has nothing to release. The
+            // disposed flag stops a second release.
             if (_iNetTcxStrGrid != null)
                 if (Marshal.IsComObject(_iNetTcxStrGrid)) Marshal.ReleaseComObject(_iNetTcxStrGrid);
         }

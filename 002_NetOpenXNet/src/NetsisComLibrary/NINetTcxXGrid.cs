@@ -17,6 +17,7 @@ namespace NetOpenX.Net.NetsisComLibrary
 		/// NullReferenceException.
 		/// </summary>
 		private readonly INetTcxXGrid _iNetTcxXGrid;
+		private bool _disposed;
 		#endregion
 		/// <summary>
 		/// Hook run at the start of ToJsonObject when doBefore is true. It is empty and not
@@ -768,8 +769,7 @@ namespace NetOpenX.Net.NetsisComLibrary
 		/// </summary>
 		public void Dispose()
 		{
-			// Releases the COM reference, then suppresses the finalizer so the release does not
-			// run a second time from the finalizer.
+			// Releases the COM reference, at most once, then suppresses the finalizer.
 			this.Dispose(true);
 			GC.SuppressFinalize(this);
 		}
@@ -780,8 +780,7 @@ namespace NetOpenX.Net.NetsisComLibrary
 		/// </summary>
 		~NINetTcxXGrid()
 		{
-			// Runs only when Dispose was never called. The disposing flag is not read by
-			// Dispose(bool).
+			// Runs only when Dispose was never called, and releases nothing.
 			this.Dispose(false);
 		}
 
@@ -795,10 +794,11 @@ namespace NetOpenX.Net.NetsisComLibrary
 		protected virtual void Dispose(bool disposing)
 		{
 			// An empty wrapper from the parameterless constructor holds nothing to release.
-			if (this._iNetTcxXGrid == null)
+			if (this._disposed || !disposing || this._iNetTcxXGrid == null)
 			{
 				return;
 			}
+			this._disposed = true;
 
 			// Decrements the runtime callable wrapper's reference count. The wrapper is shared by
 			// every holder of this COM object in the process, so other wrappers of the same

@@ -14,6 +14,7 @@ namespace NetOpenX.Net.NetsisVcl
     public class NIIntField : IDisposable
     {
         private readonly NetsisVCL_3_0.IIntField _iIntField;
+        private bool _disposed;
 
         public void DoBeforeToJson() { }
         public void DoAfterToJson(JIIntField jsonObject) { }
@@ -152,11 +153,12 @@ namespace NetOpenX.Net.NetsisVcl
         }
 
         /// <summary>
-        /// Releases the field reference regardless of the disposing flag.
+        /// Releases the field reference only on an explicit Dispose, and only once.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
-            if (this._iIntField == null) return;
+            if (this._disposed || !disposing || this._iIntField == null) return;
+            this._disposed = true;
             if (Marshal.IsComObject(this._iIntField)) Marshal.ReleaseComObject(this._iIntField);
         }
         #endregion

@@ -14,6 +14,7 @@ namespace NetOpenX.Net.NetsisVcl
     public class NIIntStrings : IDisposable
     {
         private readonly NetsisVCL_3_0.IIntStrings _iIntStrings;
+        private bool _disposed;
 
         public void DoBeforeToJson() { }
         public void DoAfterToJson(JIIntStrings jsonObject) { }
@@ -112,7 +113,8 @@ namespace NetOpenX.Net.NetsisVcl
 
         protected virtual void Dispose(bool disposing)
         {
-            if (this._iIntStrings == null) return;
+            if (this._disposed || !disposing || this._iIntStrings == null) return;
+            this._disposed = true;
             if (Marshal.IsComObject(this._iIntStrings)) Marshal.ReleaseComObject(this._iIntStrings);
         }
         #endregion

@@ -16,6 +16,7 @@ namespace NetOpenX.Net.NetsisVcl
     public class NIIntXQuery : IDisposable
     {
         private readonly NetsisVCL_3_0.IIntXQuery _iIntXQuery;
+        private bool _disposed;
 
         public void DoBeforeToJson() { }
         public void DoAfterToJson(JIIntXQuery jsonObject) { }
@@ -280,7 +281,8 @@ namespace NetOpenX.Net.NetsisVcl
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
-            if (this._iIntXQuery == null) return;
+            if (this._disposed || !disposing || this._iIntXQuery == null) return;
+            this._disposed = true;
             if (Marshal.IsComObject(this._iIntXQuery)) Marshal.ReleaseComObject(this._iIntXQuery);
         }
         #endregion
