@@ -329,17 +329,10 @@ namespace NetOpenX.Net.NetOpenX
             {
                 FIYATGRUBU = jsonObject.FIYATGRUBU;
             }
-            // If the COM object rejects the date, DateTime.MinValue is written instead, so a bad
-            // date never aborts the rest of the import.
+            // A date the COM object rejects raises its error to the caller.
             if (jsonObject.Tarih != null)
             {
-                try
-                {
-                    Tarih = jsonObject.Tarih.Value;
-                }
-                catch {
-                    Tarih = DateTime.MinValue;
-                }
+                Tarih = jsonObject.Tarih.Value;
             }
             
             // The after hook runs only after every field has been written.

@@ -325,35 +325,18 @@ namespace NetOpenX.Net.NetOpenX
             if (doBefore) DoBeforeFromJson(jsonObject);
             if (jsonObject.Name != null) Name = jsonObject.Name;
             if (jsonObject.CARI_KOD != null) CARI_KOD = jsonObject.CARI_KOD;
-            // If the COM setter rejects the date, DateTime.MinValue is written instead of letting
-            // the exception escape. The record then holds MinValue rather than its previous value.
+            // If the COM setter rejects the date, the exception escapes and later fields are left
+            // unset.
             if (jsonObject.KayitTarihi != null)
             {
-                try
-                {
-                    KayitTarihi = jsonObject.KayitTarihi.Value;
-                }
-                catch
-                {
-                    // This second assignment is not guarded. If the COM setter also rejects
-                    // MinValue, the exception propagates and later fields are left unset.
-                    KayitTarihi = DateTime.MinValue;
-                }
+                KayitTarihi = jsonObject.KayitTarihi.Value;
             }
 
             if (jsonObject.KayitYapanKul != null) KayitYapanKul = jsonObject.KayitYapanKul;
-            // Uses the same fallback as KayitTarihi. A rejected date is replaced with
-            // DateTime.MinValue.
+            // A rejected date raises its error, as for KayitTarihi.
             if (jsonObject.DuzeltmeTarihi != null)
             {
-                try
-                {
-                    DuzeltmeTarihi = jsonObject.DuzeltmeTarihi.Value;
-                }
-                catch
-                {
-                    DuzeltmeTarihi = DateTime.MinValue;
-                }
+                DuzeltmeTarihi = jsonObject.DuzeltmeTarihi.Value;
 
             }
 

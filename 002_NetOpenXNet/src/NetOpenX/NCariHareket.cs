@@ -508,23 +508,13 @@ namespace NetOpenX.Net.NetOpenX
 				Sube_Kodu = (int)jsonObject.Sube_Kodu;
 			if (jsonObject.CARI_KOD != null)
 				CARI_KOD = jsonObject.CARI_KOD;
-			// The nullable cast cannot fail once the value is non-null. The catch handles the COM
-			// setter rejecting the date, and the field then gets DateTime.MinValue instead.
-			// Vade_Tarihi, DuzeltmeTarihi and D_Yedek1 follow the same rule.
+			// The nullable cast cannot fail once the value is non-null. A date the COM setter
+			// rejects raises its error to the caller. Vade_Tarihi, DuzeltmeTarihi and D_Yedek1
+			// follow the same rule.
 			if (jsonObject.Tarih != null)
-				try
-				{
-					Tarih = (DateTime)jsonObject.Tarih;
-				}
-				catch
-				{ Tarih = DateTime.MinValue; }
+				Tarih = (DateTime)jsonObject.Tarih;
 			if (jsonObject.Vade_Tarihi != null)
-				try
-				{
-					Vade_Tarihi = (DateTime)jsonObject.Vade_Tarihi;
-				}
-				catch
-				{ Vade_Tarihi = DateTime.MinValue; }
+				Vade_Tarihi = (DateTime)jsonObject.Vade_Tarihi;
 			if (jsonObject.Belge_No != null)
 				Belge_No = jsonObject.Belge_No;
 			if (jsonObject.Aciklama != null)
@@ -570,12 +560,7 @@ namespace NetOpenX.Net.NetOpenX
 			if (jsonObject.Rapor_Kodu2 != null)
 				Rapor_Kodu2 = jsonObject.Rapor_Kodu2;
 			if (jsonObject.DuzeltmeTarihi != null)
-				try
-				{
-					DuzeltmeTarihi = (DateTime)jsonObject.DuzeltmeTarihi;
-				}
-				catch
-				{ DuzeltmeTarihi = DateTime.MinValue; }
+				DuzeltmeTarihi = (DateTime)jsonObject.DuzeltmeTarihi;
 			if (jsonObject.S_Yedek1 != null)
 				S_Yedek1 = jsonObject.S_Yedek1;
 			if (jsonObject.S_Yedek2 != null)
@@ -595,12 +580,7 @@ namespace NetOpenX.Net.NetOpenX
 			if (jsonObject.L_Yedek1 != null)
 				L_Yedek1 = (int)jsonObject.L_Yedek1;
 			if (jsonObject.D_Yedek1 != null)
-				try
-				{
-					D_Yedek1 = (DateTime)jsonObject.D_Yedek1;
-				}
-				catch
-				{ D_Yedek1 = DateTime.MinValue; }
+				D_Yedek1 = (DateTime)jsonObject.D_Yedek1;
 			if (jsonObject.Proje_Kodu != null)
 				Proje_Kodu = jsonObject.Proje_Kodu;
 			if (jsonObject.OnayTipi != null)

@@ -551,14 +551,7 @@ namespace NetOpenX.Net.NetOpenX
             if (jsonObject.CM_ALACT != null) CM_ALACT = jsonObject.CM_ALACT.Value;
             if (jsonObject.CM_RAP_TARIH != null)
             {
-                try
-                {
-                    CM_RAP_TARIH = jsonObject.CM_RAP_TARIH.Value;
-                }
-                catch
-                {
-                    CM_RAP_TARIH = DateTime.MinValue;
-                }
+                CM_RAP_TARIH = jsonObject.CM_RAP_TARIH.Value;
             }
             if (jsonObject.KOSULKODU != null) KOSULKODU = jsonObject.KOSULKODU;
             if (jsonObject.ISKONTO_ORANI != null) ISKONTO_ORANI = jsonObject.ISKONTO_ORANI.Value;
@@ -592,26 +585,12 @@ namespace NetOpenX.Net.NetOpenX
             if (jsonObject.KayitYapanKul != null) KayitYapanKul = jsonObject.KayitYapanKul;
             if (jsonObject.KayitTarihi != null)
             {
-                try
-                {
-                    KayitTarihi = jsonObject.KayitTarihi.Value;
-                }
-                catch
-                {
-                    KayitTarihi = DateTime.MinValue;
-                }
+                KayitTarihi = jsonObject.KayitTarihi.Value;
             }
             if (jsonObject.DuzeltmeYapanKul != null) DuzeltmeYapanKul = jsonObject.DuzeltmeYapanKul;
             if (jsonObject.DuzeltmeTarihi != null)
             {
-                try
-                {
-                    DuzeltmeTarihi = jsonObject.DuzeltmeTarihi.Value;
-                }
-                catch
-                {
-                    DuzeltmeTarihi = DateTime.MinValue;
-                }
+                DuzeltmeTarihi = jsonObject.DuzeltmeTarihi.Value;
             }
             if (jsonObject.ODEMETIPI != null) ODEMETIPI = jsonObject.ODEMETIPI.Value;
             if (jsonObject.OnayTipi != null) OnayTipi = jsonObject.OnayTipi;

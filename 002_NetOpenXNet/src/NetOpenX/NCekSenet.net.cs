@@ -997,43 +997,26 @@ namespace NetOpenX.Net.NetOpenX
                 Sube_Kodu = (int)jsonObject.Sube_Kodu;
             if (jsonObject.SC_NO != null)
                 SC_NO = jsonObject.SC_NO;
-            // When the COM setter rejects a date, the field is set to DateTime.MinValue instead
-            // and the method goes on. That fallback assignment sits outside the try, so if it also
-            // throws, the exception propagates.
+            // A date the COM setter rejects raises its error to the caller, and the fields after it
+            // are left unset.
             if (jsonObject.SC_GIRTRH != null)
             {
-                try
-                {
-                    SC_GIRTRH = (DateTime)jsonObject.SC_GIRTRH;
-                }
-                catch { SC_GIRTRH = DateTime.MinValue; }
+                SC_GIRTRH = (DateTime)jsonObject.SC_GIRTRH;
             }
-            // Same date rule as above: a rejected value falls back to DateTime.MinValue.
+            // Same date rule as above: a rejected value raises its error to the caller.
             if (jsonObject.VADETRH != null)
             {
-                try
-                {
-                    VADETRH = (DateTime)jsonObject.VADETRH;
-                }
-                catch { VADETRH = DateTime.MinValue; }
+                VADETRH = (DateTime)jsonObject.VADETRH;
             }
-            // Same date rule: a rejected value falls back to DateTime.MinValue.
+            // Same date rule: a rejected value raises its error to the caller.
             if (jsonObject.SC_CIKTRH != null)
             {
-                try
-                {
-                    SC_CIKTRH = (DateTime)jsonObject.SC_CIKTRH;
-                }
-                catch { SC_CIKTRH = DateTime.MinValue; }
+                SC_CIKTRH = (DateTime)jsonObject.SC_CIKTRH;
             }
-            // Same date rule: a rejected value falls back to DateTime.MinValue.
+            // Same date rule: a rejected value raises its error to the caller.
             if (jsonObject.SC_ODETRH != null)
             {
-                try
-                {
-                    SC_ODETRH = (DateTime)jsonObject.SC_ODETRH;
-                }
-                catch { SC_ODETRH = DateTime.MinValue; }
+                SC_ODETRH = (DateTime)jsonObject.SC_ODETRH;
             }
             if (jsonObject.SC_VERENK != null)
                 SC_VERENK = jsonObject.SC_VERENK;
@@ -1082,14 +1065,10 @@ namespace NetOpenX.Net.NetOpenX
                 CEKSERI = jsonObject.CEKSERI;
             if (jsonObject.Plasiyer_Kodu != null)
                 Plasiyer_Kodu = jsonObject.Plasiyer_Kodu;
-            // Same date rule: a rejected value falls back to DateTime.MinValue.
+            // Same date rule: a rejected value raises its error to the caller.
             if (jsonObject.PLASIYER_TARIH != null)
             {
-                try
-                {
-                    PLASIYER_TARIH = (DateTime)jsonObject.PLASIYER_TARIH;
-                }
-                catch { PLASIYER_TARIH = DateTime.MinValue; }
+                PLASIYER_TARIH = (DateTime)jsonObject.PLASIYER_TARIH;
             }
             if (jsonObject.RAP_KOD != null)
                 RAP_KOD = jsonObject.RAP_KOD;
@@ -1115,38 +1094,26 @@ namespace NetOpenX.Net.NetOpenX
                 Yedek7 = (int)jsonObject.Yedek7;
             if (jsonObject.Yedek9 != null)
                 Yedek9 = (int)jsonObject.Yedek9;
-            // Same date rule: a rejected value falls back to DateTime.MinValue.
+            // Same date rule: a rejected value raises its error to the caller.
             if (jsonObject.Yedek10 != null)
             {
-                try
-                {
-                    Yedek10 = (DateTime)jsonObject.Yedek10;
-                }
-                catch { Yedek10 = DateTime.MinValue; }
+                Yedek10 = (DateTime)jsonObject.Yedek10;
             }
             if (jsonObject.Proje_Kodu != null)
                 Proje_Kodu = jsonObject.Proje_Kodu;
             if (jsonObject.KayitYapanKul != null)
                 KayitYapanKul = jsonObject.KayitYapanKul;
-            // Same date rule: a rejected value falls back to DateTime.MinValue.
+            // Same date rule: a rejected value raises its error to the caller.
             if (jsonObject.KayitTarihi != null)
             {
-                try
-                {
-                    KayitTarihi = (DateTime)jsonObject.KayitTarihi;
-                }
-                catch { KayitTarihi = DateTime.MinValue; }
+                KayitTarihi = (DateTime)jsonObject.KayitTarihi;
             }
             if (jsonObject.DuzeltmeYapanKul != null)
                 DuzeltmeYapanKul = jsonObject.DuzeltmeYapanKul;
-            // Same date rule: a rejected value falls back to DateTime.MinValue.
+            // Same date rule: a rejected value raises its error to the caller.
             if (jsonObject.DuzeltmeTarihi != null)
             {
-                try
-                {
-                    DuzeltmeTarihi = (DateTime)jsonObject.DuzeltmeTarihi;
-                }
-                catch { DuzeltmeTarihi = DateTime.MinValue; }
+                DuzeltmeTarihi = (DateTime)jsonObject.DuzeltmeTarihi;
             }
             if (jsonObject.OnayTipi != null)
                 OnayTipi = jsonObject.OnayTipi;
@@ -1166,14 +1133,10 @@ namespace NetOpenX.Net.NetOpenX
                 CEK_ILCE = jsonObject.CEK_ILCE;
             if (jsonObject.IBANNO != null)
                 IBANNO = jsonObject.IBANNO;
-            // Same date rule: a rejected value falls back to DateTime.MinValue.
+            // Same date rule: a rejected value raises its error to the caller.
             if (jsonObject.YEDEK11 != null)
             {
-                try
-                {
-                    YEDEK11 = (DateTime)jsonObject.YEDEK11;
-                }
-                catch { YEDEK11 = DateTime.MinValue; }
+                YEDEK11 = (DateTime)jsonObject.YEDEK11;
             }
             if (jsonObject.Aciklama1 != null)
                 Aciklama1 = jsonObject.Aciklama1;

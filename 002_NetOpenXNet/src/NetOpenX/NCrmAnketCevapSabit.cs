@@ -394,17 +394,10 @@ namespace NetOpenX.Net.NetOpenX
             if (jsonObject.KullaniciSubeKodu.HasValue) { this.KullaniciSubeKodu = jsonObject.KullaniciSubeKodu.Value; }
             if (jsonObject.KULLANICINO.HasValue) { this.KULLANICINO = jsonObject.KULLANICINO.Value; }
             // The date is written only when the JSON carries one. If the COM setter throws,
-            // DateTime.MinValue is written instead, and the original error is dropped.
+            // the error reaches the caller.
             if (jsonObject.AnketTarihi.HasValue)
             { 
-                try
-                {
-                    this.AnketTarihi = jsonObject.AnketTarihi.Value;
-                }
-                catch
-                {
-                    this.AnketTarihi = DateTime.MinValue;
-                }
+                this.AnketTarihi = jsonObject.AnketTarihi.Value;
             }
             if (jsonObject.IncKeyNo.HasValue) { this.IncKeyNo = jsonObject.IncKeyNo.Value; }
 

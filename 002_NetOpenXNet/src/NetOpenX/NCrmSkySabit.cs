@@ -548,29 +548,18 @@ namespace NetOpenX.Net.NetOpenX
 						this.Cari_Kodu = jsonObject.Cari_Kodu;
 					if (jsonObject.Sube_Kodu != null)
 						this.Sube_Kodu = jsonObject.Sube_Kodu.Value;
-					// If the COM setter rejects the date, DateTime.MinValue is written instead, so
-					// the import keeps going but the field holds MinValue rather than the sent
-					// date.
+					// A date the COM setter rejects raises its error to the caller.
 					if (jsonObject.Sikayet_Tarihi != null)
-						try {
-							this.Sikayet_Tarihi = jsonObject.Sikayet_Tarihi.Value;
-						} catch {
-							this.Sikayet_Tarihi = DateTime.MinValue;
-						}
+						this.Sikayet_Tarihi = jsonObject.Sikayet_Tarihi.Value;
 					if (jsonObject.Konu != null)
 						this.Konu = jsonObject.Konu;
 					if (jsonObject.Aciklama != null)
 						this.Aciklama = jsonObject.Aciklama;
 					if (jsonObject.DURUMU != null)
 						this.DURUMU = jsonObject.DURUMU;
-					// Same MinValue fallback as for Sikayet_Tarihi when the closing date is
-					// rejected.
+					// Same as for Sikayet_Tarihi when the closing date is rejected.
 					if (jsonObject.Kapanis_Tarihi != null)
-						try {
-							this.Kapanis_Tarihi = jsonObject.Kapanis_Tarihi.Value;
-						} catch {
-							this.Kapanis_Tarihi = DateTime.MinValue;
-						}
+						this.Kapanis_Tarihi = jsonObject.Kapanis_Tarihi.Value;
 					if (jsonObject.Kapanis_Aciklama != null)
 						this.Kapanis_Aciklama = jsonObject.Kapanis_Aciklama;
 					if (jsonObject.Proje_Kodu != null)

@@ -410,14 +410,9 @@ namespace NetOpenX.Net.NetOpenX
 						this.TransactSupport = jsonObject.TransactSupport.Value;
 					if (jsonObject.UseLog != null)
 						this.UseLog = jsonObject.UseLog.Value;
-					// If setting the date throws, DateTime.MinValue is written instead, so a bad
-					// date is quietly replaced instead of stopping the import.
+					// If setting the date throws, the error reaches the caller.
 					if (jsonObject.FisTarih != null)
-						try {
-							this.FisTarih = jsonObject.FisTarih.Value;
-						} catch {
-							this.FisTarih = DateTime.MinValue;
-						}
+						this.FisTarih = jsonObject.FisTarih.Value;
 					if (jsonObject.Fisno != null)
 						this.Fisno = jsonObject.Fisno;
 					if (jsonObject.BasIslemSiraNo != null)

@@ -106,26 +106,12 @@ namespace NetOpenX.Net.NetOpenX
                 I_Yedek1 = jsonObject.I_Yedek1.Value;
             if (jsonObject.I_Yedek2 != null)
                 I_Yedek2 = jsonObject.I_Yedek2.Value;
-            // If writing the date throws, MinValue is written in its place, so a supplied date
-            // never leaves the previous value in the field.
+            // If writing the date throws, the error reaches the caller and the field keeps its
+            // previous value.
             if (jsonObject.D_Yedek1 != null)
-                try
-                {
-                    D_Yedek1 = jsonObject.D_Yedek1.Value;
-                }
-                catch
-                {
-                    D_Yedek1 = DateTime.MinValue;
-                }
+                D_Yedek1 = jsonObject.D_Yedek1.Value;
             if (jsonObject.D_Yedek2 != null)
-                try
-                {
-                    D_Yedek2 = jsonObject.D_Yedek2.Value;
-                }
-                catch
-                {
-                    D_Yedek2 = DateTime.MinValue;
-                }
+                D_Yedek2 = jsonObject.D_Yedek2.Value;
             if (jsonObject.OtoVadeGunu != null)
                 OtoVadeGunu = jsonObject.OtoVadeGunu.Value;
             if (jsonObject.OnayTipi != null)

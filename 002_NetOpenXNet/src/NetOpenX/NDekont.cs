@@ -415,11 +415,10 @@ namespace NetOpenX.Net.NetOpenX
             if (jsonObject.Dekont_No != null) this.Dekont_No = jsonObject.Dekont_No.Value;
             if (jsonObject.Sira_No != null) this.Sira_No = jsonObject.Sira_No.Value;
             if (jsonObject.Fisno != null) this.Fisno = jsonObject.Fisno;
-            // When the date setter throws, the field is set to DateTime.MinValue instead of being
-            // left alone, so a rejected date overwrites the previous value. The same pattern
-            // applies to the other four date fields below.
-            if (jsonObject.Tarih != null) { try { this.Tarih = jsonObject.Tarih.Value; } catch { this.Tarih = DateTime.MinValue; } }
-            if (jsonObject.ValorTrh != null) { try { this.ValorTrh = jsonObject.ValorTrh.Value; } catch { this.ValorTrh = DateTime.MinValue; } }
+            // When the date setter throws, the error reaches the caller and the field keeps its
+            // previous value. The same applies to the other four date fields below.
+            if (jsonObject.Tarih != null) { this.Tarih = jsonObject.Tarih.Value; }
+            if (jsonObject.ValorTrh != null) { this.ValorTrh = jsonObject.ValorTrh.Value; }
             if (jsonObject.ValorGun != null) this.ValorGun = jsonObject.ValorGun.Value;
             if (jsonObject.C_M != null) this.C_M = jsonObject.C_M;
             if (jsonObject.Kod != null) this.Kod = jsonObject.Kod;
@@ -448,7 +447,7 @@ namespace NetOpenX.Net.NetOpenX
             if (jsonObject.Yedek7 != null) this.Yedek7 = jsonObject.Yedek7.Value;
             if (jsonObject.Yedek8 != null) this.Yedek8 = jsonObject.Yedek8.Value;
             if (jsonObject.Yedek9 != null) this.Yedek9 = jsonObject.Yedek9.Value;
-            if (jsonObject.Yedek10 != null) { try { this.Yedek10 = jsonObject.Yedek10.Value; } catch { this.Yedek10 = DateTime.MinValue; } }
+            if (jsonObject.Yedek10 != null) { this.Yedek10 = jsonObject.Yedek10.Value; }
             if (jsonObject.Proje_Kodu != null) this.Proje_Kodu = jsonObject.Proje_Kodu;
             if (jsonObject.EXPORTREFNO != null) this.EXPORTREFNO = jsonObject.EXPORTREFNO;
             if (jsonObject.EXEXPENSETYPE != null) this.EXEXPENSETYPE = jsonObject.EXEXPENSETYPE.Value;
@@ -459,9 +458,9 @@ namespace NetOpenX.Net.NetOpenX
             if (jsonObject.Rapor_Kodu2 != null) this.Rapor_Kodu2 = jsonObject.Rapor_Kodu2;
             if (jsonObject.OtoVadeGunuGetir != null) this.OtoVadeGunuGetir = jsonObject.OtoVadeGunuGetir.Value;
             if (jsonObject.KayitYapanKul != null) this.KayitYapanKul = jsonObject.KayitYapanKul;
-            if (jsonObject.KayitTarihi != null) { try { this.KayitTarihi = jsonObject.KayitTarihi.Value; } catch { this.KayitTarihi = DateTime.MinValue; } }
+            if (jsonObject.KayitTarihi != null) { this.KayitTarihi = jsonObject.KayitTarihi.Value; }
             if (jsonObject.DuzeltmeYapanKul != null) this.DuzeltmeYapanKul = jsonObject.DuzeltmeYapanKul;
-            if (jsonObject.DuzeltmeTarihi != null) { try { this.DuzeltmeTarihi = jsonObject.DuzeltmeTarihi.Value; } catch { this.DuzeltmeTarihi = DateTime.MinValue; } }
+            if (jsonObject.DuzeltmeTarihi != null) { this.DuzeltmeTarihi = jsonObject.DuzeltmeTarihi.Value; }
             if (jsonObject.BFORMCARI_KODU != null) this.BFORMCARI_KODU = jsonObject.BFORMCARI_KODU;
             if (jsonObject.DEPO_KODU != null) this.DEPO_KODU = jsonObject.DEPO_KODU.Value;
             if (jsonObject.OnayTipi != null) this.OnayTipi = jsonObject.OnayTipi;

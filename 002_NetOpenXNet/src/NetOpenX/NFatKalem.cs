@@ -356,14 +356,7 @@ namespace NetOpenX.Net.NetOpenX
                 this.STra_GC = jsonObject.STra_GC;
             if (jsonObject.STra_TAR != null)
             {
-                try
-                {
-                    this.STra_TAR = (DateTime)jsonObject.STra_TAR;
-                }
-                catch
-                {
-                    this.STra_TAR = DateTime.MinValue;
-                }
+                this.STra_TAR = (DateTime)jsonObject.STra_TAR;
             }
             if (jsonObject.STra_NF != null)
                 this.STra_NF = (double)jsonObject.STra_NF;

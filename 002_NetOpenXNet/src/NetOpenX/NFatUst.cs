@@ -1761,23 +1761,11 @@ namespace NetOpenX.Net.NetOpenX
 			    CariKod = jsonObject.CariKod;
 			if(jsonObject.FATIRS_NO != null)
 			    FATIRS_NO = jsonObject.FATIRS_NO;
-			// This null check and try/catch pattern is used for every DateTime field in this
-			// method. A null in the JSON leaves the header value unchanged, and a rejected value
-			// falls back to DateTime.MinValue.
+			// This null check is used for every DateTime field in this method. A null in the JSON
+			// leaves the header value unchanged, and a rejected value raises its error.
 			if(jsonObject.Tarih != null)
 			{
-				try
-				{
-					// If the COM object rejects the date, the field is set to DateTime.MinValue
-					// instead. The JSON value is not kept, and no error reaches the caller.
-					Tarih = jsonObject.Tarih.Value;
-				}
-				catch
-				{
-					// DateTime.MinValue is the fallback that marks a date the COM object did not
-					// accept.
-					Tarih = DateTime.MinValue;
-				}
+				Tarih = jsonObject.Tarih.Value;
 			}
 
 			if(jsonObject.Tip != null)
@@ -1824,40 +1812,19 @@ namespace NetOpenX.Net.NetOpenX
 			    ODEMEGUNU = jsonObject.ODEMEGUNU.Value;
 			if(jsonObject.ODEMETARIHI != null)
 			{
-				try
-				{
-					ODEMETARIHI = jsonObject.ODEMETARIHI.Value;
-				}
-				catch
-				{
-					ODEMETARIHI = DateTime.MinValue;
-				}
+				ODEMETARIHI = jsonObject.ODEMETARIHI.Value;
 			}
 
 			if(jsonObject.ENTEGRE_TRH != null)
 			{
-				try
-				{
-					ENTEGRE_TRH = jsonObject.ENTEGRE_TRH.Value;
-				}
-				catch
-				{
-					ENTEGRE_TRH = DateTime.MinValue;
-				}
+				ENTEGRE_TRH = jsonObject.ENTEGRE_TRH.Value;
 			}
 
 			if(jsonObject.KDV_DAHILMI != null)
 			    KDV_DAHILMI = jsonObject.KDV_DAHILMI.Value;
 			if(jsonObject.SIPARIS_TEST != null)
 			{
-				try
-				{
-					SIPARIS_TEST = jsonObject.SIPARIS_TEST.Value;
-				}
-				catch
-				{
-					SIPARIS_TEST = DateTime.MinValue;
-				}
+				SIPARIS_TEST = jsonObject.SIPARIS_TEST.Value;
 			}
 
 			if(jsonObject.CARI_KOD2 != null)
@@ -1874,26 +1841,12 @@ namespace NetOpenX.Net.NetOpenX
 			    KOSULKODU = jsonObject.KOSULKODU;
 			if(jsonObject.FIYATTARIHI != null)
 			{
-				try
-				{
-					FIYATTARIHI = jsonObject.FIYATTARIHI.Value;
-				}
-				catch
-				{
-					FIYATTARIHI = DateTime.MinValue;
-				}
+				FIYATTARIHI = jsonObject.FIYATTARIHI.Value;
 			}
 
 			if(jsonObject.KOSULTARIHI != null)
 			{
-				try
-				{
-					KOSULTARIHI = jsonObject.KOSULTARIHI.Value;
-				}
-				catch
-				{
-					KOSULTARIHI = DateTime.MinValue;
-				}
+				KOSULTARIHI = jsonObject.KOSULTARIHI.Value;
 			}
 
 			if(jsonObject.GENISK1TIP != null)
@@ -1908,26 +1861,12 @@ namespace NetOpenX.Net.NetOpenX
 			    EXGUMRUKNO = jsonObject.EXGUMRUKNO;
 			if(jsonObject.EXGUMTARIH != null)
 			{
-				try
-				{
-					EXGUMTARIH = jsonObject.EXGUMTARIH.Value;
-				}
-				catch
-				{
-					EXGUMTARIH = DateTime.MinValue;
-				}
+				EXGUMTARIH = jsonObject.EXGUMTARIH.Value;
 			}
 
 			if(jsonObject.EXFIILITARIH != null)
 			{
-				try
-				{
-					EXFIILITARIH = jsonObject.EXFIILITARIH.Value;
-				}
-				catch
-				{
-					EXFIILITARIH = DateTime.MinValue;
-				}
+				EXFIILITARIH = jsonObject.EXFIILITARIH.Value;
 			}
 
 			if(jsonObject.EXPORTREFNO != null)
@@ -1990,14 +1929,7 @@ namespace NetOpenX.Net.NetOpenX
 			    TopDepo = jsonObject.TopDepo.Value;
 			if(jsonObject.FiiliTarih != null)
 			{
-				try
-				{
-					FiiliTarih = jsonObject.FiiliTarih.Value;
-				}
-				catch
-				{
-					FiiliTarih = DateTime.MinValue;
-				}
+				FiiliTarih = jsonObject.FiiliTarih.Value;
 			}
 
 			if(jsonObject.OdemeKodu != null)

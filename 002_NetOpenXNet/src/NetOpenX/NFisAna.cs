@@ -295,9 +295,9 @@ namespace NetOpenX.Net.NetOpenX
                 ACIK2 = jsonObject.ACIK2;
             if (jsonObject.Tarih != null)
             {
-                // If the COM object rejects the date, DateTime.MinValue is written instead, so a
-                // bad date still overwrites the current one rather than leaving it unchanged.
-                try { Tarih = jsonObject.Tarih.Value; }  catch { Tarih = DateTime.MinValue; }
+                // A date the COM object rejects raises its error to the caller and leaves the
+                // current one unchanged.
+                Tarih = jsonObject.Tarih.Value;
             }
             if (jsonObject.FisTip != null)
                 FisTip = (Enums.NTFisType)jsonObject.FisTip.Value.ToNEnum();

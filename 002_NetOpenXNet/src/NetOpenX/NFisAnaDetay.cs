@@ -280,10 +280,9 @@ namespace NetOpenX.Net.NetOpenX
                 Firmadovtut = jsonObject.Firmadovtut.Value;
             if (jsonObject.EvrakTarihi != null)
             {
-                // If the COM object rejects the date, DateTime.MinValue is stored, so an unusable
-                // date overwrites the existing one instead of being skipped.
-                try { EvrakTarihi = jsonObject.EvrakTarihi.Value; }
-                catch { EvrakTarihi = DateTime.MinValue; }
+                // A date the COM object rejects raises its error to the caller and leaves the
+                // existing one unchanged.
+                EvrakTarihi = jsonObject.EvrakTarihi.Value;
             }
             if (jsonObject.HesapIsmi != null)
                 HesapIsmi = jsonObject.HesapIsmi;

@@ -204,9 +204,9 @@ namespace NetOpenX.Net.NetOpenX
                 BelgeNo = jsonObject.BelgeNo;
             if (jsonObject.Tarih != null)
             {
-                // A date the COM object refuses to accept is replaced with DateTime.MinValue. The
-                // rest of the fields are still applied and the caller gets no exception.
-                try { Tarih = jsonObject.Tarih.Value; } catch { Tarih = DateTime.MinValue; }
+                // A date the COM object refuses to accept raises its error to the caller, and the
+                // fields after it are left unset.
+                Tarih = jsonObject.Tarih.Value;
             }
             if (jsonObject.IslemTipi != null)
                 IslemTipi = jsonObject.IslemTipi.Value;

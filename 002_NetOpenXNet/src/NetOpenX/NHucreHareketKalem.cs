@@ -172,14 +172,7 @@ HucreHareketKalemObj)
             }
             if (jsonObject.Tarih != null)
             {
-                try
-                {
-                    this.Tarih = jsonObject.Tarih.Value;
-                }
-                catch
-                {
-                    this.Tarih = System.DateTime.MinValue;
-                }
+                this.Tarih = jsonObject.Tarih.Value;
             }
             if (jsonObject.NetMiktar != null)
             {

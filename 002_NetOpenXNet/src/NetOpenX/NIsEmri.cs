@@ -754,16 +754,8 @@ namespace NetOpenX.Net.NetOpenX{
             }
             if (jsonObject.Tarih != null)
             {
-                // If assigning the date throws, DateTime.MinValue is written instead, so the
-                // import continues with a placeholder date.
-                try
-                {
-                    this.Tarih = (DateTime)jsonObject.Tarih;
-                }
-                catch
-                {
-                    this.Tarih = DateTime.MinValue;
-                }
+                // If assigning the date throws, the error reaches the caller and the import stops.
+                this.Tarih = (DateTime)jsonObject.Tarih;
             }
             if (jsonObject.StokKodu != null)
             {
@@ -783,14 +775,7 @@ namespace NetOpenX.Net.NetOpenX{
             }
             if (jsonObject.TeslimTarihi != null)
             {
-                try
-                {
-                    this.TeslimTarihi = (DateTime)jsonObject.TeslimTarihi;
-                }
-                catch
-                {
-                    this.TeslimTarihi = DateTime.MinValue;
-                }
+                this.TeslimTarihi = (DateTime)jsonObject.TeslimTarihi;
             }
             if (jsonObject.SiparisNo != null)
             {
@@ -854,25 +839,11 @@ namespace NetOpenX.Net.NetOpenX{
             }
             if (jsonObject.TepeTarih != null)
             {
-                try
-                {
-                    this.TepeTarih = (DateTime)jsonObject.TepeTarih;
-                }
-                catch
-                {
-                    this.TepeTarih = DateTime.MinValue;
-                }
+                this.TepeTarih = (DateTime)jsonObject.TepeTarih;
             }
             if (jsonObject.CalismaZamani != null)
             {
-                try
-                {
-                    this.CalismaZamani = (DateTime)jsonObject.CalismaZamani;
-                }
-                catch
-                {
-                    this.CalismaZamani = DateTime.MinValue;
-                }
+                this.CalismaZamani = (DateTime)jsonObject.CalismaZamani;
             }
             if (jsonObject.TepeSipNo != null)
             {

@@ -622,12 +622,10 @@ namespace NetOpenX.Net.NetOpenX
             if (jsonObject.TransactSupport.HasValue) { TransactSupport = (bool)jsonObject.TransactSupport; }
             if (jsonObject.UseLog.HasValue) { UseLog = (bool)jsonObject.UseLog; }
             if (jsonObject.KsMas_Kod != null) { KsMas_Kod = jsonObject.KsMas_Kod; }
-            // If the COM setter rejects the date, the field is set to DateTime.MinValue instead. A
-            // failed import therefore leaves a minimum date in place rather than the previous
-            // value. A MinValue seen after import can come from a rejected date as well as from
-            // the source data.
+            // A date the COM object rejects raises its error to the caller; the import stops there
+            // and the fields after it are left unset.
             if (jsonObject.Tarih.HasValue)
-            { try { Tarih = (DateTime)jsonObject.Tarih; } catch { Tarih = DateTime.MinValue; } }
+            { Tarih = (DateTime)jsonObject.Tarih; }
             if (jsonObject.Fisno != null) { Fisno = jsonObject.Fisno; }
             if (jsonObject.IO != null) { IO = jsonObject.IO; }
             if (jsonObject.Aciklama != null) { Aciklama = jsonObject.Aciklama; }
@@ -655,18 +653,18 @@ namespace NetOpenX.Net.NetOpenX
             if (jsonObject.Yedek7.HasValue) { Yedek7 = (int)jsonObject.Yedek7; }
             if (jsonObject.Yedek8.HasValue) { Yedek8 = (int)jsonObject.Yedek8; }
             if (jsonObject.Yedek9.HasValue) { Yedek9 = (int)jsonObject.Yedek9; }
-            // Same MinValue fallback as Tarih when the setter throws.
+            // A rejected date throws to the caller, as for Tarih.
             if (jsonObject.Yedek10.HasValue)
-            { try { Yedek10 = (DateTime)jsonObject.Yedek10; } catch { Yedek10 = DateTime.MinValue; } }
+            { Yedek10 = (DateTime)jsonObject.Yedek10; }
             if (jsonObject.Proje_Kodu != null) { Proje_Kodu = jsonObject.Proje_Kodu; }
             if (jsonObject.KayitYapanKul != null) { KayitYapanKul = jsonObject.KayitYapanKul; }
-            // Same MinValue fallback when the setter throws.
+            // A rejected date throws to the caller, as for Tarih.
             if (jsonObject.KayitTarihi.HasValue)
-            { try { KayitTarihi = (DateTime)jsonObject.KayitTarihi; } catch { KayitTarihi = DateTime.MinValue; } }
+            { KayitTarihi = (DateTime)jsonObject.KayitTarihi; }
             if (jsonObject.DuzeltmeYapanKul != null) { DuzeltmeYapanKul = jsonObject.DuzeltmeYapanKul; }
-            // Same MinValue fallback when the setter throws.
+            // A rejected date throws to the caller, as for Tarih.
             if (jsonObject.DuzeltmeTarihi.HasValue)
-            { try { DuzeltmeTarihi = (DateTime)jsonObject.DuzeltmeTarihi; } catch { DuzeltmeTarihi = DateTime.MinValue; } }
+            { DuzeltmeTarihi = (DateTime)jsonObject.DuzeltmeTarihi; }
             if (jsonObject.OnayTipi != null) { OnayTipi = jsonObject.OnayTipi; }
             if (jsonObject.OnayNum.HasValue) { OnayNum = (int)jsonObject.OnayNum; }
             if (jsonObject.Sira.HasValue) { Sira = (int)jsonObject.Sira; }
@@ -676,15 +674,15 @@ namespace NetOpenX.Net.NetOpenX
             if (jsonObject.Taksit.HasValue) { Taksit = (int)jsonObject.Taksit; }
             if (jsonObject.Gecerli != null) { Gecerli = jsonObject.Gecerli; }
             if (jsonObject.ReferansKodu != null) { ReferansKodu = jsonObject.ReferansKodu; }
-            // Same MinValue fallback when the setter throws.
+            // A rejected date throws to the caller, as for Tarih.
             if (jsonObject.BankaEfektifTarih.HasValue)
-            { try { BankaEfektifTarih = (DateTime)jsonObject.BankaEfektifTarih; } catch { BankaEfektifTarih = DateTime.MinValue; } }
+            { BankaEfektifTarih = (DateTime)jsonObject.BankaEfektifTarih; }
             if (jsonObject.BankaYevmiyeAciklama != null) { BankaYevmiyeAciklama = jsonObject.BankaYevmiyeAciklama; }
             if (jsonObject.BankaAciklama != null) { BankaAciklama = jsonObject.BankaAciklama; }
             if (jsonObject.CariHareketAciklama != null) { CariHareketAciklama = jsonObject.CariHareketAciklama; }
-            // Same MinValue fallback when the setter throws.
+            // A rejected date throws to the caller, as for Tarih.
             if (jsonObject.CariEfektifTarih.HasValue)
-            { try { CariEfektifTarih = (DateTime)jsonObject.CariEfektifTarih; } catch { CariEfektifTarih = DateTime.MinValue; } }
+            { CariEfektifTarih = (DateTime)jsonObject.CariEfektifTarih; }
             // The JSON value is narrowed to short to match the COM property type.
             if (jsonObject.DovizTipi.HasValue) { DovizTipi = (short)jsonObject.DovizTipi; }
             if (jsonObject.BFormCariKodu != null) { BFormCariKodu = jsonObject.BFormCariKodu; }

@@ -323,7 +323,7 @@ namespace NetOpenX.Net.NetOpenX
             if (jsonObject.Sira != null)
                 Sira = jsonObject.Sira.Value;
             if (jsonObject.Tarih != null)
-                try { Tarih = jsonObject.Tarih.Value; }catch { Tarih = DateTime.MinValue; };
+                Tarih = jsonObject.Tarih.Value;
             if (jsonObject.DOV_ALIS != null)
                 DOV_ALIS = jsonObject.DOV_ALIS.Value;
             if (jsonObject.DOV_SATIS != null)

@@ -858,36 +858,20 @@ namespace NetOpenX.Net.NetOpenX
 			{
 				this.KayitYapanKul = jsonObject.KayitYapanKul;
 			}
-			// Dates are copied only when present. If the cast or the COM setter throws,
-			// DateTime.MinValue is written instead, so a present but unusable date overwrites the
-			// stored value rather than leaving it alone.
+			// Dates are copied only when present. A date the COM object rejects raises its error
+			// to the caller, and the stored value is kept.
 			if (jsonObject.KayitTarihi != null)
 			{
-				try
-				{
-					this.KayitTarihi = (DateTime)jsonObject.KayitTarihi;
-				}
-				catch
-				{
-					this.KayitTarihi = DateTime.MinValue;
-				}
+				this.KayitTarihi = (DateTime)jsonObject.KayitTarihi;
 			}
 			if (jsonObject.DuzeltmeYapanKul != null)
 			{
 				this.DuzeltmeYapanKul = jsonObject.DuzeltmeYapanKul;
 			}
-			// Same rule as the record date: a failed assignment stores DateTime.MinValue in place
-			// of the old value.
+			// Same rule as the record date: a failed assignment throws to the caller.
 			if (jsonObject.DuzeltmeTarihi != null)
 			{
-				try
-				{
-					this.DuzeltmeTarihi = (DateTime)jsonObject.DuzeltmeTarihi;
-				}
-				catch
-				{
-					this.DuzeltmeTarihi = DateTime.MinValue;
-				}
+				this.DuzeltmeTarihi = (DateTime)jsonObject.DuzeltmeTarihi;
 			}
 			if (jsonObject.ExpSatMalMaliyet != null)
 			{

@@ -273,16 +273,16 @@ namespace NetOpenX.Net.NetOpenX
             if (doBefore)
                 DoBeforeFromJson(jsonObject);
 
-            // If the COM setter rejects a date, the field is set to DateTime.MinValue instead, so
-            // a bad date is lost silently rather than raising an error.
-            if (jsonObject.BaslangicTarihi != null){ try {BaslangicTarihi = jsonObject.BaslangicTarihi.Value; } catch{BaslangicTarihi = DateTime.MinValue;} }
-            if (jsonObject.BitisTarihi != null){ try {BitisTarihi = jsonObject.BitisTarihi.Value; } catch{BitisTarihi = DateTime.MinValue;} }
+            // A date the COM object rejects raises its error to the caller, and the fields after it
+            // are left unset.
+            if (jsonObject.BaslangicTarihi != null){ BaslangicTarihi = jsonObject.BaslangicTarihi.Value; }
+            if (jsonObject.BitisTarihi != null){ BitisTarihi = jsonObject.BitisTarihi.Value; }
             // ToNEnum maps the JSON enum back to the COM enum; a value with no counterpart is
             // passed on to the setter as it comes out.
             if (jsonObject.PlanlamaTipi != null) PlanlamaTipi = (NTMrpPlanlamaTipi) jsonObject.PlanlamaTipi.Value.ToNEnum();
-            if (jsonObject.BazTarihi != null){ try {BazTarihi = jsonObject.BazTarihi.Value; } catch{BazTarihi = DateTime.MinValue;} }
+            if (jsonObject.BazTarihi != null){ BazTarihi = jsonObject.BazTarihi.Value; }
             if (jsonObject.UrunTipi != null) UrunTipi = (NTMrpUrunTipi) jsonObject.UrunTipi.Value.ToNEnum();
-            if (jsonObject.BaslangicOncesiSipTarih != null){ try {BaslangicOncesiSipTarih = jsonObject.BaslangicOncesiSipTarih.Value; } catch{BaslangicOncesiSipTarih = DateTime.MinValue;} }
+            if (jsonObject.BaslangicOncesiSipTarih != null){ BaslangicOncesiSipTarih = jsonObject.BaslangicOncesiSipTarih.Value; }
             if (jsonObject.BaslangicSiparisNo != null) BaslangicSiparisNo = jsonObject.BaslangicSiparisNo;
             if (jsonObject.BitisSiparisNo != null) BitisSiparisNo = jsonObject.BitisSiparisNo;
             if (jsonObject.SiparisBazindaAyrim != null) SiparisBazindaAyrim = jsonObject.SiparisBazindaAyrim.Value;

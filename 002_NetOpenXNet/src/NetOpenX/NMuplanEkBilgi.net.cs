@@ -666,33 +666,18 @@ namespace NetOpenX.Net.NetOpenX
 			if (jsonObject.Kod != null)
 				Kod = jsonObject.Kod;
 			// A null JSON date leaves the current value unchanged. A date that the COM object
-			// rejects is replaced by DateTime.MinValue, so such a failure is stored as MinValue,
-			// not kept as the old value.
+			// rejects raises its error to the caller, and the old value is kept.
 			if (jsonObject.KayitTarihi != null)
 			{
-				try
-				{
-					KayitTarihi = (DateTime)jsonObject.KayitTarihi.Value;
-				}
-				catch
-				{
-					KayitTarihi = DateTime.MinValue;
-				}
+				KayitTarihi = (DateTime)jsonObject.KayitTarihi.Value;
 			}
 			if (jsonObject.KayitYapanKul != null)
 				KayitYapanKul = jsonObject.KayitYapanKul;
 			// Same rule as KayitTarihi: null leaves the stored value alone, and a rejected write
-			// falls back to DateTime.MinValue.
+			// throws to the caller.
 			if (jsonObject.DuzeltmeTarihi != null)
 			{
-				try
-				{
-					DuzeltmeTarihi = (DateTime)jsonObject.DuzeltmeTarihi.Value;
-				}
-				catch
-				{
-					DuzeltmeTarihi = DateTime.MinValue;
-				}
+				DuzeltmeTarihi = (DateTime)jsonObject.DuzeltmeTarihi.Value;
 			}
 			if (jsonObject.Kull1N != null)
 				Kull1N = jsonObject.Kull1N.Value;

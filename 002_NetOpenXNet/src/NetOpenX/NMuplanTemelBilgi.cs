@@ -680,33 +680,18 @@ namespace NetOpenX.Net.NetOpenX
             if (jsonObject.KayitYapanKul != null)
                 this.KayitYapanKul = jsonObject.KayitYapanKul;
 
-            // This if has no braces, so it governs the whole try/catch that follows. A null date
-            // skips the write entirely.
+            // A null date skips the write entirely. If the write to the object throws, the
+            // exception leaves FromJsonObject, and fields after this one stay unapplied.
             if (jsonObject.KayitTarihi != null)
-                try
-                {
-                    // If the write to the object throws, MinValue is written instead. If that
-                    // second write throws too, the exception leaves FromJsonObject, and fields
-                    // after this one stay unapplied.
-                    KayitTarihi = (DateTime)jsonObject.KayitTarihi;
-                } catch   
-                {
-                    KayitTarihi = DateTime.MinValue;
-                }
+                KayitTarihi = (DateTime)jsonObject.KayitTarihi;
 
             if (jsonObject.DuzeltmeYapanKul != null)
                 this.DuzeltmeYapanKul = jsonObject.DuzeltmeYapanKul;
 
-            // Same pattern as KayitTarihi: skipped when null, and falls back to MinValue if the
+            // Same pattern as KayitTarihi: skipped when null, and the error passed on if the
             // write fails.
             if (jsonObject.DuzeltmeTarihi != null)
-                try
-                {
-                    DuzeltmeTarihi = (DateTime)jsonObject.DuzeltmeTarihi;
-                } catch   
-                {
-                    DuzeltmeTarihi = DateTime.MinValue;
-                }
+                DuzeltmeTarihi = (DateTime)jsonObject.DuzeltmeTarihi;
 
             if (jsonObject.OnayTipi != null)
                 this.OnayTipi = jsonObject.OnayTipi;

@@ -355,18 +355,11 @@ namespace NetOpenX.Net.NetOpenX
                 this.CEVRIM = (double)jsonObject.CEVRIM;
             if (jsonObject.STra_GC != null)
                 this.STra_GC = jsonObject.STra_GC;
-            // A present date that fails to convert or fails to assign falls back to
-            // DateTime.MinValue, so a bad date never stops the remaining fields from being copied.
+            // A present date that fails to assign raises its error to the caller, and the
+            // remaining fields are then not copied.
             if (jsonObject.STra_TAR != null)
             {
-                try
-                {
-                    this.STra_TAR = (DateTime)jsonObject.STra_TAR;
-                }
-                catch
-                {
-                    this.STra_TAR = DateTime.MinValue;
-                }
+                this.STra_TAR = (DateTime)jsonObject.STra_TAR;
             }
             if (jsonObject.STra_NF != null)
                 this.STra_NF = (double)jsonObject.STra_NF;

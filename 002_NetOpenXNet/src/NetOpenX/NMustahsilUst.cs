@@ -639,14 +639,7 @@ namespace NetOpenX.Net.NetOpenX
 			    Cari_Vergi_No = jsonObject.Cari_Vergi_No;
 			if(jsonObject.Tarih != null)
 			{
-				try
-				{
-					Tarih = jsonObject.Tarih.Value;
-				}
-				catch
-				{
-					Tarih = DateTime.MinValue;
-				}
+				Tarih = jsonObject.Tarih.Value;
 			}
 			if(jsonObject.Cari_Kodu != null)
 			    Cari_Kodu = jsonObject.Cari_Kodu;
@@ -666,14 +659,7 @@ namespace NetOpenX.Net.NetOpenX
 			    Banka = jsonObject.Banka;
 			if(jsonObject.Cek_Tarih != null)
 			{
-				try
-				{
-					Cek_Tarih = jsonObject.Cek_Tarih.Value;
-				}
-				catch
-				{
-					Cek_Tarih = DateTime.MinValue;
-				}
+				Cek_Tarih = jsonObject.Cek_Tarih.Value;
 			}
 			if(jsonObject.Cek_Tutar != null)
 			    Cek_Tutar = jsonObject.Cek_Tutar.Value;
@@ -685,14 +671,7 @@ namespace NetOpenX.Net.NetOpenX
 			    ODEMEGUNU = jsonObject.ODEMEGUNU.Value;
 			if(jsonObject.Son_Islem_Tar != null)
 			{
-				try
-				{
-					Son_Islem_Tar = jsonObject.Son_Islem_Tar.Value;
-				}
-				catch
-				{
-					Son_Islem_Tar = DateTime.MinValue;
-				}
+				Son_Islem_Tar = jsonObject.Son_Islem_Tar.Value;
 			}
 			if(jsonObject.Bagkur != null)
 			    Bagkur = jsonObject.Bagkur;

@@ -919,28 +919,12 @@ namespace NetOpenX.Net.NetOpenX
             if (doBefore)
                 DoBeforeFromJson(jsonObject);
             // A null BASTAR in the transfer object leaves the component's start date unchanged. If
-            // the COM setter rejects the supplied date, the code retries with DateTime.MinValue,
-            // and that second call is not guarded.
+            // the COM setter rejects the supplied date, its error reaches the caller.
             if (jsonObject.BASTAR != null)
-                try
-                {
-                    BASTAR = jsonObject.BASTAR.Value;
-                }
-                catch
-                {
-                    BASTAR = DateTime.MinValue;
-                }
-            // Mirrors BASTAR: null leaves BITTAR alone, and a rejected value falls back to
-            // DateTime.MinValue through a second setter call that can itself throw.
+                BASTAR = jsonObject.BASTAR.Value;
+            // Mirrors BASTAR: null leaves BITTAR alone, and a rejected value throws to the caller.
             if (jsonObject.BITTAR != null)
-                try
-                {
-                    BITTAR = jsonObject.BITTAR.Value;
-                }
-                catch
-                {
-                    BITTAR = DateTime.MinValue;
-                }
+                BITTAR = jsonObject.BITTAR.Value;
             if (jsonObject.MinStokBak != null)
                 MinStokBak = jsonObject.MinStokBak.Value;
             if (jsonObject.BakKont != null)

@@ -92,22 +92,15 @@ namespace NetOpenX.Net.NetOpenX
         }
 
         /// <summary>
-        /// A null date leaves the current value unchanged; a date the setter rejects is replaced
-        /// with DateTime.MinValue, whose own failure would still throw.
+        /// A null date leaves the current value unchanged; a date the setter rejects raises its
+        /// error to the caller.
         /// </summary>
         public void FromJsonObject(global::NetOpenX.Json.NetOpenX.JPosAna jsonObject, bool doBefore = true, bool doAfter = true)
         {
             if (doBefore) DoBeforeFromJson(jsonObject);
             if (jsonObject.SonAktarimTarihi != null)
             {
-                try
-                {
-                    SonAktarimTarihi = jsonObject.SonAktarimTarihi.Value;
-                }
-                catch
-                {
-                    SonAktarimTarihi = System.DateTime.MinValue;
-                }
+                SonAktarimTarihi = jsonObject.SonAktarimTarihi.Value;
             }
             if (doAfter) DoAfterFromJson(jsonObject);
         }

@@ -574,15 +574,12 @@ namespace NetOpenX.Net.NetOpenX
 			if(jsonObject.DURUM!=null){DURUM=jsonObject.DURUM;}
 			if(jsonObject.AKTIF!=null){AKTIF=(short)jsonObject.AKTIF;}
 			if(jsonObject.BASTAR!=null){
-				// If the COM setter rejects the date, the field is set to DateTime.MinValue
-				// instead of propagating the error. That assignment is not guarded, so it can
-				// still throw. The same pattern is used for BITTAR, DYEDEK1 and DYEDEK2.
-				try{BASTAR=(System.DateTime)jsonObject.BASTAR;}
-				catch{BASTAR = System.DateTime.MinValue;}
+				// If the COM setter rejects the date, its error reaches the caller. The same
+				// holds for BITTAR, DYEDEK1 and DYEDEK2.
+				BASTAR=(System.DateTime)jsonObject.BASTAR;
 			}
 			if(jsonObject.BITTAR!=null){
-				try{BITTAR=(System.DateTime)jsonObject.BITTAR;}
-				catch{BITTAR = System.DateTime.MinValue;}
+				BITTAR=(System.DateTime)jsonObject.BITTAR;
 			}
 			if(jsonObject.CYEDEK1!=null){CYEDEK1=jsonObject.CYEDEK1;}
 			if(jsonObject.CYEDEK2!=null){CYEDEK2=jsonObject.CYEDEK2;}
@@ -591,12 +588,10 @@ namespace NetOpenX.Net.NetOpenX
 			if(jsonObject.FYEDEK1!=null){FYEDEK1=(double)jsonObject.FYEDEK1;}
 			if(jsonObject.FYEDEK2!=null){FYEDEK2=(double)jsonObject.FYEDEK2;}
 			if(jsonObject.DYEDEK1!=null){
-				try{DYEDEK1=(System.DateTime)jsonObject.DYEDEK1;}
-				catch{DYEDEK1 = System.DateTime.MinValue;}
+				DYEDEK1=(System.DateTime)jsonObject.DYEDEK1;
 			}
 			if(jsonObject.DYEDEK2!=null){
-				try{DYEDEK2=(System.DateTime)jsonObject.DYEDEK2;}
-				catch{DYEDEK2 = System.DateTime.MinValue;}
+				DYEDEK2=(System.DateTime)jsonObject.DYEDEK2;
 			}
 			if(jsonObject.STRYEDEK1!=null){STRYEDEK1=jsonObject.STRYEDEK1;}
 			if(jsonObject.STRYEDEK2!=null){STRYEDEK2=jsonObject.STRYEDEK2;}

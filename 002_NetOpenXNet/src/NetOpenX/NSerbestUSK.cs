@@ -669,17 +669,9 @@ namespace NetOpenX.Net.NetOpenX
                 this.UretSon_FisNo = jsonObject.UretSon_FisNo;
             if (jsonObject.UretSon_Tarih != null)
             {
-                // If the COM setter rejects the date, the field is set to DateTime.MinValue
-                // instead of keeping its previous value. The same fallback applies to the other
-                // date fields below.
-                try
-                {
-                    this.UretSon_Tarih = jsonObject.UretSon_Tarih.Value;
-                }
-                catch
-                {
-                    this.UretSon_Tarih = System.DateTime.MinValue;
-                }
+                // If the COM setter rejects the date, its error reaches the caller and the field
+                // keeps its previous value. The same applies to the other date fields below.
+                this.UretSon_Tarih = jsonObject.UretSon_Tarih.Value;
             }
             if (jsonObject.UretSon_SipNo != null)
                 this.UretSon_SipNo = jsonObject.UretSon_SipNo;
@@ -697,25 +689,11 @@ namespace NetOpenX.Net.NetOpenX
                 this.Sube_Kodu = jsonObject.Sube_Kodu.Value;
             if (jsonObject.D_Yedek1 != null)
             {
-                try
-                {
-                    this.D_Yedek1 = jsonObject.D_Yedek1.Value;
-                }
-                catch
-                {
-                    this.D_Yedek1 = System.DateTime.MinValue;
-                }
+                this.D_Yedek1 = jsonObject.D_Yedek1.Value;
             }
             if (jsonObject.D_Yedek2 != null)
             {
-                try
-                {
-                    this.D_Yedek2 = jsonObject.D_Yedek2.Value;
-                }
-                catch
-                {
-                    this.D_Yedek2 = System.DateTime.MinValue;
-                }
+                this.D_Yedek2 = jsonObject.D_Yedek2.Value;
             }
             if (jsonObject.S_Yedek1 != null)
                 this.S_Yedek1 = jsonObject.S_Yedek1;
@@ -747,14 +725,7 @@ namespace NetOpenX.Net.NetOpenX
                 this.Aciklama = jsonObject.Aciklama;
             if (jsonObject.Recete_Tarih != null)
             {
-                try
-                {
-                    this.Recete_Tarih = jsonObject.Recete_Tarih.Value;
-                }
-                catch
-                {
-                    this.Recete_Tarih = System.DateTime.MinValue;
-                }
+                this.Recete_Tarih = jsonObject.Recete_Tarih.Value;
             }
             if (jsonObject.SetNo != null)
                 this.SetNo = jsonObject.SetNo;
@@ -764,27 +735,13 @@ namespace NetOpenX.Net.NetOpenX
                 this.KayitYapanKul = jsonObject.KayitYapanKul;
             if (jsonObject.KayitTarihi != null)
             {
-                try
-                {
-                    this.KayitTarihi = jsonObject.KayitTarihi.Value;
-                }
-                catch
-                {
-                    this.KayitTarihi = System.DateTime.MinValue;
-                }
+                this.KayitTarihi = jsonObject.KayitTarihi.Value;
             }
             if (jsonObject.DuzeltmeYapanKul != null)
                 this.DuzeltmeYapanKul = jsonObject.DuzeltmeYapanKul;
             if (jsonObject.DuzeltmeTarihi != null)
             {
-                try
-                {
-                    this.DuzeltmeTarihi = jsonObject.DuzeltmeTarihi.Value;
-                }
-                catch
-                {
-                    this.DuzeltmeTarihi = System.DateTime.MinValue;
-                }
+                this.DuzeltmeTarihi = jsonObject.DuzeltmeTarihi.Value;
             }
             if (jsonObject.YapKod != null)
                 this.YapKod = jsonObject.YapKod;

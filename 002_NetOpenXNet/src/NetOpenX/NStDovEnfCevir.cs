@@ -324,29 +324,15 @@ namespace NetOpenX.Net.NetOpenX
                 this.KOD1 = jsonObject.KOD1;
             if(jsonObject.KOD2 != null)
                 this.KOD2 = jsonObject.KOD2;
-            // If the COM setter throws, the date is set to DateTime.MinValue. The original value
-            // is not kept.
+            // If the COM setter throws, the error reaches the caller and the original value is
+            // kept.
             if (jsonObject.Tarih1 != null)
             {
-                try
-                {
-                    this.Tarih1 = (System.DateTime)jsonObject.Tarih1;
-                }
-                catch
-                {
-                    this.Tarih1 = System.DateTime.MinValue;
-                }
+                this.Tarih1 = (System.DateTime)jsonObject.Tarih1;
             }
             if (jsonObject.Tarih2 != null)
             {
-                try
-                {
-                    this.Tarih2 = (System.DateTime)jsonObject.Tarih2;
-                }
-                catch
-                {
-                    this.Tarih2 = System.DateTime.MinValue;
-                }
+                this.Tarih2 = (System.DateTime)jsonObject.Tarih2;
             }
             if(jsonObject.Message != null)
                 this.Message = jsonObject.Message;

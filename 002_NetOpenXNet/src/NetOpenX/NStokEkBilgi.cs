@@ -466,19 +466,10 @@ namespace NetOpenX.Net.NetOpenX
                 Mgrup = jsonObject.Mgrup;
             }
             // The null check comes first, so the cast on the nullable date cannot fail on a
-            // missing value. The try covers the COM setter: if that assignment fails, the field is
-            // set to DateTime.MinValue instead. That fallback assignment is outside the try and
-            // can still throw.
+            // missing value. If the COM setter rejects the date, its error reaches the caller.
             if (jsonObject.KayitTarihi != null)
             {
-                try
-                {
-                    KayitTarihi = (DateTime)jsonObject.KayitTarihi;
-                }
-                catch
-                {
-                    KayitTarihi = DateTime.MinValue;
-                }
+                KayitTarihi = (DateTime)jsonObject.KayitTarihi;
             }
             if (jsonObject.KayitYapanKul != null)
             {
@@ -486,14 +477,7 @@ namespace NetOpenX.Net.NetOpenX
             }
             if (jsonObject.DuzeltmeTarihi != null)
             {
-                try
-                {
-                    DuzeltmeTarihi = (DateTime)jsonObject.DuzeltmeTarihi;
-                }
-                catch
-                {
-                    DuzeltmeTarihi = DateTime.MinValue;
-                }
+                DuzeltmeTarihi = (DateTime)jsonObject.DuzeltmeTarihi;
             }
             if (jsonObject.DuzeltmeYapanKul != null)
             {
@@ -580,14 +564,7 @@ namespace NetOpenX.Net.NetOpenX
             }
             if (jsonObject.Son_Satal_Tar != null)
             {
-                try
-                {
-                    Son_Satal_Tar = (DateTime)jsonObject.Son_Satal_Tar;
-                }
-                catch
-                {
-                    Son_Satal_Tar = DateTime.MinValue;
-                }
+                Son_Satal_Tar = (DateTime)jsonObject.Son_Satal_Tar;
             }
             if (jsonObject.S_Yedek1 != null)
             {
@@ -629,14 +606,7 @@ namespace NetOpenX.Net.NetOpenX
             }
             if (jsonObject.Sonsattar != null)
             {
-                try
-                {
-                    Sonsattar = (DateTime)jsonObject.Sonsattar;
-                }
-                catch
-                {
-                    Sonsattar = DateTime.MinValue;
-                }
+                Sonsattar = (DateTime)jsonObject.Sonsattar;
             }
             if (jsonObject.Dagitici_Kodu != null)
             {

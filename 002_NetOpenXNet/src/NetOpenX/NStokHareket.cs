@@ -1592,20 +1592,11 @@ namespace NetOpenX.Net.NetOpenX
                 this.CEVRIM = jsonObject.CEVRIM.Value;
             if (jsonObject.Sthar_Gckod != null)
                 this.Sthar_Gckod = jsonObject.Sthar_Gckod;
-            // If the COM setter rejects the date, the field is set to DateTime.MinValue instead. A
-            // present but unacceptable date therefore becomes MinValue rather than aborting the
-            // import. The other date fields follow the same pattern. If that second assignment
-            // also throws, the exception propagates.
+            // If the COM setter rejects the date, the exception propagates to the caller and the
+            // later fields are not applied. The other date fields follow the same pattern.
             if (jsonObject.Sthar_Tarih != null)
             {
-                try
-                {
-                    this.Sthar_Tarih = jsonObject.Sthar_Tarih.Value;
-                }
-                catch
-                {
-                    this.Sthar_Tarih = DateTime.MinValue;
-                }
+                this.Sthar_Tarih = jsonObject.Sthar_Tarih.Value;
             }
             if (jsonObject.Sthar_Nf != null)
                 this.Sthar_Nf = jsonObject.Sthar_Nf.Value;
@@ -1689,14 +1680,7 @@ namespace NetOpenX.Net.NetOpenX
                 this.Irsaliye_No = jsonObject.Irsaliye_No;
             if (jsonObject.Irsaliye_Tarih != null)
             {
-                try
-                {
-                    this.Irsaliye_Tarih = jsonObject.Irsaliye_Tarih.Value;
-                }
-                catch
-                {
-                    this.Irsaliye_Tarih = DateTime.MinValue;
-                }
+                this.Irsaliye_Tarih = jsonObject.Irsaliye_Tarih.Value;
             }
             if (jsonObject.KOSULKODU != null)
                 this.KOSULKODU = jsonObject.KOSULKODU;
@@ -1704,14 +1688,7 @@ namespace NetOpenX.Net.NetOpenX
                 this.Ecza_fat_tip = jsonObject.Ecza_fat_tip.Value;
             if (jsonObject.Sthar_Testar != null)
             {
-                try
-                {
-                    this.Sthar_Testar = jsonObject.Sthar_Testar.Value;
-                }
-                catch
-                {
-                    this.Sthar_Testar = DateTime.MinValue;
-                }
+                this.Sthar_Testar = jsonObject.Sthar_Testar.Value;
             }
             if (jsonObject.Olcubr != null)
                 this.Olcubr = jsonObject.Olcubr.Value;
@@ -1719,14 +1696,7 @@ namespace NetOpenX.Net.NetOpenX
                 this.IncKeyNo = jsonObject.IncKeyNo.Value;
             if (jsonObject.Vade_Tarihi != null)
             {
-                try
-                {
-                    this.Vade_Tarihi = jsonObject.Vade_Tarihi.Value;
-                }
-                catch
-                {
-                    this.Vade_Tarihi = DateTime.MinValue;
-                }
+                this.Vade_Tarihi = jsonObject.Vade_Tarihi.Value;
             }
             if (jsonObject.Liste_No != null)
                 this.Liste_No = jsonObject.Liste_No;
@@ -1756,38 +1726,17 @@ namespace NetOpenX.Net.NetOpenX
                 this.L_Yedek9 = jsonObject.L_Yedek9.Value;
             if (jsonObject.D_YEDEK10 != null)
             {
-                try
-                {
-                    this.D_YEDEK10 = jsonObject.D_YEDEK10.Value;
-                }
-                catch
-                {
-                    this.D_YEDEK10 = DateTime.MinValue;
-                }
+                this.D_YEDEK10 = jsonObject.D_YEDEK10.Value;
             }
             if (jsonObject.Proje_Kodu != null)
                 this.Proje_Kodu = jsonObject.Proje_Kodu;
             if (jsonObject.FIYATTARIHI != null)
             {
-                try
-                {
-                    this.FIYATTARIHI = jsonObject.FIYATTARIHI.Value;
-                }
-                catch
-                {
-                    this.FIYATTARIHI = DateTime.MinValue;
-                }
+                this.FIYATTARIHI = jsonObject.FIYATTARIHI.Value;
             }
             if (jsonObject.KOSULTARIHI != null)
             {
-                try
-                {
-                    this.KOSULTARIHI = jsonObject.KOSULTARIHI.Value;
-                }
-                catch
-                {
-                    this.KOSULTARIHI = DateTime.MinValue;
-                }
+                this.KOSULTARIHI = jsonObject.KOSULTARIHI.Value;
             }
             if (jsonObject.Satisk1tip != null)
                 this.Satisk1tip = jsonObject.Satisk1tip.Value;
@@ -1807,14 +1756,7 @@ namespace NetOpenX.Net.NetOpenX
                 this.Exportmik = jsonObject.Exportmik.Value;
             if (jsonObject.DuzeltmeTarihi != null)
             {
-                try
-                {
-                    this.DuzeltmeTarihi = jsonObject.DuzeltmeTarihi.Value;
-                }
-                catch
-                {
-                    this.DuzeltmeTarihi = DateTime.MinValue;
-                }
+                this.DuzeltmeTarihi = jsonObject.DuzeltmeTarihi.Value;
             }
             if (jsonObject.OnayTipi != null)
                 this.OnayTipi = jsonObject.OnayTipi;

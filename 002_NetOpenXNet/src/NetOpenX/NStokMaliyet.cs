@@ -473,10 +473,9 @@ namespace NetOpenX.Net.NetOpenX
             if (jsonObject.YillikIslemYapilacak != null) YillikIslemYapilacak = jsonObject.YillikIslemYapilacak.Value;
             if (jsonObject.SubelerDahil != null) SubelerDahil = jsonObject.SubelerDahil.Value;
             if (jsonObject.SubeBazMaliyetHesapla != null) SubeBazMaliyetHesapla = jsonObject.SubeBazMaliyetHesapla.Value;
-            // If setting the date throws, the code falls back to DateTime.MinValue. That fallback
-            // can throw too, and it would not be caught.
-            if (jsonObject.BasTarih != null) { try { BasTarih = jsonObject.BasTarih.Value; } catch { BasTarih = DateTime.MinValue; } }
-            if (jsonObject.BitTarih != null) { try { BitTarih = jsonObject.BitTarih.Value; } catch { BitTarih = DateTime.MinValue; } }
+            // If setting the date throws, the exception is not caught and reaches the caller.
+            if (jsonObject.BasTarih != null) { BasTarih = jsonObject.BasTarih.Value; }
+            if (jsonObject.BitTarih != null) { BitTarih = jsonObject.BitTarih.Value; }
             if (jsonObject.MaliyetMerkezSubeKodu != null) MaliyetMerkezSubeKodu = jsonObject.MaliyetMerkezSubeKodu;
             if (jsonObject.DonguSayisi != null) DonguSayisi = jsonObject.DonguSayisi.Value;
             if (jsonObject.SatIadeDonemORtFiyDegerlen != null) SatIadeDonemORtFiyDegerlen = jsonObject.SatIadeDonemORtFiyDegerlen.Value;

@@ -756,20 +756,11 @@ namespace NetOpenX.Net.NetOpenX
             {
                 this.L_Yedek9 = jsonObject.L_Yedek9.Value;
             }
-            // D_YEDEK10 is the only field whose write is wrapped in a try block. A date present in
-            // the JSON that the COM setter rejects is replaced by DateTime.MinValue instead of
-            // aborting the whole import. When the JSON value is absent, the record's date is left
-            // untouched.
+            // A D_YEDEK10 date that the COM setter rejects raises its error to the caller. When
+            // the JSON value is absent, the record's date is left untouched.
             if (jsonObject.D_YEDEK10.HasValue)
             {
-                try
-                {
-                    this.D_YEDEK10 = jsonObject.D_YEDEK10.Value;
-                }
-                catch
-                {
-                    this.D_YEDEK10 = DateTime.MinValue;
-                }
+                this.D_YEDEK10 = jsonObject.D_YEDEK10.Value;
             }
             if (jsonObject.Giris_Seri != null)
             {

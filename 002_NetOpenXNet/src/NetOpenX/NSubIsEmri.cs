@@ -315,28 +315,27 @@ namespace NetOpenX.Net.NetOpenX
 			if (jsonObject.SD_TASLAK_KODU != null) SD_TASLAK_KODU = jsonObject.SD_TASLAK_KODU;
 			if (jsonObject.SD_TASLAK_TARIH != null)
 			{
-				// If the COM setter rejects the date, the field is set to DateTime.MinValue
-				// instead; when that assignment also throws, the exception leaves this method with
-				// the later fields not yet applied.
-				try { SD_TASLAK_TARIH = jsonObject.SD_TASLAK_TARIH.Value; } catch { SD_TASLAK_TARIH = DateTime.MinValue; };
+				// If the COM setter rejects the date, the exception leaves this method with the
+				// later fields not yet applied.
+				SD_TASLAK_TARIH = jsonObject.SD_TASLAK_TARIH.Value;
 			}
 			if (jsonObject.SD_MODEL_PATH != null) SD_MODEL_PATH = jsonObject.SD_MODEL_PATH;
 			if (jsonObject.SD_STARTDATE != null)
 			{
-				try { SD_STARTDATE = jsonObject.SD_STARTDATE.Value; } catch { SD_STARTDATE = DateTime.MinValue; };
+				SD_STARTDATE = jsonObject.SD_STARTDATE.Value;
 			}
 			if (jsonObject.SD_END_DATE != null)
 			{
-				try { SD_END_DATE = jsonObject.SD_END_DATE.Value; } catch { SD_END_DATE = DateTime.MinValue; };
+				SD_END_DATE = jsonObject.SD_END_DATE.Value;
 			}
 			if (jsonObject.TASLAK_ACIKLAMA != null) TASLAK_ACIKLAMA = jsonObject.TASLAK_ACIKLAMA;
 			if (jsonObject.PO_DATE != null)
 			{
-				try { PO_DATE = jsonObject.PO_DATE.Value; } catch { PO_DATE = DateTime.MinValue; };
+				PO_DATE = jsonObject.PO_DATE.Value;
 			}
 			if (jsonObject.PO_DELIVERY_DATE != null)
 			{
-				try { PO_DELIVERY_DATE = jsonObject.PO_DELIVERY_DATE.Value; } catch { PO_DELIVERY_DATE = DateTime.MinValue; };
+				PO_DELIVERY_DATE = jsonObject.PO_DELIVERY_DATE.Value;
 			}
 			if (jsonObject.PO_ITEM_CODE != null) PO_ITEM_CODE = jsonObject.PO_ITEM_CODE;
 			if (jsonObject.PO_NUMBER != null) PO_NUMBER = jsonObject.PO_NUMBER;
@@ -353,11 +352,11 @@ namespace NetOpenX.Net.NetOpenX
 			if (jsonObject.SI_MACHINE_ID != null) SI_MACHINE_ID = jsonObject.SI_MACHINE_ID.Value;
 			if (jsonObject.SI_START_DATE != null)
 			{
-				try { SI_START_DATE = jsonObject.SI_START_DATE.Value; } catch { SI_START_DATE = DateTime.MinValue; };
+				SI_START_DATE = jsonObject.SI_START_DATE.Value;
 			}
 			if (jsonObject.SI_END_DATE != null)
 			{
-				try { SI_END_DATE = jsonObject.SI_END_DATE.Value; } catch { SI_END_DATE = DateTime.MinValue; };
+				SI_END_DATE = jsonObject.SI_END_DATE.Value;
 			}
 			if (jsonObject.SI_OPERATION_QUANTITY != null) SI_OPERATION_QUANTITY = jsonObject.SI_OPERATION_QUANTITY.Value;
 			if (jsonObject.SI_SCHEDULE_TYPE != null) SI_SCHEDULE_TYPE = jsonObject.SI_SCHEDULE_TYPE.Value;

@@ -543,12 +543,11 @@ namespace NetOpenX.Net.NetOpenX
                 this.UstCariKodu = jsonObject.UstCariKodu;
             }
             if (jsonObject.AltIrsaliyeTarihi != null) {
-                // When the COM object rejects a date, the setter tries again with
-                // DateTime.MinValue; an exception from that second call still reaches the caller.
-                try { this.AltIrsaliyeTarihi = jsonObject.AltIrsaliyeTarihi.Value; } catch { this.AltIrsaliyeTarihi = DateTime.MinValue; }
+                // When the COM object rejects a date, the exception reaches the caller.
+                this.AltIrsaliyeTarihi = jsonObject.AltIrsaliyeTarihi.Value;
             }
             if (jsonObject.UstIrsaliyeTarihi != null) {
-                try { this.UstIrsaliyeTarihi = jsonObject.UstIrsaliyeTarihi.Value; } catch { this.UstIrsaliyeTarihi = DateTime.MinValue; }
+                this.UstIrsaliyeTarihi = jsonObject.UstIrsaliyeTarihi.Value;
             }
             if (jsonObject.AltIrsaliyeNumarasi != null) {
                 this.AltIrsaliyeNumarasi = jsonObject.AltIrsaliyeNumarasi;
@@ -557,10 +556,10 @@ namespace NetOpenX.Net.NetOpenX
                 this.UstIrsaliyeNumarasi = jsonObject.UstIrsaliyeNumarasi;
             }
             if (jsonObject.FaturaTarihi != null) {
-                try { this.FaturaTarihi = jsonObject.FaturaTarihi.Value; } catch { this.FaturaTarihi = DateTime.MinValue; }
+                this.FaturaTarihi = jsonObject.FaturaTarihi.Value;
             }
             if (jsonObject.EntegreTarihi != null) {
-                try { this.EntegreTarihi = jsonObject.EntegreTarihi.Value; } catch { this.EntegreTarihi = DateTime.MinValue; }
+                this.EntegreTarihi = jsonObject.EntegreTarihi.Value;
             }
             if (jsonObject.FaturaNumarasi != null) {
                 this.FaturaNumarasi = jsonObject.FaturaNumarasi;

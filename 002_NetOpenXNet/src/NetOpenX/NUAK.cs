@@ -184,31 +184,17 @@ namespace NetOpenX.Net.NetOpenX
                 MRPMAKINENO = jsonObject.MRPMAKINENO.Value;
             if(jsonObject.MRPISCINO != null)
                 MRPISCINO = jsonObject.MRPISCINO.Value;
-            // A date the COM object rejects is replaced by DateTime.MinValue; if that write also
-            // throws, the exception propagates out of FromJsonObject.
+            // A date the COM object rejects raises an exception that propagates out of
+            // FromJsonObject.
             if(jsonObject.BASLANGICTARIH != null)
             {
-                try
-                {
-                    BASLANGICTARIH = jsonObject.BASLANGICTARIH.Value;
-                }
-                catch
-                {
-                    BASLANGICTARIH = DateTime.MinValue;
-                }
+                BASLANGICTARIH = jsonObject.BASLANGICTARIH.Value;
             }
             if(jsonObject.SURETIPI != null)
                 SURETIPI = jsonObject.SURETIPI.Value;
             if(jsonObject.BITISTARIHSAAT != null)
             {
-                try
-                {
-                    BITISTARIHSAAT = jsonObject.BITISTARIHSAAT.Value;
-                }
-                catch
-                {
-                    BITISTARIHSAAT = DateTime.MinValue;
-                }
+                BITISTARIHSAAT = jsonObject.BITISTARIHSAAT.Value;
             }
             if(jsonObject.AKTIVITEKODU != null)
                 AKTIVITEKODU = jsonObject.AKTIVITEKODU;

@@ -121,15 +121,13 @@ public class NUretSonEnteg : IDisposable
         if (jsonObject.ReferansKod != default) ReferansKod = jsonObject.ReferansKod;
         if (jsonObject.BASTAR.HasValue)
         {
-            // If the COM setter rejects the date, DateTime.MinValue is written instead, so the
-            // property is overwritten rather than left at its old value.
-            try { BASTAR = jsonObject.BASTAR.Value; }
-            catch { BASTAR = DateTime.MinValue; }
+            // If the COM setter rejects the date, the error reaches the caller and the property
+            // keeps its old value.
+            BASTAR = jsonObject.BASTAR.Value;
         }
         if (jsonObject.BITTAR.HasValue)
         {
-            try { BITTAR = jsonObject.BITTAR.Value; }
-            catch { BITTAR = DateTime.MinValue; }
+            BITTAR = jsonObject.BITTAR.Value;
         }
 
         if (doAfter) DoAfterFromJson(jsonObject);

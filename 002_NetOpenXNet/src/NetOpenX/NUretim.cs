@@ -792,10 +792,9 @@ namespace NetOpenX.Net.NetOpenX
             if (jsonObject.UseLog != null) UseLog = jsonObject.UseLog.Value;
             if (jsonObject.SonKayitNoAl != null) SonKayitNoAl = jsonObject.SonKayitNoAl.Value;
             if (jsonObject.UretSon_FisNo != null) UretSon_FisNo = jsonObject.UretSon_FisNo;
-            // Only a non-null date is written. If the component rejects it, the field falls back
-            // to DateTime.MinValue, so a failed write is not left unset. The other date fields
-            // below follow the same rule.
-            if (jsonObject.UretSon_Tarih != null) try { UretSon_Tarih = jsonObject.UretSon_Tarih.Value; } catch { UretSon_Tarih = System.DateTime.MinValue; }
+            // Only a non-null date is written. If the component rejects it, the error reaches the
+            // caller. The other date fields below follow the same rule.
+            if (jsonObject.UretSon_Tarih != null) UretSon_Tarih = jsonObject.UretSon_Tarih.Value;
             if (jsonObject.UretSon_SipNo != null) UretSon_SipNo = jsonObject.UretSon_SipNo;
             if (jsonObject.UretSon_Depo != null) UretSon_Depo = jsonObject.UretSon_Depo.Value;
             if (jsonObject.UretSon_Mamul != null) UretSon_Mamul = jsonObject.UretSon_Mamul;
@@ -804,8 +803,8 @@ namespace NetOpenX.Net.NetOpenX
             if (jsonObject.UretSon_Maly2 != null) UretSon_Maly2 = jsonObject.UretSon_Maly2.Value;
             if (jsonObject.Sube_Kodu != null) Sube_Kodu = jsonObject.Sube_Kodu.Value;
             if (jsonObject.IncKeyNo != null) IncKeyNo = jsonObject.IncKeyNo.Value;
-            if (jsonObject.D_Yedek1 != null) try { D_Yedek1 = jsonObject.D_Yedek1.Value; } catch { D_Yedek1 = System.DateTime.MinValue; }
-            if (jsonObject.D_Yedek2 != null) try { D_Yedek2 = jsonObject.D_Yedek2.Value; } catch { D_Yedek2 = System.DateTime.MinValue; }
+            if (jsonObject.D_Yedek1 != null) D_Yedek1 = jsonObject.D_Yedek1.Value;
+            if (jsonObject.D_Yedek2 != null) D_Yedek2 = jsonObject.D_Yedek2.Value;
             if (jsonObject.S_Yedek1 != null) S_Yedek1 = jsonObject.S_Yedek1;
             if (jsonObject.S_Yedek2 != null) S_Yedek2 = jsonObject.S_Yedek2;
             if (jsonObject.S_Yedek3 != null) S_Yedek3 = jsonObject.S_Yedek3;
@@ -820,13 +819,13 @@ namespace NetOpenX.Net.NetOpenX
             if (jsonObject.C_Yedek2 != null) C_Yedek2 = jsonObject.C_Yedek2;
             if (jsonObject.Proje_Kodu != null) Proje_Kodu = jsonObject.Proje_Kodu;
             if (jsonObject.Aciklama != null) Aciklama = jsonObject.Aciklama;
-            if (jsonObject.Recete_Tarih != null) try { Recete_Tarih = jsonObject.Recete_Tarih.Value; } catch { Recete_Tarih = System.DateTime.MinValue; }
+            if (jsonObject.Recete_Tarih != null) Recete_Tarih = jsonObject.Recete_Tarih.Value;
             if (jsonObject.SetNo != null) SetNo = jsonObject.SetNo;
             if (jsonObject.Oncelik != null) Oncelik = jsonObject.Oncelik.Value;
             if (jsonObject.KayitYapanKul != null) KayitYapanKul = jsonObject.KayitYapanKul;
-            if (jsonObject.KayitTarihi != null) try { KayitTarihi = jsonObject.KayitTarihi.Value; } catch { KayitTarihi = System.DateTime.MinValue; }
+            if (jsonObject.KayitTarihi != null) KayitTarihi = jsonObject.KayitTarihi.Value;
             if (jsonObject.DuzeltmeYapanKul != null) DuzeltmeYapanKul = jsonObject.DuzeltmeYapanKul;
-            if (jsonObject.DuzeltmeTarihi != null) try { DuzeltmeTarihi = jsonObject.DuzeltmeTarihi.Value; } catch { DuzeltmeTarihi = System.DateTime.MinValue; }
+            if (jsonObject.DuzeltmeTarihi != null) DuzeltmeTarihi = jsonObject.DuzeltmeTarihi.Value;
             if (jsonObject.YapKod != null) YapKod = jsonObject.YapKod;
             // This is the reverse of the ToJEnum mapping. The wrapper's setter then casts the
             // value again to the component's own enum, so the three enums must keep matching

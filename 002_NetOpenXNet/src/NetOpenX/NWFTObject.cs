@@ -277,15 +277,12 @@ public class NWFTObject : IDisposable
         if (jsonObject.DURUMU.HasValue) DURUMU = (NTIsAkisDurum)jsonObject.DURUMU.Value.ToNEnum();
         if (jsonObject.GIRISZAMANI.HasValue)
         {
-            // A rejected timestamp is replaced by DateTime.MinValue, so the field changes even
-            // when the given value fails.
-            try { GIRISZAMANI = jsonObject.GIRISZAMANI.Value; }
-            catch { GIRISZAMANI = DateTime.MinValue; }
+            // A timestamp the COM object rejects raises its error to the caller.
+            GIRISZAMANI = jsonObject.GIRISZAMANI.Value;
         }
         if (jsonObject.CIKISZAMANI.HasValue)
         {
-            try { CIKISZAMANI = jsonObject.CIKISZAMANI.Value; }
-            catch { CIKISZAMANI = DateTime.MinValue; }
+            CIKISZAMANI = jsonObject.CIKISZAMANI.Value;
         }
         if (jsonObject.Aciklama != default) Aciklama = jsonObject.Aciklama;
         if (jsonObject.KULLANICINO.HasValue) KULLANICINO = jsonObject.KULLANICINO.Value;

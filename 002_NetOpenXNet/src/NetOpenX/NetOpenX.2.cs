@@ -117,27 +117,12 @@ namespace NetOpenX.Net.NetOpenX
 				this.BitisKodu = jsonObject.BitisKodu;
 			if (jsonObject.BaslangicTarihi != null)
 			{
-				// A date the COM object rejects is replaced by DateTime.MinValue, so the stored
-				// value can differ from the JSON value without any error reaching the caller.
-				try
-				{
-					this.BaslangicTarihi = jsonObject.BaslangicTarihi.Value;
-				}
-				catch
-				{
-					this.BaslangicTarihi = DateTime.MinValue;
-				}
+				// A date the COM object rejects raises its error to the caller.
+				this.BaslangicTarihi = jsonObject.BaslangicTarihi.Value;
 			}
 			if (jsonObject.BitisTarihi != null)
 			{
-				try
-				{
-					this.BitisTarihi = jsonObject.BitisTarihi.Value;
-				}
-				catch
-				{
-					this.BitisTarihi = DateTime.MinValue;
-				}
+				this.BitisTarihi = jsonObject.BitisTarihi.Value;
 			}
 			if (jsonObject.EskiKayitlarSilinsin != null)
 				this.EskiKayitlarSilinsin = jsonObject.EskiKayitlarSilinsin.Value;

@@ -264,9 +264,8 @@ namespace NetOpenX.Net.NetOpenX
             if (jsonObject.CashCode != null) CashCode = jsonObject.CashCode;
             if (jsonObject.Date != null)
             {
-                // If setting the date fails it falls back to DateTime.MinValue, so the record
-                // never keeps its old date once a JSON date is given.
-                try { Date = jsonObject.Date.Value; } catch { Date = System.DateTime.MinValue; }
+                // If setting the date fails, the exception reaches the caller.
+                Date = jsonObject.Date.Value;
             }
             if (jsonObject.Code != null) Code = jsonObject.Code;
             if (jsonObject.Description != null) Description = jsonObject.Description;
@@ -289,8 +288,8 @@ namespace NetOpenX.Net.NetOpenX
             if (jsonObject.Reserved9 != null) Reserved9 = jsonObject.Reserved9.Value;
             if (jsonObject.DocumentDate != null)
             {
-                // Same fallback as Date: a rejected DocumentDate is replaced by DateTime.MinValue.
-                try { DocumentDate = jsonObject.DocumentDate.Value; } catch { DocumentDate = System.DateTime.MinValue; }
+                // Same as Date: a rejected DocumentDate raises its error to the caller.
+                DocumentDate = jsonObject.DocumentDate.Value;
             }
             if (jsonObject.AccountReferenceCode != null) AccountReferenceCode = jsonObject.AccountReferenceCode;
             if (doAfter) DoAfterFromJson(jsonObject);
