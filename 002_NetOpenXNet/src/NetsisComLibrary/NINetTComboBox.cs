@@ -1,7 +1,7 @@
 using System;
 using NetOpenX.Net.CommonQuery;
 using NetOpenX.Net.NetGraphLibrary;
-using OORuntime = System.Runtime.InteropServices.Marshal;
+using System.Runtime.InteropServices;
 using NetOpenX.Json.DorlevelComLibrary;
 
 namespace NetOpenX.Net.NetsisComLibrary
@@ -516,7 +516,7 @@ bool doBefore = true, bool doAfter = true) {
 		protected virtual void Dispose(bool disposing) {
 			if (_disposed || !disposing || _iNetTComboBox == null) return;
 			_disposed = true;
-			if (OORuntime.IsComObject(_iNetTComboBox)) OORuntime.ReleaseComObject(_iNetTComboBox);
+			if (Marshal.IsComObject(_iNetTComboBox)) Marshal.ReleaseComObject(_iNetTComboBox);
 		}
 	}
 }

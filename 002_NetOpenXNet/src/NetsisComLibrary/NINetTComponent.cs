@@ -1,7 +1,7 @@
 using System;
 using NetOpenX.Net.CommonQuery;
 using NetOpenX.Net.NetGraphLibrary;
-using OORuntime = System.Runtime.InteropServices.Marshal;
+using System.Runtime.InteropServices;
 using NetOpenX.Json.DorlevelComLibrary;
 
 namespace NetOpenX.Net.NetsisComLibrary
@@ -191,7 +191,7 @@ bool doBefore = true, bool doAfter = true) {
 		protected virtual void Dispose(bool disposing) {
 			if (_disposed || !disposing || _iNetTComponent == null) return;
 			_disposed = true;
-			if (OORuntime.IsComObject(_iNetTComponent)) OORuntime.ReleaseComObject(_iNetTComponent);
+			if (Marshal.IsComObject(_iNetTComponent)) Marshal.ReleaseComObject(_iNetTComponent);
 		}
 	}
 }

@@ -1,7 +1,7 @@
 using System;
 using NetOpenX.Net.CommonQuery;
 using NetOpenX.Net.NetGraphLibrary;
-using OORuntime = System.Runtime.InteropServices.Marshal;
+using System.Runtime.InteropServices;
 using NetOpenX.Json.DorlevelComLibrary;
 
 namespace NetOpenX.Net.NetsisComLibrary
@@ -345,7 +345,7 @@ bool doBefore = true, bool doAfter = true) {
 		protected virtual void Dispose(bool disposing) {
 			if (_disposed || !disposing || _iNetTControl == null) return;
 			_disposed = true;
-			if (OORuntime.IsComObject(_iNetTControl)) OORuntime.ReleaseComObject(_iNetTControl);
+			if (Marshal.IsComObject(_iNetTControl)) Marshal.ReleaseComObject(_iNetTControl);
 		}
 	}
 }
