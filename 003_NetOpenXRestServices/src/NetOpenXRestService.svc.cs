@@ -1649,11 +1649,14 @@ namespace NetOpenXRest.Services
 
             var login = session.LoginObj;
 
-            if( branchCode.HasValue && ( session.LoginObj.BranchCode != branchCode.Value ) )
+            lock( session )
             {
-                session.Sirket.Dispose();
-                session.Sirket = session.Kernel.yeniSirket( (NTVTTipi)login.DbType.ToNEnum(), login.DbName, login.DbUser, login.DbPassword, login.DorlevelUser,
-                    login.DorlevelPassword, branchCode.Value );
+                if( branchCode.HasValue && ( session.LoginObj.BranchCode != branchCode.Value ) )
+                {
+                    session.Sirket.Dispose();
+                    session.Sirket = session.Kernel.yeniSirket( (NTVTTipi)login.DbType.ToNEnum(), login.DbName, login.DbUser, login.DbPassword, login.DorlevelUser,
+                        login.DorlevelPassword, branchCode.Value );
+                }
             }
 
             lock( _mutex )

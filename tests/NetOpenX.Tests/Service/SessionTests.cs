@@ -26,6 +26,23 @@ namespace NetOpenX.Tests.Service
         }
 
         [Fact]
+        public void A_request_for_another_branch_keeps_the_company_of_a_request_still_running()
+        {
+            string sessionId = Login();
+            var session = NetOpenXRestService.GetSession(sessionId);
+            var company = session.Sirket;
+            System.Threading.Tasks.Task other;
+            lock (session)
+            {
+                other = System.Threading.Tasks.Task.Run(() => NetOpenXRestService.CheckSession(sessionId, 1));
+                Thread.Sleep(500);
+                Assert.Same(company, session.Sirket);
+            }
+            other.Wait();
+            Assert.NotSame(company, session.Sirket);
+        }
+
+        [Fact]
         public void Login_without_a_company_name_answers_error()
         {
             var response = Service.Login(new JLogin { DbName = "", DorlevelUser = "user" });
