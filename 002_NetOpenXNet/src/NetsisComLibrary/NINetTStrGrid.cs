@@ -598,14 +598,13 @@ namespace NetOpenX.Net.NetsisComLibrary
 			if (jsonObject.TabOrder != null)
 				this.TabOrder = jsonObject.TabOrder.Value;
 
-			// Fields are applied in a fixed order, Col and Row before ColCount and RowCount. A Col
-			// or Row beyond the current counts is sent to the grid before the counts grow, and the
-			// grid decides what happens.
-			if (jsonObject.Col != null)
-				this.Col = jsonObject.Col.Value;
-
+			// ColCount and RowCount are applied before Col and Row, so a saved position beyond the
+			// grid's current counts is set after the counts have grown.
 			if (jsonObject.ColCount != null)
 				this.ColCount = jsonObject.ColCount.Value;
+
+			if (jsonObject.Col != null)
+				this.Col = jsonObject.Col.Value;
 
 			if (jsonObject.DefaultRowHeight != null)
 				this.DefaultRowHeight = jsonObject.DefaultRowHeight.Value;
@@ -619,11 +618,11 @@ namespace NetOpenX.Net.NetsisComLibrary
 			if (jsonObject.LeftCol != null)
 				this.LeftCol = jsonObject.LeftCol.Value;
 
-			if (jsonObject.Row != null)
-				this.Row = jsonObject.Row.Value;
-
 			if (jsonObject.RowCount != null)
 				this.RowCount = jsonObject.RowCount.Value;
+
+			if (jsonObject.Row != null)
+				this.Row = jsonObject.Row.Value;
 
 			if (jsonObject.TopRow != null)
 				this.TopRow = jsonObject.TopRow.Value;

@@ -521,12 +521,12 @@ namespace NetOpenX.Net.NetsisComLibrary
                 this.TabStop = jsonObject.TabStop.Value;
             if (jsonObject.TabOrder != null)
                 this.TabOrder = jsonObject.TabOrder.Value;
-            // Assignment follows source order, so Col and Row are set before ColCount and
-            // RowCount. Moving these lines changes which values the grid sees first.
-            if (jsonObject.Col != null)
-                this.Col = jsonObject.Col.Value;
+            // Assignment follows source order, so ColCount and RowCount are set before Col and
+            // Row. Moving these lines changes which values the grid sees first.
             if (jsonObject.ColCount != null)
                 this.ColCount = jsonObject.ColCount.Value;
+            if (jsonObject.Col != null)
+                this.Col = jsonObject.Col.Value;
             if (jsonObject.DefaultRowHeight != null)
                 this.DefaultRowHeight = jsonObject.DefaultRowHeight.Value;
             if (jsonObject.FixedCols != null)
@@ -535,10 +535,10 @@ namespace NetOpenX.Net.NetsisComLibrary
                 this.FixedRows = jsonObject.FixedRows.Value;
             if (jsonObject.LeftCol != null)
                 this.LeftCol = jsonObject.LeftCol.Value;
-            if (jsonObject.Row != null)
-                this.Row = jsonObject.Row.Value;
             if (jsonObject.RowCount != null)
                 this.RowCount = jsonObject.RowCount.Value;
+            if (jsonObject.Row != null)
+                this.Row = jsonObject.Row.Value;
             if (jsonObject.TopRow != null)
                 this.TopRow = jsonObject.TopRow.Value;
             // Active is applied near the end, after layout and position values are already set.

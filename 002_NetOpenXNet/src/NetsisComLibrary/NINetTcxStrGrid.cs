@@ -527,25 +527,22 @@ namespace NetOpenX.Net.NetsisComLibrary
                 TabStop = jsonObject.TabStop.Value;
             if (jsonObject.TabOrder != null)
                 TabOrder = jsonObject.TabOrder.Value;
-            // Col is set before ColCount, so it is applied against the old column count. Row is
-            // likewise set before RowCount.
-            if (jsonObject.Col != null)
-                Col = jsonObject.Col.Value;
-            // ColCount is applied after Col and before FixedCols and LeftCol, so those two are set
-            // against the new count.
+            // ColCount is applied before Col, FixedCols and LeftCol, so those are set against the
+            // new count. RowCount is likewise set before Row.
             if (jsonObject.ColCount != null)
                 ColCount = jsonObject.ColCount.Value;
+            if (jsonObject.Col != null)
+                Col = jsonObject.Col.Value;
             if (jsonObject.DefaultRowHeight != null)
                 DefaultRowHeight = jsonObject.DefaultRowHeight.Value;
             if (jsonObject.FixedCols != null)
                 FixedCols = jsonObject.FixedCols.Value;
             if (jsonObject.LeftCol != null)
                 LeftCol = jsonObject.LeftCol.Value;
-            // Row is set before RowCount, so it is applied against the old row count.
-            if (jsonObject.Row != null)
-                Row = jsonObject.Row.Value;
             if (jsonObject.RowCount != null)
                 RowCount = jsonObject.RowCount.Value;
+            if (jsonObject.Row != null)
+                Row = jsonObject.Row.Value;
             // TopRow is set last, after RowCount, so it is checked against the new row count.
             if (jsonObject.TopRow != null)
                 TopRow = jsonObject.TopRow.Value;

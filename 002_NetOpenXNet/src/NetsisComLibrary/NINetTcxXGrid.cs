@@ -724,12 +724,12 @@ namespace NetOpenX.Net.NetsisComLibrary
 				this.TabOrder = jsonObject.TabOrder.Value;
 			
 			// Properties are set one by one in this fixed order, and each setter reaches the
-			// component at once. Col and Row are therefore applied before ColCount and RowCount.
-			if (jsonObject.Col.HasValue)
-				this.Col = jsonObject.Col.Value;
-			
+			// component at once. ColCount and RowCount are therefore applied before Col and Row.
 			if (jsonObject.ColCount.HasValue)
 				this.ColCount = jsonObject.ColCount.Value;
+			
+			if (jsonObject.Col.HasValue)
+				this.Col = jsonObject.Col.Value;
 			
 			if (jsonObject.DefaultRowHeight.HasValue)
 				this.DefaultRowHeight = jsonObject.DefaultRowHeight.Value;
@@ -740,11 +740,11 @@ namespace NetOpenX.Net.NetsisComLibrary
 			if (jsonObject.LeftCol.HasValue)
 				this.LeftCol = jsonObject.LeftCol.Value;
 			
-			if (jsonObject.Row.HasValue)
-				this.Row = jsonObject.Row.Value;
-			
 			if (jsonObject.RowCount.HasValue)
 				this.RowCount = jsonObject.RowCount.Value;
+			
+			if (jsonObject.Row.HasValue)
+				this.Row = jsonObject.Row.Value;
 			
 			if (jsonObject.TopRow.HasValue)
 				this.TopRow = jsonObject.TopRow.Value;
