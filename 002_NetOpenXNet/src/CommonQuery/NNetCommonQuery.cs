@@ -384,10 +384,9 @@ namespace NetOpenX.Net.CommonQuery
             if (doBefore) DoBeforeFromJson(jsonObject);
 
             var x = jsonObject.SQL;
-            // Active is applied before the connection and table settings that follow. Any effect
-            // that activating has therefore happens with the settings the query held before this
-            // call.
-            if (jsonObject.Active != null) Active = jsonObject.Active.Value;
+            // A query is closed before the connection and table settings that follow, and opened
+            // only after them, so activating happens with the new settings.
+            if (jsonObject.Active == false) Active = false;
             if (jsonObject.TableName != null) TableName = jsonObject.TableName;
             var x1 = jsonObject.MasterFields;
             // Enum values are converted back with ToNEnum and cast into the N-prefixed enum type.
@@ -419,6 +418,7 @@ namespace NetOpenX.Net.CommonQuery
             if (jsonObject.NetTransac != null) NetTransac = jsonObject.NetTransac.Value;
             if (jsonObject.PacketSize != null) PacketSize = jsonObject.PacketSize.Value;
             if (jsonObject.IPSSessionId != null) IPSSessionId = jsonObject.IPSSessionId.Value;
+            if (jsonObject.Active == true) Active = true;
 
             if (doAfter) DoAfterFromJson(jsonObject);
         }
